@@ -1,0 +1,45 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using DataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+
+    /// <summary>
+    /// Recomputes the unit of this maximum limit from the enumeration passed as its first argument.
+    /// </summary>
+    public class MIDHBTR_InputOutputSlot3Data1MaxLimit_5_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjects.EDDFloatDataObject _dataObject = this.DataObject as DataObjects.EDDFloatDataObject;
+            DataObjects.EDDEnumerated16DataObject _Table12093 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(_Table12093);
+			// A value not listed below leaves Unit as it was, yet the Unit and Default checks
+			// still run.
+			switch (_Table12093.Value)
+			{
+			   // Blank "NoUnit" cases keep separate identifiers, so merging them would change
+			   // which localized entry is used.
+			   case 2346: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "cbddb977-82b9-af54-8a8d-b10433f409c9", " ", "UNIT"); break; 
+			   case 4700: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be9197", "mA", "UNIT"); break; 
+			   case 4701: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "Hertz_Hz", "ea7c03dd-b7c2-d2db-99c5-e6a7b6be9197", "Hz", "UNIT"); break; 
+			   case 2345: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "c2b8bc75-82e1-a45d-7d98-a8977afb06cb", " ", "UNIT"); break; 
+			   // Codes 1297 and 4700 share one "mA" identifier and resolve to the same localized
+			   // entry.
+			   case 1297: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be9197", "mA", "UNIT"); break; 
+			   case 32989: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "57744a14-1976-39f8-f644-2c232c049668", " ", "UNIT"); break; 
+			   case 2513: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "57744a16-1971-420e-d934-252418fd00dc", " ", "UNIT"); break; 
+			   case 2514: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "57744a16-1971-420e-da34-252418fd00dc", " ", "UNIT"); break; 
+			   case 2303: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "1b5612ec-e960-8a73-62a7-aa8ca168790b", " ", "UNIT"); break; 
+			   case 2302: _dataObject.Unit = new LocalizedString ("DeviceModelResources", "NoUnit", "155014e8-e251-8a73-62a7-aa8ca168791e", " ", "UNIT"); break; 
+			}
+			// Both checks run after the switch so they see the unit just assigned.
+			calcInfo.CheckAttribute(_dataObject, "Unit");
+			calcInfo.CheckAttribute(_dataObject, "Default");
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Wrapper menu for totalizer page 1.
+  /// </summary>
+  class Offline_TotalInventoryCounterExpert_1738313218_1350536163_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+      #region IEDDMenuItemsListProvider Implementation
+
+      public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+      {
+        // The suffix _1 selects the instance of the totalizer expert page.
+        return new MenuListItem[] { new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_1621667220_1738313218_1")}
+            ;
+      } // IEDDMenuItemsListProvider.GetList
+
+      #endregion // IEDDMenuItemsListProvider Implementation
+  } // class Offline_TotalInventoryCounterExpert_1738313218_1350536163_1_MenuItemsList
+} // namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,0 +1,41 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.Markups;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;  
+    
+    using global::CoDIA.Extension;
+	using global::CoDIA.Extension.Definitions;
+	using global::CoDIA.Extension.Runtime;
+    using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Interfaces;
+	using global::CoDIA.Extension.Services;
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Services;
+	using System.Web;
+	using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Custody-transfer logbook screen. It holds a single item that opens a submenu by its menu ID
+    /// and has no parameter or help column of its own. The ID string must match a menu defined
+    /// elsewhere.
+    /// </summary>
+    internal class Online_CustodyTransferLogbook_1451118353_1629954066_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Returns a new one-element array on every call.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_CustodyTransferLogBookStart_248927673_1451118353_1"),
+            };
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,29 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.ParameterList;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Data;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Device;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Interfaces.Device;
+    using global::CoDIA.Extension.Services.Types;
+    using global::CoDIA.Services.Datatypes;
+    using global::CoDIA.Infrastructure.Frameworks.Types;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Log;
+    using global::CoDIA.Infrastructure.Log.Datatypes;
+    using global::CoDIA.Infrastructure.Log.Writing;
+    internal class Online_ElectrodeCleaningCircuitryExpert_922764730_24353219_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // This page holds a single submenu entry and no parameters of its own. The name passed
+            // here must match another menu's identifier.
+            return new MenuListItem[] {
+                            new MenuMenuListItem("Online_ElectrodeCleaningCircuitryExpert_1434908777_922764730_1")};
+        }
+    }
+}

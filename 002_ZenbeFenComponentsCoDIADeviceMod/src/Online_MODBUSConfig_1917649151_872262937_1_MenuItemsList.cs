@@ -1,0 +1,23 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel 
+{
+    /// <summary>
+    /// Menu items list for <see cref="Page"/> with identifier Online_MODBUSConfig_1917649151_872262937_1.
+    /// </summary>
+    internal class Online_MODBUSConfig_1917649151_872262937_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a list of all MenuListItems of the page with identifier Online_MODBUSConfig_1917649151_872262937_1.
+        /// </summary>
+        /// <returns>An zero based array of MenuListItems.</returns>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+				{
+		new MenuMenuListItem("Online_ModbusConfigPage_409409566_1917649151_1")
+				};
+        }
+    }
+}

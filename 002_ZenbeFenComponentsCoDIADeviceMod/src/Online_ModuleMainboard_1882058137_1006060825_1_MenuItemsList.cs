@@ -1,0 +1,23 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel 
+{
+    /// <summary>
+    /// Menu items list for <see cref="Page"/> with identifier Online_ModuleMainboard_1882058137_1006060825_1.
+    /// </summary>
+    internal class Online_ModuleMainboard_1882058137_1006060825_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a list of all MenuListItems of the page with identifier Online_ModuleMainboard_1882058137_1006060825_1.
+        /// </summary>
+        /// <returns>An zero based array of MenuListItems.</returns>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+				{
+		new MenuMenuListItem("Online_MainBoardInfoPage_1657106580_1882058137_1")
+				};
+        }
+    }
+}
