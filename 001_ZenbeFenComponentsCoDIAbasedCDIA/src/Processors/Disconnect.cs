@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
     /// <summary>
     /// Implements the Disconnect (DTM DDL Service request) processing.
     /// </summary>
-    sealed class Disconnect : Processor
+    sealed partial class Disconnect : Processor
     {
 		#region Fields
 		private static readonly Type MyType = typeof(Disconnect);
