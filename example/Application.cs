@@ -54,7 +54,8 @@ namespace Example
                 (ITransactionManagementClient)Adapter.Port<CDIToFDTPort>().GetServiceClient("CDIToFDTPort", typeof(ITransactionManagementServer)));
             Server = Adapter.GetService<ITransactionManagementServer>(AdapterClient);
 
-            LoadComponents();
+            LoadCommAdapter();
+            LoadDeviceModel();
         }
 
         public CdiDevice Device { get; }
@@ -66,14 +67,20 @@ namespace Example
         /// <summary>The adapter's client: records each answer and hands it on to the waiting sequence.</summary>
         public RecordingClient AdapterClient { get; }
 
-        /// <summary>Loads and joins the other components (in their own files).</summary>
-        partial void LoadComponents();
+        /// <summary>Loads and joins part 003 (in its own file).</summary>
+        partial void LoadCommAdapter();
 
-        partial void StopComponents();
+        /// <summary>Loads and joins part 002 (in its own file).</summary>
+        partial void LoadDeviceModel();
+
+        partial void StopCommAdapter();
+
+        partial void StopDeviceModel();
 
         public void Stop()
         {
-            StopComponents();
+            StopDeviceModel();
+            StopCommAdapter();
             Adapter.Deactivate();
             Adapter.Dispose();
         }
