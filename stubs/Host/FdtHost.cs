@@ -1,7 +1,8 @@
 // Stand-in for the FDT frame application's parent communication: it takes the adapter's FDT XML
 // requests, hands them to the device, passes the device's XML replies through the adapter's
 // translator and answers the adapter's client with the parsed data. It answers inside the call,
-// or, with AnswerLater set, when DeliverPending is called.
+// or, with AnswerLater set, when DeliverPending is called. It also passes a child DTM's requests
+// to the translator.
 using System;
 using System.Collections.Generic;
 using CoDIA.Infrastructure.Exceptions;
@@ -129,6 +130,22 @@ namespace Embedded.Host
             Answer(() => Client.UnregisterResponse(requestId, code));
         }
 
+        /// <summary>Passes a child DTM's request of this operation (connect, disconnect or
+        /// transaction) to the translator; returns the code and data it answered, or nulls.</summary>
+        public (CoDIAException Code, object Data) ForwardDtmRequest(string operation, string xmlDocument)
+        {
+            (CoDIAException Code, object Data) answer = (null, null);
+            int id = Register(data => answer = ((CoDIAException, object))data);
+            switch (operation)
+            {
+                case "connect": Translator.ConnectRequestRequest(id, new ConnectRequestRequestData(xmlDocument)); break;
+                case "disconnect": Translator.DisconnectRequestRequest(id, new DisconnectRequestRequestData(xmlDocument)); break;
+                case "transaction": Translator.TransactionRequestRequest(id, new TransactionRequestRequestData(xmlDocument)); break;
+                default: throw new ArgumentException("unknown DTM request " + operation);
+            }
+            return answer;
+        }
+
         public void LockConnectionRequest(int requestId, ConnectionHandle handle) => throw new NotSupportedException("lock");
 
         public void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference) => throw new NotSupportedException("unlock");
@@ -139,11 +156,11 @@ namespace Embedded.Host
 
         public void OnTransactionResponseResponse(int requestId, CoDIAException responseCode, OnTransactionResponseResponseData data) => Translated(requestId, data);
 
-        public void ConnectRequestResponse(int requestId, CoDIAException responseCode, ConnectRequestResponseData data) => Translated(requestId, data);
+        public void ConnectRequestResponse(int requestId, CoDIAException responseCode, ConnectRequestResponseData data) => Translated(requestId, (responseCode, (object)data));
 
-        public void DisconnectRequestResponse(int requestId, CoDIAException responseCode, DisconnectRequestResponseData data) => Translated(requestId, data);
+        public void DisconnectRequestResponse(int requestId, CoDIAException responseCode, DisconnectRequestResponseData data) => Translated(requestId, (responseCode, (object)data));
 
-        public void TransactionRequestResponse(int requestId, CoDIAException responseCode, TransactionRequestResponseData data) => Translated(requestId, data);
+        public void TransactionRequestResponse(int requestId, CoDIAException responseCode, TransactionRequestResponseData data) => Translated(requestId, (responseCode, (object)data));
 
         private string Exchange(string request)
         {
