@@ -5,6 +5,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
         /// <summary>
         /// Recalculates the unit, range, visibility and write access of one float display parameter
         /// from the argument objects.

@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 //Insert your own usings here
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
   /// <summary>
   /// Dependency rule for a menu: picks items from the protocol value and the maker's identifier.
   /// </summary>

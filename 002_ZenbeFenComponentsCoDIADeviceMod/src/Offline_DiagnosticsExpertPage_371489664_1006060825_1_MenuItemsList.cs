@@ -6,6 +6,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Builds the offline diagnostics expert page: first the six parameters, then a column break,
 	/// then a titled help block for each of those parameters.

@@ -1,10 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
     using System.Drawing;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Provider for the offline menu items list of the parameter PFSOutputSelection.

@@ -6,6 +6,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Builds the offline sensor properties page in the same layout as the diagnostics page: four
 	/// parameters, a column break, then a bold title, a help text and a separator for each

@@ -15,10 +15,12 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.GridObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.WaveformObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RuleObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
   public class Online_CustodyTransferActivateSequence_1544188790_1773614324_1_SequenceDep : SequenceRule
   {
     /// <summary>

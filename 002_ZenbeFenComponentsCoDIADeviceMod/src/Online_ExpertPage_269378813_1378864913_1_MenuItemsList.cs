@@ -7,6 +7,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.EDDValidityChecking;
 using CoDIA.Extension.Services;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
+using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.Drawing;

@@ -1,0 +1,326 @@
+// Stand-in for the framework's EDD list items: the entries of menu item lists (parameters,
+// sub-menus, images, column breaks, texts), the items of enumeration and bit-enumeration lists,
+// and the font of a text entry. Each item holds what its list gives it.
+using System.Drawing;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
+{
+    public partial class Font
+    {
+        public Font()
+        {
+        }
+
+        public Font(bool bold, bool italic, bool underline)
+        {
+            Bold = bold;
+            Italic = italic;
+            Underline = underline;
+        }
+
+        public Font(bool bold, bool italic, bool underline, double size, Color color)
+            : this(bold, italic, underline)
+        {
+            FontSizeInPercent = size;
+            ForeColor = color;
+        }
+
+        public Font(bool bold, bool italic, bool underline, double size, Color color, Color backgroundColor)
+            : this(bold, italic, underline, size, color)
+        {
+            BackgroundColor = backgroundColor;
+        }
+
+        public bool Bold { get; set; }
+        public bool Italic { get; set; }
+        public bool Underline { get; set; }
+        public double FontSizeInPercent { get; set; } = 100;
+        public Color ForeColor { get; set; }
+        public Color BackgroundColor { get; set; }
+    }
+}
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    [System.Flags]
+    public enum MenuListItemAttribute
+    {
+        ReadOnly = 0x01,
+        UpdatesPageTitle = 0x02,
+        Overview1 = 0x04,
+        ParameterAsStringHex = 0x08
+    }
+
+    public enum StaticMenuListItemAttribute
+    {
+    }
+
+    public enum ColumnbreakMenuListItemAttribute
+    {
+    }
+
+    public enum UIElementAppearance
+    {
+        NONE
+    }
+
+    public abstract partial class MenuListItem
+    {
+    }
+
+    /// <summary>A parameter of the data set, named by its data object.</summary>
+    public partial class ParameterMenuListItem : MenuListItem
+    {
+        public ParameterMenuListItem(string reference)
+        {
+            Reference = reference;
+        }
+
+        public ParameterMenuListItem(string reference, MenuListItemAttribute attribute)
+            : this(reference)
+        {
+            Attribute = attribute;
+        }
+
+        public ParameterMenuListItem(int styleId, MenuListItemAttribute attribute, string reference)
+            : this(reference, attribute)
+        {
+            StyleId = styleId;
+        }
+
+        public string Reference { get; }
+        public MenuListItemAttribute Attribute { get; }
+        public int StyleId { get; }
+    }
+
+    /// <summary>A sub-menu, named by its menu data object.</summary>
+    public partial class MenuMenuListItem : MenuListItem
+    {
+        public MenuMenuListItem(string reference)
+        {
+            Reference = reference;
+        }
+
+        public string Reference { get; }
+    }
+
+    /// <summary>An image, named by its image data object.</summary>
+    public partial class ImageMenuListItem : MenuListItem
+    {
+        public ImageMenuListItem(string reference)
+        {
+            Reference = reference;
+        }
+
+        public string Reference { get; }
+    }
+
+    /// <summary>A break between columns (or, as a new row, between rows) of a menu page.</summary>
+    public partial class ColumnbreakMenuListItem : MenuListItem
+    {
+        public enum ColumnbreakType
+        {
+            NEW_ROW
+        }
+
+        public enum ColumnbreakAlignment
+        {
+            None
+        }
+
+        public ColumnbreakMenuListItem()
+        {
+        }
+
+        /// <summary>The position is the number of list entries before the break.</summary>
+        public ColumnbreakMenuListItem(int position)
+        {
+            Position = position;
+        }
+
+        public ColumnbreakMenuListItem(byte position)
+            : this((int)position)
+        {
+        }
+
+        public ColumnbreakMenuListItem(bool newRow)
+        {
+            NewRow = newRow;
+        }
+
+        public ColumnbreakMenuListItem(ColumnbreakType type)
+            : this(type == ColumnbreakType.NEW_ROW)
+        {
+        }
+
+        public ColumnbreakMenuListItem(ColumnbreakAlignment alignment)
+        {
+            Alignment = alignment;
+        }
+
+        public ColumnbreakMenuListItem(UIElementAppearance appearance)
+        {
+            Appearance = appearance;
+        }
+
+        public ColumnbreakMenuListItem(ColumnbreakMenuListItemAttribute attribute)
+        {
+            Attribute = attribute;
+        }
+
+        public int Position { get; }
+        public bool NewRow { get; }
+        public ColumnbreakAlignment Alignment { get; }
+        public UIElementAppearance Appearance { get; }
+        public ColumnbreakMenuListItemAttribute Attribute { get; }
+    }
+
+    /// <summary>A text in a menu page, shown with a font and bound to the data objects it refers to.</summary>
+    public partial class StringMenuListItem : MenuListItem
+    {
+        public enum StringDataPresentationMode
+        {
+            NoLabel
+        }
+
+        public enum StringType
+        {
+            COMMENT
+        }
+
+        public StringMenuListItem(int styleId, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
+        {
+            StyleId = styleId;
+            Label = label;
+            Font = font;
+            ApplyColorToLabel = applyColorToLabel;
+            References = references;
+        }
+
+        public StringMenuListItem(byte styleId, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
+            : this((int)styleId, label, font, applyColorToLabel, references)
+        {
+        }
+
+        public StringMenuListItem(StringDataPresentationMode presentationMode, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
+            : this(0, label, font, applyColorToLabel, references)
+        {
+            PresentationMode = presentationMode;
+        }
+
+        public StringMenuListItem(StringType type, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
+            : this(0, label, font, applyColorToLabel, references)
+        {
+            Type = type;
+        }
+
+        public StringMenuListItem(UIElementAppearance appearance, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
+            : this(0, label, font, applyColorToLabel, references)
+        {
+            Appearance = appearance;
+        }
+
+        public StringMenuListItem(StaticMenuListItemAttribute attribute, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
+            : this(0, label, font, applyColorToLabel, references)
+        {
+            Attribute = attribute;
+        }
+
+        public StringMenuListItem(int styleId, LocalizedString label, Font font)
+            : this(styleId, label, font, false)
+        {
+        }
+
+        public StringMenuListItem(LocalizedString label, Font font)
+            : this(0, label, font, false)
+        {
+        }
+
+        public StringMenuListItem(LocalizedString label, Font font, bool visible, params string[] references)
+            : this(0, label, font, false, references)
+        {
+            IsVisible = visible;
+        }
+
+        public int StyleId { get; }
+        public LocalizedString Label { get; }
+        public Font Font { get; }
+        public bool ApplyColorToLabel { get; }
+        public string[] References { get; }
+        public bool IsVisible { get; } = true;
+        public StringDataPresentationMode PresentationMode { get; }
+        public StringType Type { get; }
+        public UIElementAppearance Appearance { get; }
+        public StaticMenuListItemAttribute Attribute { get; }
+    }
+
+    public partial class ServiceParameterBase
+    {
+    }
+
+    public partial interface IEnumListItem
+    {
+        int Index { get; }
+        uint Value { get; }
+        LocalizedString Description { get; }
+    }
+
+    /// <summary>One choice of an enumeration: its position in the list, its device code and its text.</summary>
+    public partial class EnumListItem : ServiceParameterBase, IEnumListItem
+    {
+        public EnumListItem(int index, uint value, LocalizedString description)
+        {
+            Index = index;
+            Value = value;
+            Description = description;
+        }
+
+        public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help)
+            : this(index, value, description)
+        {
+            Help = help;
+        }
+
+        public EnumListItem(int index, uint value, LocalizedString description, LocalizedImage image)
+            : this(index, value, description)
+        {
+            Image = image;
+        }
+
+        public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help, LocalizedImage image)
+            : this(index, value, description, help)
+        {
+            Image = image;
+        }
+
+        public int Index { get; }
+        public uint Value { get; }
+        public LocalizedString Description { get; }
+        public LocalizedString Help { get; }
+        public LocalizedImage Image { get; }
+    }
+
+    public partial interface IBitEnumListItem
+    {
+        int Index { get; }
+        uint Value { get; }
+        LocalizedString Description { get; }
+    }
+
+    /// <summary>One bit of a bit enumeration: its position in the list, its bit mask and its text.</summary>
+    public partial class BitEnumListItem : IBitEnumListItem
+    {
+        public BitEnumListItem(int index, uint value, LocalizedString description)
+        {
+            Index = index;
+            Value = value;
+            Description = description;
+        }
+
+        public int Index { get; }
+        public uint Value { get; }
+        public LocalizedString Description { get; }
+    }
+}
