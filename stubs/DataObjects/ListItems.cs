@@ -134,14 +134,13 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         {
         }
 
-        /// <summary>The position is the number of list entries before the break.</summary>
-        public ColumnbreakMenuListItem(int position)
+        public ColumnbreakMenuListItem(int styleId)
         {
-            Position = position;
+            StyleId = styleId;
         }
 
-        public ColumnbreakMenuListItem(byte position)
-            : this((int)position)
+        public ColumnbreakMenuListItem(byte styleId)
+            : this((int)styleId)
         {
         }
 
@@ -170,7 +169,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Attribute = attribute;
         }
 
-        public int Position { get; }
+        public int StyleId { get; }
         public bool NewRow { get; }
         public ColumnbreakAlignment Alignment { get; }
         public UIElementAppearance Appearance { get; }
