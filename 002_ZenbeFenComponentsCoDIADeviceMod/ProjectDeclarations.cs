@@ -3,5 +3,5 @@
 global using U16 = System.UInt16;
 
 // Namespaces the shipped files import but nothing declares.
-namespace ZenbeFen.Components.CoDIA.Shared { internal static class NamespaceMarker { } }
-namespace ZenbeFen.Components.CoDIA.DeviceModel.ComponentUtilities { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Components.CoDIA.Shared { internal static class ProjectNamespaceMarker { } }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ComponentUtilities { internal static class ProjectNamespaceMarker { } }
