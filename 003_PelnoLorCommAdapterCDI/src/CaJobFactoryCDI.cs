@@ -1,7 +1,7 @@
-using EH.CoDIA.CommAdapter.Base;
-using EH.CoDIA.CommAdapter.Base.Decorators;
-using EH.CoDIA.CommAdapter.Base.Environment;
-using EH.CoDIA.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.CDI.Decorators;
 using PelnoLor.DataTypes.Implementations;
 using System;
@@ -71,7 +71,7 @@ namespace PelnoLor.CommAdapter.CDI
             propSet.ReadOrderKey = 40;
             propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionParameterRead");
 
-            ICaTask task = new DecoratorEventListCDI(
+            ICaTask task = new DecoratorHistoRomEventsCDI(
                                        new BusDecoratorCDI(
                                            new CaTask(
                                                toJob,

@@ -69,6 +69,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         public void Sequence_GetStatusRead(SequenceContext context)
         {
+            if (context == null) context = new SequenceContext();
             byte[] responseData;
 
             CaDeviceStatusCode status;
@@ -114,6 +115,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         public void Sequence_GetStatusWrite(SequenceContext context)
         {
+            if (context == null) context = new SequenceContext();
             byte[] transactionId_ReadComData;
             byte[] responseData;
             CaDeviceStatusCode status;
@@ -148,6 +150,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         public void Sequence_PrepareRead(SequenceContext context, byte[] transactionDataWrite)
         {
+            if (context == null) context = new SequenceContext();
             byte[] responseData;
 
             CaDeviceStatusCode status;
@@ -226,6 +229,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         public void Sequence_PrepareWrite(SequenceContext context, byte[] transactionData)
         {
+            if (context == null) context = new SequenceContext();
             byte[] responseData;
 
             CaDeviceStatusCode status;

@@ -1,11 +1,11 @@
 using System;
-using EH.CoDIA.CommAdapter.Base.Decorators;
-using EH.CoDIA.CommAdapter.Base.Drivers;
-using EH.CoDIA.CommAdapter.Base.Interfaces;
-using EH.CoDIA.CommAdapter.Base.Environment;
-using EH.CoDIA.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Drivers;
+using PelnoLor.CommAdapter.Base.Interfaces;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Enumerations;
 
-using EH.CoDIA.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;

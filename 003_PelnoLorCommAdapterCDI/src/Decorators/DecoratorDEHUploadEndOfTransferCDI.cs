@@ -1,9 +1,9 @@
 using System;
 
-using LANLAVAN.CoDIA.CommAdapter.Base.Decorators;
-using LANLAVAN.CoDIA.CommAdapter.Base.Enumerations;
-using LANLAVAN.CoDIA.CommAdapter.Base.Environment;
-using LANLAVAN.CoDIA.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators

@@ -1,7 +1,7 @@
-using LANLAVAN.CoDIA.CommAdapter.Base.Decorators;
-using LANLAVAN.CoDIA.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Enumerations;
 
-using LANLAVAN.CoDIA.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Helper;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
 {

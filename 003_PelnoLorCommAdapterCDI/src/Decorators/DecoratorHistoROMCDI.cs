@@ -4,10 +4,10 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
-using EH.CoDIA.CommAdapter.Base.Decorators;
-using EH.CoDIA.CommAdapter.Base.Enumerations;
-using EH.CoDIA.CommAdapter.Base.Environment;
-using EH.CoDIA.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
@@ -536,7 +536,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // If no response is there yet, the sequence returns here. It is resumed
                         // later at a non-initial position, which enters the default branch
                         // directly.
-                        if (!context.WaitForResponse(1)) break;
+                        if (context.WaitForResponse(1)) break;
 
                         goto default;
                     }
@@ -665,7 +665,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                         this.ExecuteTransactionsRequest(context, inputData, "dataTransferred");
                         context.Yield(); // Wait for response
-                        if (!context.WaitForResponse(1)) break;
+                        if (context.WaitForResponse(1)) break;
 
                         goto default;
                     }
@@ -791,7 +791,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                         this.ExecuteTransactionsReadRequest(context, "transferCommand");
                         context.Yield(); // Wait for response
-                        if (!context.WaitForResponse(1)) break;
+                        if (context.WaitForResponse(1)) break;
                         goto default;
                     }
                 default:

@@ -1,8 +1,8 @@
 using PelnoLor.DataTypes.Implementations;
-using EH.CoDIA.CommAdapter.Base.Decorators;
-using EH.CoDIA.CommAdapter.Base.Environment;
-using EH.CoDIA.CommAdapter.Base.Enumerations;
-using EH.CoDIA.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Helper;
 using System;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;

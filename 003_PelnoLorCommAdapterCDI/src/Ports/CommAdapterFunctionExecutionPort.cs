@@ -1,7 +1,7 @@
 using System.Reflection;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using LANLAVAN.CoDIA.CommAdapter.Base.Helper;
-using LANLAVAN.CoDIA.CommAdapter.Base.Ports;
+using PelnoLor.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Ports;
 
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 

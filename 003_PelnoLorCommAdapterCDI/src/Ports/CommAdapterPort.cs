@@ -2,8 +2,8 @@ using System.Reflection;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
-using LANLAVAN.CoDIA.CommAdapter.Base.Helper;
-using LANLAVAN.CoDIA.CommAdapter.Base.Ports;
+using PelnoLor.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Ports;
 
 using PelnoLor.Services.Interfaces;
 
