@@ -101,10 +101,10 @@ namespace Example
             byte[] file = File.ReadAllBytes(args[0]);
             int accesses = Transfers.Accesses.Count;
             return Transfer("deh-download", CaBinaryTransferKind.DehDownload, new CaBinaryTransferPropertySetDEHDownload { DEHFile = file },
-                data => $"{file.Length} bytes; the device took the blocks ["
+                data => $"{file.Length} bytes; blocks sent ["
                     + string.Join(" ", Transfers.Accesses.Skip(accesses)
                         .Where(a => a.Write && a.Register == BinaryTransferRegisters.TransferWriteRegister).Select(a => a.Data.Length - 1))
-                    + $"] and holds a dataset file of {Transfers.DatasetFile.Length} bytes");
+                    + $"]; the device holds a dataset file of {Transfers.DatasetFile.Length} bytes");
         }
 
         [Command("deh-upload", "deh-upload FILE")]
