@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// entries compare against it, so renaming it changes the gating of the monitoring tab and
 		/// of the save plugin together.
 		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Attribute set for the monitoring results tab. Unlike the parameter submenus it uses an

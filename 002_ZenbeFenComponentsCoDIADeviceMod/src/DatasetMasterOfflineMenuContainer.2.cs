@@ -32,7 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Shared by every menu below as the second argument of UserLevelValidityAttribute, so all
         /// these menus check their required level against this same field.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Top-level Expert page shown in offline mode. Level 1 is the lowest level used in this

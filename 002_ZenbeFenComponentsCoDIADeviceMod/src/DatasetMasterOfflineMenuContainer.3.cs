@@ -7,7 +7,6 @@ public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension
 /// gate visibility against this one parameter. It is static readonly and has no initializer in the
 /// lines shown, so whatever value it holds must be set before the first attribute array is built.
 /// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
 
 /// <summary>
 /// Every *_Attrs method in this class returns a new array on each call, with the same ordered set

@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// UserLevelValidityAttribute. Changing it changes which list all those pages are checked
         /// against at once.
         /// </summary>
-        static readonly String _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Builds the decorator set for the pulse/frequency/switch page that holds the settings
         /// common to every PFS mode. Its label key has no numeric suffix, unlike the per-output

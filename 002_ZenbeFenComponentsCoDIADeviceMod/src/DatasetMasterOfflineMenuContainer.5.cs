@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Shared by every UserLevelValidityAttribute in this container as the name of the user
 		/// level parameter each page is checked against.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 
 

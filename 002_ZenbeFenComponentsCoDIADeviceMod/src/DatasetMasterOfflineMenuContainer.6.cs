@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// whatever it holds sets the service-level visibility of all these pages together.
         /// Changing it moves every page at once, not just one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Attribute set for the Display page. Its entry list is dynamic: it is rebuilt through the

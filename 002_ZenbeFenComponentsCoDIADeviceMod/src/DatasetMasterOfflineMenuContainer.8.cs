@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// print plug-in below. The plug-in's visibility depends on whatever this holds when that
         /// attribute array is built.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each menu factory returns a new array on every call, so the attribute instances are not

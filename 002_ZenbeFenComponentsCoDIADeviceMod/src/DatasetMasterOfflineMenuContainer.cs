@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 	{
 		//GLOBAL STATIC MEMBER
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region "Valuelist Attributes"
 		/// <summary>

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every menu's UserLevelValidityAttribute passes this one field as its second argument, so
         /// changing or renaming it affects the visibility check of every menu below that has one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Attribute set for the "Pulse/frequency/switch output 1" button list. The entries are

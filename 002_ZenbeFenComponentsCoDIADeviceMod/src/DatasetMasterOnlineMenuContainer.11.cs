@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		// Menu-Description: "no description available"
 		#endregion
 		#endregion[/Documentation]
-		private static readonly string _String_Parameters_LocalUserLevel;
 		#region [Attribute-Region ("Declaration of Decorator Arrays")]
 		/// <summary>
 		/// Builds the attributes of the Heartbeat base settings tree. Its minimum user level is 2,

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         /// <summary>String_Parameters_LocalUserLevel</summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Gets an array of the EDD attributes required to represent the Low flow cut off TopLevelMenu.

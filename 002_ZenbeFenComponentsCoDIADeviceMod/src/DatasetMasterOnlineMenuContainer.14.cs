@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// constructor throws, construction of the whole container fails and none of the menus can be
     /// reached.
     /// </summary>
-    public class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
+    public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
 
         #region image #6415

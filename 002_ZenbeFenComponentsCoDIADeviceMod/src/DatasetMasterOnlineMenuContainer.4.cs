@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         // this is used in the attribute to configure the user level on Parameters
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the decorator set for one deactivation-wizard step. The three

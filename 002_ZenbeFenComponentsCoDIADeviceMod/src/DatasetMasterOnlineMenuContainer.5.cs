@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// parameter to check against. The integer argument is the minimum level: 1, 2 or 3 in the
         /// menus shown.
         /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This is the only menu whose dependency is on "Parameters.MDI_ModuleAvailable_4". Both

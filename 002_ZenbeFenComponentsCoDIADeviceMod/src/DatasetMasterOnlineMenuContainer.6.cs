@@ -30,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This is the user level parameter name that every UserLevelValidityAttribute in this
         /// class receives together with its required level.
         /// </summary>
-        private static readonly System.String _String_Parameters_LocalUserLevel;
         
         
         /// <summary>

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// next to the level that menu requires. Changing how the field is set therefore changes
         /// the visibility check for every menu at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// The custody transfer activation and deactivation menus are the only ones here with

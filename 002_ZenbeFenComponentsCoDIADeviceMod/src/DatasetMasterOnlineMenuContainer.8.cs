@@ -445,6 +445,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// file. All user-level checks therefore read the same source, and changing it changes the
         /// gate on every page at once.
         /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
     }
 }

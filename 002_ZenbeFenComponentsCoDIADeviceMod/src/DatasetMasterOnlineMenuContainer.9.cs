@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every page below passes this same name to UserLevelValidityAttribute, so changing it
         /// changes which value decides access for all of them at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Output 1 and output 2 differ only in item list type, resource key and label GUID. The

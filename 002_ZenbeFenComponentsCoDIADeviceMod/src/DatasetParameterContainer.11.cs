@@ -19,30 +19,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         public EDDEnumerated16DataObject FLOW_DensityForcing_1;
         
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
         
         /// <summary>
         /// Every writable parameter below lists STD_LockingState_1 as a dependency. This one field
         /// therefore drives the global dependency of all of them, and is the only bit-enumerated
         /// field here.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         public EDDEnumerated16DataObject SU_MassFlow_1;
         

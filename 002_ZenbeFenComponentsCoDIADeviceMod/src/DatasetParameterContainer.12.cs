@@ -29,17 +29,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// field name must stay identical to the text used there.
         /// </summary>
         public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         /// <summary>
         /// Every editable parameter in this class lists this object as a dependency, so a change to
         /// it reaches all of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
         /// <summary>
         /// Each *_Attrs method returns the full decoration of one parameter; the parameter's name

@@ -33,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Referenced by name from the dependency list of MIDHBTR_InputOutputSlot2Data1MinLimit_1. That
 	/// string must stay in step with this field name.
 	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_1;
 
 	/// <summary>
 	/// Referenced by name from the dependency list of MIDHBTR_InputOutputSlot1Data1MaxLimit_1. The
@@ -45,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Named as a trigger in the dependency of FLOW_Out6Scale_1. The string and the field name must
 	/// match exactly.
 	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
 	/// <summary>
 	/// One of four triggers for the dependency of FLOW_SimulationSelector_1, listed there by name.
@@ -55,7 +53,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// One of four triggers for the dependency of FLOW_SimulationSelector_1, listed there by name.
 	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
 	/// <summary>
 	/// One of four triggers for the dependency of FLOW_SimulationSelector_1, listed there by name.
@@ -67,7 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Out6Scale, ReferenceDensity and SimulationSelector. Renaming it touches all three string
 	/// arrays.
 	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	/// <summary>
 	/// Named as a trigger in the dependency of FLOW_ReferenceDensity_1. The string must match the

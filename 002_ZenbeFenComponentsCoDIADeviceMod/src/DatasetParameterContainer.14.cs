@@ -53,15 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// entries below. Renaming one without updating those strings breaks the link between a
         /// slot's type and its value or limit.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_1;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_1;
         /// <summary>
         /// The two external reference entries name this flags field as their dependency, so it must
         /// keep this exact name.
         /// </summary>
         public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_1;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1;
 
         /// <summary>
         /// Electrode 2 potential uses "6.4f" and volts. The float entries here all pass 0.00001f to

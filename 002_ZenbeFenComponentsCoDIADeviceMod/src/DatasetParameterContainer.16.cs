@@ -25,25 +25,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Referenced by name from the ExternalDeviceInfo dependency, so this field name must stay
 		/// in step with that string.
 		/// </summary>
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
 
 		/// <summary>
 		/// Referenced by name from the InputOutputSlot1Data1MinLimit dependency.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1;
 
 		/// <summary>
 		/// Referenced by name from the ConductivityActual dependency, together with
 		/// SU_Conductivity_1.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
 		/// <summary>
 		/// Referenced by name from the VolumeFlowActual dependency, which derives the dynamic unit.
 		/// </summary>
 		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
 		/// <summary>
 		/// Hidden and not persisted, like the other values whose default is a dynamic float. The

@@ -21,10 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// renaming a field means updating every list that names it; nothing in the code links
             /// the two.
             /// </summary>
-            public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_1;
-            public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_1;
-            public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-            public EDDEnumerated16DataObject MID_TemperatureMode_1;
             /// <summary>
             /// The electronics and process temperature readings list this in their dependencies and
             /// take their unit from DynamicUnitAttribute, so the displayed unit follows this

@@ -333,8 +333,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_2;
         
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_2;
         
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_2;
     }
 }

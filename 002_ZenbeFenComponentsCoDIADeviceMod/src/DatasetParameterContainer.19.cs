@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// "MIDHBTR_InputOutputSlot1Data2Type_2". A rename has to be copied into that string by
         /// hand.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_2;
         
         /// <summary>
         /// MIDHBTR_InputOutputSlot3Data1Value_2_Attrs names this field by string as its dependency.
@@ -27,13 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// MIDHBTR_InputOutputSlot2Data1Value_2_Attrs names this field by string as its dependency.
         /// Renaming it needs the same change there.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_2;
         
         /// <summary>
         /// MIDHBTR_InputOutputSlot1Data1Value_2_Attrs names this field by string as its dependency.
         /// Renaming it needs the same change there.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_2;
         
         /// <summary>
         /// Float limit for slot 1, data 2, read at 0x008d / 0x38. It has no fixed unit: it takes a

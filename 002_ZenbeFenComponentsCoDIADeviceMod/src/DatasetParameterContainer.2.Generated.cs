@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Dependencies name this field as the string "MIDHBTR_ExternVerificationFlags_7", so
         /// renaming it breaks MIDHBTR_ExternalDeviceInfo_7_GlobalDep without a compile error.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
         /// <summary>
         /// Named by string in the dependency of MIDHBTR_InputOutputSlot1Data1MinLimit_7, so keep
         /// the field name and that string in step.
@@ -27,22 +26,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Named by string in the TemperatureActual dependency list, so a rename must also update
         /// that string.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         /// <summary>
         /// Named by string in the TemperatureActual dependency list, together with SU_Temperature_1
         /// and MID_TemperatureSensorType_1.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
         /// <summary>
         /// Named by string by the VolumeFlowActual dependency, which supplies that value's dynamic
         /// unit.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
         /// <summary>
         /// Two dependencies name this field as a string: ElectronicTemperatureActual and
         /// TemperatureActual.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// This entry has a fixed percent unit, a "6.2f" display and user level validity 1. It has

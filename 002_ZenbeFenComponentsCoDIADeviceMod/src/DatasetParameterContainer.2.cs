@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
 
         // data object members
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         /// <summary>
         /// Category of diagnostic entry 4. The dependency lists of the item 4 attribute sets name
         /// this field by its exact string, so renaming it means updating those strings too.
@@ -27,12 +26,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Timestamp of diagnostic entry 3. It is listed first in each item 3 dependency, ahead of
         /// the category and the selector.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         /// <summary>
         /// Category of diagnostic entry 3. Item 3 has sets for Failure, Maintenance, Check,
         /// Out_Of_Specification and NotCategorized.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         /// <summary>
         /// Selector value of diagnostic entry 3. Its name, "SPV_DiagListItem3Union_1", is also the
         /// stem of the help page "SPV_DiagListItem3Union_1_1.html" used by every item 3 set.

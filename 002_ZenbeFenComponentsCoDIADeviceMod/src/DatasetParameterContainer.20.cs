@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Referenced by name in the dependency of the slot 3 minimum limit, so renaming this field
         /// breaks that dependency string.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_2;
 
         /// <summary>
         /// Referenced by name in the dependency of the slot 2 maximum limit, so renaming this field
@@ -28,19 +27,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Named in the conductivity value's dependency list together with SU_Conductivity_1. A
         /// change to either one re-runs that dependency.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Named in the build-up value's dependency list. The field name must stay in step with
         /// that string.
         /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 
         /// <summary>
         /// Bit-enumerated, so several options can be set at once. The build-up value's dependency
         /// reads it by this exact name.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Second source for the conductivity value's dependency. Renaming it breaks that string

@@ -18,17 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// further down. Those strings must stay equal to the field names, so renaming a field
 		/// means renaming the string as well.
 		/// </summary>
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
 
 		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_2;
 
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// All values in this group share the first CDI address component, 141, and differ only in

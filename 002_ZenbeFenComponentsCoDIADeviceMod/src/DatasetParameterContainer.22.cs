@@ -29,8 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// DependencyAttribute entries of the limit parameters, so renaming either one breaks those
 		/// dependencies without a compile error.
 		/// </summary>
-		public C2.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_2;
-		public C2.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_2;
 		/// <summary>
 		/// Builds the attribute set for the coil current deviation, a float shown in percent with
 		/// the "6.4f" edit format. All parameters in this class share 141 as the first

@@ -21,8 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_3;
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_3;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3;
 
         /// <summary>
         /// Shot control circuit result in percent. It has no NotPersistentAttribute, unlike several

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Type selector for I/O slot 1. The slot 1 value entry lists this field by name as its
         /// dependency.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3;
 
 
   						/// <summary>

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Slot data type read by the dependency of MIDHBTR_InputOutputSlot3Data1MinLimit_3.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3;
 		/// <summary>
 		/// Each *_Attrs method returns the decorator set for the field of the same name without the
 		/// suffix; the array is built fresh on every call, so callers never share attribute
@@ -52,15 +51,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Conductivity availability flag read by the dependency of MIDHBTR_ConductivityActual_3.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 		/// <summary>
 		/// Electrode availability flag read by the dependency of MIDHBTR_CoatingQuality_3.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 		/// <summary>
 		/// Bit-enumerated option overview, also read by the dependency of MIDHBTR_CoatingQuality_3.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		/// <summary>
 		/// All records here use CDI read/write address group 141 with a per-field index and the
 		/// same final byte 2; two fields with the same index would map to the same device value.
@@ -138,7 +134,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Conductivity unit selection read by the dependency of MIDHBTR_ConductivityActual_3.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 		/// <summary>
 		/// Slot data type default 32989 must be a member of InputOutputVerifiedDataType_ENUM16, or
 		/// the enum validation rule fails on the default itself.

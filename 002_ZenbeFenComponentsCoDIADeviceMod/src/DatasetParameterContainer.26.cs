@@ -21,13 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// The dependency lists below name these fields by string, so renaming a field here means
 		/// updating every matching string, or the dependent parameters stop receiving updates.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3;
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
 		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// Result of the internal voltage check. The value is read from the device but not written
 		/// to it. It starts at 0x8189, the default shared by every verification result here, and is

@@ -18,13 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// MIDHBTR_InputOutputSlot1Data2MinLimit_3_Attrs. Renaming this field without updating that
         /// string breaks the dependency, and the compiler will not catch it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_3;
 
         /// <summary>
         /// MIDHBTR_InputOutputSlot1Data1MaxLimit_4_Attrs names this field in a DependencyAttribute
         /// string. The field name and that string must stay identical.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4;
 
         // MIDHBTR_InputOutputSlot3Data1Result_3
         static DataObjectDecoratorAttributeBase[] MIDHBTR_InputOutputSlot3Data1Result_3_Attrs()

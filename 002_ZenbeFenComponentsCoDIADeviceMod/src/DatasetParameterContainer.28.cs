@@ -37,7 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// visibility and validity follow the bits set here rather than a fixed setting.
 		/// </summary>
 		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_4;
 		/// <summary>
 		/// Attribute set for the slot 2 data 1 min limit. Unlike the value and max-limit entries it
 		/// has no NotPersistentAttribute, so it is kept with the stored dataset while the

@@ -41,14 +41,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Slot type selectors are referenced by name from the dependency attributes of the slot
         /// value and limit entries. Their current value decides which unit those entries display.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_4;
 
         /// <summary>
         /// The flags are bit-enumerated over 32 bits, and the external reference result depends on
         /// them by name. Keep this field name unchanged or update the DependencyAttribute string
         /// that refers to it.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
 
         /// <summary>
         /// Referenced by name from the slot 2 limit dependency, so a rename must be mirrored there.
@@ -58,7 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Referenced by name from the slot 1 value dependency, so a rename must be mirrored there.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4;
 
         /// <summary>
         /// Index 113 holds the 30 V supply reading. The device only allows reading, so edits in the

@@ -38,7 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// strings identical.
 			/// </summary>
 			public EDDEnumerated16DataObject STD_UserLevel_1 = null;
-			public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = null;
 			/// <summary>
 			/// STD_LockingState_1 is the dependency source of the serial number, reset code and
 			/// event class parameters. A rename has to be repeated in each of those
@@ -50,8 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// These two fields are the targets of the RefreshParametersAttribute on
 			/// SPV_DiagItem2Timestamp_1 and are matched by name.
 			/// </summary>
-			public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = null;
-			public EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = null;
 		/// <summary>
 		/// The locking state is a 16-bit bit-enumeration. Its default of 0 and every value must be
 		/// valid under LockingStates_BIT_ENUM16 for EDDBitEnumValidationRule to accept it. Several

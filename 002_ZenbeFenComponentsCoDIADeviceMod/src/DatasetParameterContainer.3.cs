@@ -16,16 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// 4 names these three fields by string. Renaming a field without updating those lists
         /// breaks the dependency wiring for that item.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
         /// <summary>
         /// This one 32-bit value is shown through different enum lists depending on the attribute
         /// set applied. It is read either against DeviceStates_ENUM32 or against
         /// RemedyInformation_ENUM32. No separate field exists for the remedy text.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         
         /// <summary>
         /// Item 5 mirrors item 4 field for field. Its attribute sets reference only the item-5

@@ -15,15 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // MID_ConductivityAvailable_1
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         // MID_EPDElectrodeAvailable_1
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
         // STD_SWOptionEnabledOverview_1
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         // SU_VolumeFlow_1
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         // SU_Conductivity_1
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
 
         /// <summary>

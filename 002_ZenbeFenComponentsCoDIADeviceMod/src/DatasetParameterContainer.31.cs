@@ -13,12 +13,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "MIDHBTR_InputOutputSlot3Data1Type_4". Renaming the field without changing that string
         /// breaks the link, and the compiler does not report it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_4;
         /// <summary>
         /// The dependency of MIDHBTR_ExternalDeviceInfo_4 names this field as a string. Keep the
         /// field name and that string identical.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
         /// <summary>
         /// The dependency of MIDHBTR_InputOutputSlot1Data1MinLimit_4 names this field as a string.
         /// A rename must update that string too.
@@ -27,16 +25,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// MIDHBTR_TemperatureActual_4 lists this field by name as one of its three dependencies.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         /// <summary>
         /// MIDHBTR_TemperatureActual_4 lists this field by name as one of its three dependencies.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
         /// <summary>
         /// Both temperature readings depend on this field by its string name. One of them is
         /// MIDHBTR_ElectronicTemperatureActual_4 and the other is MIDHBTR_TemperatureActual_4.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MIDHBTR_CoilResistanceResult_4_Attrs()
         {

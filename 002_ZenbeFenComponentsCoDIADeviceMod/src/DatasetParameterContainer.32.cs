@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// it means updating that attribute as well.
         /// </summary>
         public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_5;
         /// <summary>
         /// Attribute set for the shot time symmetry deviation. It has no unit attribute, so the
         /// value is shown without a unit. NotPersistentAttribute marks it as not kept with stored

@@ -16,17 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-    	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_5;
 
-    	public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
 
     	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_5;
 
-    	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5;
 
-    	public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 
-    	public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
     	/// <summary>
     	/// Slot 1 value. The first address number, 141, is shared by every parameter in this group;

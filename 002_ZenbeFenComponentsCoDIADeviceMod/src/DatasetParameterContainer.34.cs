@@ -18,17 +18,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Conductivity available 
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// SU value for flow unit 
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// SU value for conductivity unit 
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// E2 electrode impedance    no description available

@@ -21,25 +21,19 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 	/// a field means updating those strings, because the names are matched as text and the compiler
 	/// will not flag a mismatch.
 	/// </summary>
-	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_5 = null;
-	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_5 = null;
 	/// <summary>
 	/// The external device information entry names this flags object as its dependency. Its
 	/// visibility or value may therefore follow these bit flags.
 	/// </summary>
-	public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5 = null;
 	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5 = null;
 	/// <summary>
 	/// This field and MID_TemperatureMode_1 are inputs to the process temperature dependency. Only
 	/// that entry lists all three temperature objects.
 	/// </summary>
-	public EDDEnumerated16DataObject MID_TemperatureSensorType_1 = null;
-	public EDDEnumerated16DataObject MID_TemperatureMode_1 = null;
 	/// <summary>
 	/// Both the electronics temperature and the process temperature entries depend on this object.
 	/// Changing its name or type affects both of them.
 	/// </summary>
-	public EDDEnumerated16DataObject SU_Temperature_1 = null;
 
 
     /// <summary>

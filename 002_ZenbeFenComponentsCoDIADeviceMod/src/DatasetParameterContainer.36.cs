@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Referenced by name from MIDHBTR_InputOutputSlot2Data1MinLimit_6, whose unit and default
         /// follow this type.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6;
         /// <summary>
         /// Referenced by name from MIDHBTR_InputOutputSlot1Data1MaxLimit_6, whose unit and default
         /// follow this type.

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// The dependency lists below name these fields by string, not by nameof. Renaming a field
         /// still compiles but breaks the dependency that points at it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_6;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6;
         
@@ -17,9 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_6;
 
         /// <summary>
         /// Each call builds a fresh array, so no caller shares or can alter another caller's

@@ -56,7 +56,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// These data objects are named by string in the dependency attributes. Renaming a field
     /// without updating those strings breaks the unit and visibility updates that rely on it.
     /// </summary>
-    public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6;
 
     public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6;
 
@@ -78,7 +77,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         };
     }
 
-    public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 
     /// <summary>
     /// Data descriptor for 'data property MIDHBTR_VerificationSupplyVoltageResult_6'
@@ -292,7 +290,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// This 32-bit bit-enumerated object is read by the coating quality dependency together with
     /// the EPD electrode availability.
     /// </summary>
-    public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
     /// <summary>
     /// Data descriptor for 'data property MIDHBTR_InputOutputSlot2Data1Type_6'

@@ -9,11 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// below. Renaming one without changing those strings breaks the link, and the compiler
 		/// will not catch it.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_6;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
 
 		/// <summary>
 		/// Generate Attribs for MIDHBTR_ConductivityActual_6

@@ -61,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject CO_FailsafeMode_1;
 		public EDDEnumerated16DataObject CO_AdjustMode_1;
 		public EDDFloatDataObject CO_SimulationValue_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// This parameter has no label, help text, dataset affinity or user level range. It is only

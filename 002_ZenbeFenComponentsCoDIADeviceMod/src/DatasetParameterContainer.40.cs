@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// These five fields are named by string in the DependencyAttribute lists below, so
 		/// renaming one means changing those strings too. The compiler will not catch a mismatch.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_6;
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// The unit here is dynamic, not constant. It is resolved through the dependency on

@@ -21,9 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_7;
 
-	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7;
 
-	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_7;
 
 	/// <summary>
 	/// Electrode impedance for E1, shown in ohms with the "6.2f" format, meaning two decimals. The

@@ -31,19 +31,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// MIDHBTR_InputOutputSlot1Data2MaxLimit_7 depend on it through its DependencyAttribute, so
         /// renaming this field requires updating the dependency string there.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_7;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_7;
         /// <summary>
         /// Bit-enumerated flags that drive the dependencies of both external reference entries;
         /// those entries name this field by string, so the name must stay in step with them.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7;
         /// <summary>
         /// Type selector for slot 1 data 1; MIDHBTR_InputOutputSlot1Data1Value_7 lists this name as
         /// its dependency source.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_7;
 
 #line 259 ".\\DeviceModel\\DatasetParameter.csdata"
 		

@@ -24,27 +24,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Named by string in the dependency of the slot 3 minimum limit. Keep the field name and
         /// that string identical.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_7;
         /// <summary>
         /// The conductivity verification value uses this field by name, together with
         /// SU_Conductivity_1, to work out its unit, default and visibility.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         /// <summary>
         /// One of the two inputs that the build-up measured value depends on. It is referenced by
         /// string name.
         /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
         /// <summary>
         /// This is a 32-bit bit enumeration, not a 16-bit list like its neighbours. The build-up
         /// dependency reads it by name alongside MID_EPDElectrodeAvailable_1.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /// <summary>
         /// The conductivity verification value takes its dynamic unit from this field, which it
         /// references by name.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// The unit and default of this limit are dynamic.

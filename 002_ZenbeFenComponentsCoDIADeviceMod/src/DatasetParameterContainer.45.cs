@@ -40,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Data type definition for inputs or outputs. - resides on slot 1 data1
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_8;
 		/// <summary>
 		/// Builds the decorators for the shot control circuit value. The device may read it and the
 		/// tool may never write it back. Unlike most result values here it carries no

@@ -34,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// <remarks>
         ///     Name:    MIDHBTR_InputOutputSlot2Data1Type_8
         /// </remarks>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_8;
 
         /// <summary>
         ///     InputOutputSlot1Data1Type
@@ -42,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// <remarks>
         ///     Name:    MIDHBTR_InputOutputSlot1Data1Type_8
         /// </remarks>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_8;
 
         /// <summary>
         /// Attribute set for the external reference actual value. It shares its source with

@@ -19,12 +19,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// unit of MIDHBTR_InputOutputSlot3Data1MaxLimit_8 is derived from it through its
         /// dependency; changing its meaning changes how that limit is shown.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_8;
         /// <summary>
         /// MIDHBTR_ExternalDeviceInfo_8 names this flag set as its dependency source, so the
         /// external device text is recomputed whenever these bits change.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
         /// <summary>
         /// The dependency of MIDHBTR_InputOutputSlot1Data1MinLimit_8 names this field, so its unit
         /// follows the data type selected for slot 1.
@@ -35,18 +33,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// temperature dependency; all three are read by name, so renaming any of them breaks that
         /// link.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
         /// <summary>
         /// The volume flow verification value takes its unit from this field through
         /// MIDHBTR_VolumeFlowActual_8_GlobalDep.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         /// <summary>
         /// Shared unit source for both the electronics temperature and the process temperature
         /// verification values.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Internal voltages result, read-only from the device (readable true, writable false) at

@@ -16,10 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_8;
 
-		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_InputOutputSlot3Data1Result_8_Attrs()
 		{

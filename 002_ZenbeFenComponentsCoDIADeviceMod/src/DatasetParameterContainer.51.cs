@@ -4,7 +4,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// Builds the decorators for the maximum limit of current loss. It is an editable limit

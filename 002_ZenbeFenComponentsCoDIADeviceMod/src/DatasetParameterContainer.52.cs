@@ -31,20 +31,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// strings too, because the compiler does not check them.
             /// </summary>
             public EDDI32DataObject LocalUserLevel;
-            public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
             public EDDFloatDataObject IC_Value_1;
             public EDDEnumerated16DataObject IC_TotUnit_1;
             public EDDEnumerated16DataObject IC_TotUnit_1_Local;
             public EDDFloatDataObject MID_ElecTempMax_1;
             public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
             public EDDFloatDataObject MID_ElecTempMin_1;
-            public EDDEnumerated16DataObject MID_ConductivityEnable_1;
             public EDDFloatDataObject MID_MediumTemperatureMax_1;
-            public EDDEnumerated16DataObject MID_CoatingMode_1;
             public EDDFloatDataObject MID_MediumTemperatureMin_1;
-            public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
-            public EDDEnumerated16DataObject SU_Temperature_1;
 
 
             /// <summary>

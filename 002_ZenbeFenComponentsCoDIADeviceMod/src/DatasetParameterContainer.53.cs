@@ -25,10 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
         
         // Variable definition   LocalUserLevel
-		public EDDI32DataObject LocalUserLevel;
         
         // Variable definition   FLOW_MeasVarMonitoringSelector_1
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
         // Variable definition   MID_EPDAdjustControl_1
 		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
@@ -40,25 +38,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
         
         // Variable definition   MID_ConductivityEnable_1
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         
         // Variable definition   MID_ECCOffOn_1
-		public EDDEnumerated16DataObject MID_ECCOffOn_1;
         
         // Variable definition   MID_EPDAdjustState_1
 		public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         
         // Variable definition   MID_CoatingMode_1
-		public EDDEnumerated16DataObject MID_CoatingMode_1;
         
         // Variable definition   STD_SWOptionActiveOverview_1
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         // Variable definition   STD_SWOptionEnabledOverview_1
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         
         // Variable definition   STD_LockingState_1
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         // Variable definition   MID_ECCRepetitionTime_1_Attrs()
 		private static DataObjectDecoratorAttributeBase[] MID_ECCRepetitionTime_1_Attrs() {

@@ -19,33 +19,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       #region member variables
 
       
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
       
       /// <summary>
       /// Fields below are referenced by name in dependency string arrays of the attribute builders,
       /// so a rename must also update those strings.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
       
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
       
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_SystemFilterMode_1;
       
       /// <summary>
       /// Software option bits; coating parameters depend on this, so option changes reevaluate
       /// them.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
       
       /// <summary>
       /// Locking state is a dependency of most writable parameters here; changing it triggers
       /// reevaluation of their dependency classes.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
       
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
       
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
       /// <summary>
       /// Medium temperature is read-only on the device. Its unit is dynamic and its default is

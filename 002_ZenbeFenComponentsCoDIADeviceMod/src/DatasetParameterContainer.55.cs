@@ -20,17 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// strings breaks the link. LocalUserLevel is the only source that is not a device
 		/// parameter with a _1 suffix.
 		/// </summary>
-		public @EDDI32DataObject LocalUserLevel;//Integer32
-		public @EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public @EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 		public @EDDEnumerated16DataObject MID_ConductivityEnable_1;//Conductivity measurement
 		public @EDDEnumerated16DataObject MID_ECCOffOn_1;//Electrode cleaning cycle
-		public @EDDEnumerated16DataObject MID_CoatingMode_1;
-		public @EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public @EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public @EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-		public @EDDBitEnumerated16DataObject STD_LockingState_1;
-		public @EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// The build-up calibration factor is a hidden fraction from 0 to 1 with a default of 0,

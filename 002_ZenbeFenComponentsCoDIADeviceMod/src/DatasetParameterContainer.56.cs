@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       /// The enumerations declared as fields in this class are named in dependency lists by their
       /// exact field names; keep the names in step when renaming.
       /// </summary>
-      public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
       private static DataObjectDecoratorAttributeBase[] MID_CurrentPipeGNDPotential_1_Attrs()
       {
@@ -45,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          };
       }
 
-      public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
       private static DataObjectDecoratorAttributeBase[] MID_PeakShotCoil_1_Attrs()
       {
@@ -103,7 +101,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          };
       }
 
-      public EDDEnumerated16DataObject MID_CoatingMode_1;
 
       private static DataObjectDecoratorAttributeBase[] MID_CurrentIntegrationTime_1_Attrs()
       {
@@ -203,8 +200,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       /// The software option overview is a 32-bit bit enumeration and the locking state a 16-bit
       /// one; dependencies read single bits from them.
       /// </summary>
-      public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 
       private static DataObjectDecoratorAttributeBase[] MID_CoatingDamping_1_Attrs()
       {
@@ -241,7 +236,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          };
       }
 
-      public EDDEnumerated16DataObject SU_Temperature_1;
 
       private static DataObjectDecoratorAttributeBase[] MID_Testpoint3_1_Attrs()
       {
@@ -290,6 +284,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          };
       }
 
-      public EDDEnumerated16DataObject SU_Density_1;
    }
 }

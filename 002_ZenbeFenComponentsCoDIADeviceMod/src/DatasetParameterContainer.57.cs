@@ -14,13 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
     
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
     
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
     
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
     
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
     
         public EDDEnumerated16DataObject MID_CoatingMode_1;
     
@@ -59,9 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return returnArray;
         }
     
-        public EDDEnumerated16DataObject SU_Conductivity_1;
     
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
     
         public EDDEnumerated16DataObject MID_SystemFilterMode_1;
     
@@ -84,7 +78,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return returnArray;
         }
     
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     
         private static DataObjectDecoratorAttributeBase[] MID_Testpoint2_1_Attrs()
         {

@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Fields are listed only for the parameters that other entries name in their dependency or
         /// refresh lists. The string names in those lists must match these field names exactly.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Kept in this list as a refresh target of MB_ByteOrder_1.
         /// </summary>
@@ -51,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Bit-enumerated locking state. Most writable bus settings depend on it, so a change to it
         /// re-evaluates all of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Creates the attributes for MB_FieldbusWriteLock_1

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Backing value named by STD_SWOptionActiveOverview_1 and STD_SWOptionEnabledOverview_1 in
 		/// their DependencyAttribute, so renaming this field means updating those name strings too.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// Enter new access code (retype)
 		/// Enter the new access code a second time to confirm
@@ -51,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// This parameters shows the customer ordered software options.
 		/// 
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		/// <summary>
 		/// Define access code
 		/// Enter a code (max. 16-digit) to restrict write-access to parameters. Define an access code if you wish to restrict write-access to parameters and protect the configuration of the device against unintentional changes ( If no access code has been defined, parameter settings can always be changed ) .
@@ -69,7 +67,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		///  [5] Reset locked due to protection switch
 		/// 
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Extended order code 3

@@ -30,13 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject		DISP_MainMeasDesignation_1;
 		public EDDFloatDataObject		MID_ZeroPoint_1;
 		public EDDFloatDataObject		MID_CalibrationFactor_1;
-		public EDDU8DataObject		MDI_ModuleAvailable_4;
 		/// <summary>
 		/// Almost every dependency below lists STD_LockingState_1, so a change in locking state
 		/// re-evaluates those parameters.
 		/// </summary>
-		public EDDBitEnumerated16DataObject		STD_LockingState_1;
-		public EDDFloatDataObject		TIC_Value_1;
 		public EDDFloatDataObject		TIC_Value_2;
 		public EDDFloatDataObject		TIC_Value_3;
 

@@ -26,22 +26,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// a string in its DependencyAttribute. The field name and those strings must stay
         /// identical.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// The timestamp fields are listed by name in the refresh list of
         /// SPV_DiagnoseListeItemsNeedUpdate_1_Attrs. SPV_DiagItem3Timestamp_1 also drives its own
         /// refresh of SPV_DiagItem3EventCategory_1 and SPV_DiagListItem3Union_1, which are declared
         /// here for that lookup.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         #endregion
         #region dataobject constant attributes
         /// <summary>

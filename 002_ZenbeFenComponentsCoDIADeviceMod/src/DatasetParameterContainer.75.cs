@@ -21,7 +21,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Predefined Unit DataObjects
 		public EDDFloatDataObject DISP_Value01_100Percent_1;
@@ -46,7 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public EDDEnumerated16DataObject PFS_LimitCheckSelector_2;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDFloatDataObject TIC_PresetQuantity_1;
 
@@ -68,11 +67,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public EDDEnumerated16DataObject TIC_Channel_2;
 
-		public EDDFloatDataObject TIC_Value_2;
 
 		public EDDFloatDataObject TIC_PresetQuantity_3;
 
-		public EDDFloatDataObject TIC_Value_3;
 		#endregion
 
 		/// <summary>
@@ -80,7 +77,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// with it use the same dataset ID string. If one site spelled the ID differently, that
 		/// parameter would land in a different dataset.
 		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = DatasetParameterDatasetIDs.UpDownloadDatasetParameter.ToString();
 		#region Attribute generator methods
 
 		/// <summary>

@@ -23,12 +23,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// <br>Device Parameter LocalUserLevel</br>
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// <br>Device Parameter STD_LockingState_1</br>
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// <br>Device Parameter HB_Status_1</br>
@@ -58,17 +56,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// <br>Device Parameter WLAN_SecurityMode_1</br>
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_SecurityMode_1;
 
         /// <summary>
         /// <br>Device Parameter WLAN_IsConnectedToAP_1</br>
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;
 
         /// <summary>
         /// <br>Device Parameter WLAN_EnableWLAN_1</br>
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_EnableWLAN_1;
 
         /// <summary>
         /// Array of data object attributes 

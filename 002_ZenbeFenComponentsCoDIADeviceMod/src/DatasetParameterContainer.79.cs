@@ -303,8 +303,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// STD_LockingState_1 and WLAN_AvailableSecurityFiles_1 are bit enumerations; the others
         /// are plain 16-bit enumerations.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject WLAN_Mode_1;
         public EDDEnumerated16DataObject WLAN_SecurityMode_1;
         public EDDEnumerated16DataObject WLAN_WLANPassphraseVisibile_1;
         public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;

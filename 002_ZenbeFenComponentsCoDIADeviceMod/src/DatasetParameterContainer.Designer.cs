@@ -16,15 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDU32DataObject ModuleInfo_ActInstance;
 
-        public EDDU8DataObject MDI_ModuleAvailable_1;
 
         public EDDU8DataObject MDI_ModuleAvailable_2;
 
         public EDDU8DataObject MDI_ModuleAvailable_3;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleSerialNumber_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {

@@ -65,9 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         
         /// <summary>
         /// Builds the decorators for diagnostics list item 1 when the Failure category applies. The

@@ -20,13 +20,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// a field means updating every string that names it, because the compiler does not check
         /// those strings.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_4;
 
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_5;
 
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_5;
 
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5;
 
         /// <summary>
         /// The CDI attribute here takes a leading extra argument that the other entries do not.

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// This field is named as a string in the dependency on line 23 and must keep exactly this
 		/// name.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_8;
 		/// <summary>
 		/// The unit and default of this limit are dynamic and come from
 		/// MIDHBTR_InputOutputSlot3Data1MinLimit_8_GlobalDep. That dependency is tied to
@@ -37,10 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// coating-quality and conductivity parameters. Renaming any of them silently detaches
 		/// those dependencies.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_CurrentDifferencePotential_8_Attrs()
 		{
 			// In every parameter here, the first and third bytes of the CDI address are shared and

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// gets no value in this part of the partial class. Anything that assigns it has to run
         /// before these attribute builders are first called.
         /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
 
 
         /// <summary>

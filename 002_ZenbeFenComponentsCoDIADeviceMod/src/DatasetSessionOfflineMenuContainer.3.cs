@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// level check uses this one value. The class body shown here never assigns it, so any value it
     /// has must be set elsewhere in this partial class.
     /// </summary>
-    static readonly String _String_Parameters_LocalUserLevel;
 
     #region Menu_1_Offline attribute definitions
 

@@ -39,7 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Key passed as the second argument of every UserLevelValidityAttribute in this class, so
         /// renaming it changes the user-level source for all of these menus at once.
         /// </summary>
-        static private readonly string _String_Parameters_LocalUserLevel="Parameters\\LocalUserLevel";
 
         //functions for attributes
         private static DataObjectDecoratorAttributeBase[] Offline_CommonPFSPageExpert_943215686_1273095547_2_Attrs()

@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Every page below passes this field to UserLevelValidityAttribute together with the level
 		/// 1, so all pages here are checked against the same local user level source.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each method returns a fresh array of decorator attributes for one offline menu page.

@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// settings menus, and 3 for the coating test points page. Renaming or re-typing this field
         /// affects every page at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Offline pages in this class share one attribute order: menu constraint, style, access,
         /// static item list, label, then user level. This page is a read-only Wizard at user level

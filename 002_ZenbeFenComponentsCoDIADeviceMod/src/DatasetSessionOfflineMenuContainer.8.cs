@@ -385,7 +385,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Key of the parameter that the user-level check on the print plugin is evaluated against;
     /// kept in one field so every validity attribute refers to the same name.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
     #endregion // Parameter validities
 

@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// gated on level 1 against this same value, so changing it here changes who can see every
         /// gated entry at once.
         /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         #endregion
 

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// it is never assigned in this file, so whatever value it holds when the attribute arrays
         /// are built is what each page is checked against.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Output 1 and output 2 differ only in their types, resource key, label text and GUID.
         /// Their entry list is dynamic and is recomputed through the global dependency whenever

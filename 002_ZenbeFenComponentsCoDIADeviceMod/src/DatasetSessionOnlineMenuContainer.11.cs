@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// UserLevelValidityAttribute in this class. Whatever it holds is shared by all menu pages
         /// defined here, so changing it affects every page at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Heartbeat base settings page. Unlike most pages here, it is gated at user level 2, as

@@ -60,7 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// configuration for: Device
 		/// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// configuration for: Device
 		/// </summary>

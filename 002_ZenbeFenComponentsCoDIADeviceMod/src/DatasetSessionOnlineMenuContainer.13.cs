@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// readonly field it can only be set by a static initializer or static constructor of this
 		/// class, so every menu in the container shares that one value.
 		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Menu 'Low flow cut off'
 		/// </summary>

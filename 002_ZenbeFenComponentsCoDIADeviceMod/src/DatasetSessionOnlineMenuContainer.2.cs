@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every page below passes this same field to its UserLevelValidityAttribute, so changing
         /// it changes the level check for all of them at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Process parameters is a plain menu whose entries are chosen at runtime. It has the
         /// largest dynamic list here: five flags per array and four parameters in its dependency.

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// each page's minimum level, so every page's visibility is checked against the same
 		/// parameter.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Each *_Attrs method returns a new array on every call, in the same order: constraint,

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region Online Menu FC_12
 
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 
         private static DataObjectDecoratorAttributeBase[] Online_CalibrationPage_323262815_2018584441_1_Attrs()

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// class, so each menu's required user level is checked against the same source. It is
         /// static readonly and is never assigned in the code shown here.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #region 'Display' with contents of type 'Container'
 		/// <summary>
 		/// Display menu with two optional items. It is the only menu here whose visible items

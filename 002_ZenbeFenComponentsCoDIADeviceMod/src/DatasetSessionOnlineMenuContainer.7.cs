@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// UserLevelValidityAttribute, paired with that page's own level. Give a new page the same
         /// field so its level is judged against the same source as the others.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share one

@@ -51,7 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// argument of its UserLevelValidityAttribute, so all of them are checked against the same
 		/// user level parameter.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Each Attrs method builds a new array on every call, so callers never share one instance.
 		/// The entries are the menu constraint, the layout style, read-only access, the item list

@@ -21,7 +21,6 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 		        /// its UserLevelValidityAttribute. The shown code never assigns it, so every entry
 		        /// reads the same value, whatever it holds at that point.
 		        /// </summary>
-		        private static readonly string _String_Parameters_LocalUserLevel;
 		        /// <summary>
 		        /// Builds the attributes for the first pulse/frequency/switch output container. It
 		        /// differs from the _2 variant only in its item list type, resource key and GUID;

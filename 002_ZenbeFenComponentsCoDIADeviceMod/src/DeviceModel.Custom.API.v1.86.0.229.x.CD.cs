@@ -16,13 +16,10 @@ public partial class DatasetParameterContainer
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject CTY_AuthorizedPersonPassword_1;
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject CTY_LogBookSelectedEventID_1;
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_DateTimeFormat_1;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector01_1;
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject DISP_AlternatingTime_1;
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector02_1;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector03_1;
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector04_1;
 		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_MainMeasFormat_1;
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// This is the text of the selected logbook event. It allows up to 16 characters, printable

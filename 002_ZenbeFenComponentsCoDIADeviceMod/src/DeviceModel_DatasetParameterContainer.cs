@@ -60,12 +60,10 @@ public class OfflineDeviceModelDatasetSession : global::ZenbeFen.Components.CoDI
 		/// <summary>
 		///Contains user level of the current device session.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		///Determines whether an upload or download is performed to synchronize dataset parameters.
 		/// </summary>
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
 		#endregion
 

@@ -316,9 +316,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// STD_UserLevel_1, STD_LockingState_1 and STD_AccessCode_1 are referenced by name from
 		/// dependency lists in this class. Renaming any of them breaks those string links.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UserLevel_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_AccessCode_1;
 		/// <summary>
 		/// The regex allows 0 to 48 characters, matching EDDStringSizeAttribute(48), so an empty
 		/// domain name is accepted. The default "0" is a one-character string, not an empty value.

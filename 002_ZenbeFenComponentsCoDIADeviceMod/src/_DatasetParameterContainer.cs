@@ -36,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The name string "FLOW_DensityForcing_1" in the fixed-density dependency must match this
         /// field name exactly, so renaming the field means changing that string too.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
 
         /// <summary>
         /// Referenced by name from the EPD adjust-state dependency. Keep the field name and that
@@ -48,42 +47,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Referenced by name from the build-up type E2 dependency, together with the coating mode
         /// and the enabled-options overview.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
         /// <summary>
         /// The ECC polarity and ECC duration dependencies both list this field. A rename has to be
         /// made in both places.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ECCOffOn_1;
 
         /// <summary>
         /// Referenced by name from the build-up type E2 dependency.
         /// </summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
 
         /// <summary>
         /// The active-options overview drives both ECC dependencies. The enabled-options overview
         /// below is a separate field, used only by build-up type E2.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// The locking state appears in every user-editable dependency in this part: ECC polarity,
         /// ECC duration, fixed density, density mode, zero point and measuring period.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Referenced by name from the raw volume flow dependency, which uses a dynamic unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// Referenced by name from the fixed-density dependency, which uses a dynamic unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
         #endregion
 

@@ -24,14 +24,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// 3 entries reference only MDI_ModuleAvailable_3, slot 4 only _4 and slot 5 only _5, so a
         /// new slot needs its own flag.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
         public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU8DataObject MDI_ModuleAvailable_5;
         /// <summary>
         /// Only the string entries (name, hardware revision, serial number) list this as a
         /// dependency input. The numeric revisions and the build number do not.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Serial number for slot 3. The third CDI argument is 2 here, and in every entry of this
