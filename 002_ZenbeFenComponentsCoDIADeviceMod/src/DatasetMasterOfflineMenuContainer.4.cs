@@ -14,10 +14,10 @@ using CoDIA.Extension.EDDDataTypes.ValueRangeTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Services;
-using ZenbeFen.Components.CoDIA.DeviceModel.ZenbeFen._302._300._102.DevRev_01;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using CoDIA = global::CoDIA;
     public partial class DatasetMasterOfflineMenuContainer
         : CDIOfflineDeviceModelBase
     {

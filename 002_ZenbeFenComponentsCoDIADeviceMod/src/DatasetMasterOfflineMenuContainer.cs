@@ -121,7 +121,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* ************************************************* */
 				// * Source : VariableValueList with input attribute
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_Setup_3525481_0_1_MenuItemsList), new bool[]{true, true, true, false, false, false, true, true, true}, new bool[]{true, true, true, false, false, false, true, true, true}),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Offline_Setup_3525481_0_1_MenuItemsList_GlobalDep), new string[] {"Parameters.CurrentOutput_ActInstance", "Parameters.PulseFrequencyState_ActInstance"}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "SetupX", "8382947f-497b-2a5b-6a7e-9f5d04f6f1fb", "Setup", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 			};

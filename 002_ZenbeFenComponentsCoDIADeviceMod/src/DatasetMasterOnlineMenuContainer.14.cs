@@ -1,6 +1,6 @@
 using System.Drawing;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.AttribProvider.Services;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

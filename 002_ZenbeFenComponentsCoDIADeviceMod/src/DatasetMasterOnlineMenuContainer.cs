@@ -72,7 +72,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					{
 					new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "FMCS_failure_gray.gif"),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep), new string[] { "$."+"Parameters"+"."+"SPV_DiagItem1EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem2EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem3EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem4EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem5EventCategory_1" }),
+#endif
 					};
 		}
 		#endregion
@@ -84,7 +86,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					{
 					new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "FMCS_maintenance_gray.gif"),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep), new string[] { "$."+"Parameters"+"."+"SPV_DiagItem1EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem2EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem3EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem4EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem5EventCategory_1" }),
+#endif
 					};
 		}
 		#endregion
@@ -96,7 +100,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					{
 					new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "FMCS_check.gif"),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(FMCS_Check_DiagnosticImage_DiagnosisDep), new string[] { "$."+"Parameters"+"."+"SPV_DiagItem1EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem2EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem3EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem4EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem5EventCategory_1" }),
+#endif
 					};
 		}
 		#endregion
@@ -108,7 +114,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					{
 					new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "FMCS_outofspec_gray.gif"),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), new string[] { "$."+"Parameters"+"."+"SPV_DiagItem1EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem2EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem3EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem4EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem5EventCategory_1" }),
+#endif
 					};
 		}
 		#endregion
@@ -162,7 +170,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)(2)),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0)),
 		new DynamicEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList), new bool[] { true, true, true, true, true, true, true }, new bool[] { true, true, true, true, true, true, true }),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(Root_DiagnosticPage_MenuItemsList_DiagnosisDep), new string[] { "$."+"Parameters"+"."+"SPV_DiagItem1EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem2EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem3EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem4EventCategory_1", "$."+"Parameters"+"."+"SPV_DiagItem5EventCategory_1", "Parameters"+"."+"SPV_DiagItem1Timestamp_1", "Parameters"+"."+"SPV_DiagItem2Timestamp_1", "Parameters"+"."+"SPV_DiagItem3Timestamp_1", "Parameters"+"."+"SPV_DiagItem4Timestamp_1", "Parameters"+"."+"SPV_DiagItem5Timestamp_1", "Parameters"+"."+"SPV_DiagnoseListeItemsNeedUpdate_1" }),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX","fc9ac9d6-93cb-9392-5e98-9699cb5e9b9a","Diagnostics @1","Failure"),
 					};
 		}
@@ -377,7 +387,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)(5)),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0)),
 		new DynamicEDDMenuValueListAttribute(typeof(Online_Setup_3525481_0_1_MenuItemsList), new bool[] { true, true, true, false, false, false, true, true, true }, new bool[] { true, true, true, false, false, false, true, true, true }),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(Online_Setup_3525481_0_1_MenuItemsList_GlobalDep), new string[] { "Parameters"+"."+"CurrentOutput_ActInstance", "Parameters"+"."+"PulseFrequencyState_ActInstance" }),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources","SetupX","6d845d86-5671-6a71-6963-33fbee020a06","Setup","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -434,7 +446,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)(5)),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0)),
 		new DynamicEDDMenuValueListAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList), new bool[3], new bool[3]),
+#if MISSING_RULES
 		new DependencyAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList_GlobalDep), new string[] { "Parameters"+"."+"CurrentOutput_ActInstance", "Parameters"+"."+"PulseFrequencyState_ActInstance" }),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources","OutputValue","a9cbe2d7-e4f5-cbe4-cc96-cb9c99ae3e36","Output values","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};

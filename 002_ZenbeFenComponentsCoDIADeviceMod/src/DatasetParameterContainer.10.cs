@@ -66,7 +66,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantU16DefaultAttribute( 0x8162 ), 
         new ConstantEDDEnumeratedListAttribute( typeof( FlowMonitoringSelector_ENUM16 ) ), 
         new ConstraintAttribute( typeof(EDDEnumValidationRule) ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_FlowMonitoringSelector_1_GlobalDep), "STD_LockingState_1" ), 
+#endif
         new RefreshParametersAttribute( "FLOW_LowFlowLimit_1" ), 
         new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "AssignProcessVariable", "4b834e53-291b-3316-3623-5126acb0bae6", "Assign process variable", "no description available" ), 
@@ -91,7 +93,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantEDDEditDisplayFormatAttribute( "6.2f" ), 
         new ConstantUnitAttribute( @"DeviceModelResources", "Percent_per_Kelvin_%/K", "df0ee0ac-dac1-94ae-4f3e-756763227479", "%/K", "UNIT" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_ConductivityTempCoeff_1_GlobalDep), "MID_ConductivityAvailable_1", "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "ConductivityTemperatureCoefficient", "c3dcb789-81bd-7abb-3336-4c2d32180253", "Conductivity temperature coefficient", "no description available" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "ConductivityTemperatureCoefficient_TT", "bfcba976-a7b6-b792-7c7d-4b4110084354", "Enter temperature coefficient for the conductivity measurement", "no description available" ), 
@@ -118,7 +122,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
         new DynamicUnitAttribute( @"DeviceModelResources", "_unit", "7a914f66-8794-6563-fe33-55fa0a1d221b", "unit", "UNIT" ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_Out8Value_1_GlobalDep), "SU_Density_1" ), 
+#endif
         new ConstantLabelAttribute( @"DeviceModelResources", "Density", "036a745f-7194-525b-2043-5157596e4e8f", "Density", "Copy of the measured value provided by the 8th output" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "VariableDensity_TT", "b2cce4d4-f1f7-cb99-9494-c56c5c4c6d86", "Shows depending on the setting the external, entered or calculated density", "Copy of the measured value provided by the 8th output" ), 
         new UserLevelValidityAttribute( 0x01 ), 
@@ -139,7 +145,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantRangeAttribute( 0.0f, 3.40000006993013E+038f ), 
         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_Out4Scale_1_GlobalDep), "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 1, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "CorrVolumeFlowFactor", "f5dbdec6-acf7-c1d2-66a4-b3d5ccdf3b8a", "Corrected volume flow factor", "Scale of measured value #4" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "CorrectedVolumeFlowFactor_TT", "1e5c371f-3604-c485-7b99-eee3abb1d103", "Enter quantity factor for the corrected volume flow value", "Scale of measured value #4" ), 
@@ -161,7 +169,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ), 
         new ConstantUnitAttribute( @"DeviceModelResources", "Meter_per_Second_m/s", "4c81846d-858b-704e-0749-7d2966ea0b1a", "m/s", "UNIT" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_Out7Offset_1_GlobalDep), "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 1, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "FlowVelocityOffset", "eed5dcc7-d407-cbbf-b47b-df9dcb6a5c71", "Flow velocity offset", "Offset of measured value #7" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "FlowVelocityOffset_TT", "b8f0e7c9-f008-bbb4-6dbc-bbdac1b6b57f", "Enter zero point shift for the trim of the flow velocity", "Offset of measured value #7" ), 
@@ -183,7 +193,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantEDDEditDisplayFormatAttribute( "6.1f" ), 
         new ConstantUnitAttribute( @"DeviceModelResources", "Second_s", "fb19fce8-e5d8-95bd-ac55-636f635c7a70", "s", "UNIT" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_PressureShockSuppression_1_GlobalDep), "FLOW_FlowMonitoringSelector_1", "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "PressureShockSuppression", "b36c6d4c-4a5e-f20b-2e08-5d104752356c", "Pressure shock suppression", "no description available" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "PressureShockSupression_TT", "a3d56c3f-482f-072e-fb2d-3c5640415b35", "Enter time frame for signal suppression (= active pressure shock suppression)", "no description available" ), 
@@ -208,7 +220,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantFormatStringAttribute( "e" ), 
         new ConstantUnitAttribute( @"DeviceModelResources", "per_Kelvin_1/K", "e0f2c1ab-bbc5-a85d-4953-7f683657647a", "1/K", "UNIT" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_LinearExpansionCoeff_1_GlobalDep), "FLOW_DensityForcing_1", "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "LinearExpansionCoefficient", "5d674e10-ec53-2c32-2922-4c10371d27e2", "Linear expansion coefficient", "no description available" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "LinearExpansionCoefficient_TT", "9e6230e1-3d68-2e29-1429-2e46152d3242", "Enter linear, medium-specific expansion coefficient for calculating the reference density", "no description available" ), 
@@ -231,7 +245,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantEDDEditDisplayFormatAttribute( "6.0f" ), 
         new ConstantUnitAttribute( @"DeviceModelResources", "Percent_%", "bac38d7e-5a9f-6f63-3b5c-756d5c5b644e", "%", "UNIT" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_LowFlowHysteresis_1_GlobalDep), "FLOW_FlowMonitoringSelector_1", "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "OffValueLowFlowCutoff", "351b4f48-5224-2edb-d8ae-cbc6d5aac1e3", "Off value low flow cutoff", "no description available" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "OffValueLowFlowCutoff_TT", "fd636847-0e6a-372d-f4a8-e4e4a2c7d3c5", "Enter off value for low flow cut off", "no description available" ), 
@@ -255,7 +271,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantFormatStringAttribute( "e" ), 
         new ConstantUnitAttribute( @"DeviceModelResources", "per_squareKelvin_1/K²", "dc04b4ab-bbc5-a87d-4953-7f68365e6c81", "1/K²", "UNIT" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_SquareExpansionCoeff_1_GlobalDep), "FLOW_DensityForcing_1", "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "SquareExpansionCoefficient", "64635f03-ec5a-3439-2533-3f10371d2eea", "Square expansion coefficient", "no description available" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "SquareExpansionCoefficient_TT", "9a7323e1-4470-3525-251c-2e4615343a49", "For media with a non-linear expansion pattern: enter the quadratic, medium-specific expansion coefficient for calculating the reference density", "no description available" ), 
@@ -299,7 +317,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantRangeAttribute( 0.0f, 3.40000006993013E+038f ), 
         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ), 
         new ConstraintAttribute( typeof(FloatMinMaxRule), 0.0000100000001F ), 
+#if MISSING_RULES
         new DependencyAttribute( typeof(FLOW_Out3Scale_1_GlobalDep), "MID_ConductivityAvailable_1", "STD_LockingState_1" ), 
+#endif
         new DatasetAffinityAttribute( 1, _String_UpDownloadDatasetParameter ), 
         new ConstantLabelAttribute( @"DeviceModelResources", "ConductivityFactor", "fdcee7ca-da05-98bc-83b7-bfd3595f5a7e", "Conductivity factor", "Scale of measured value #3" ), 
         new ConstantHelpAttribute( @"DeviceModelResources", "ConductivityFactor_TT", "b1fbeacf-eed4-b883-a99c-f1c7abb46e8e", "Enter quantity factor for the conductivity value", "Scale of measured value #3" ), 

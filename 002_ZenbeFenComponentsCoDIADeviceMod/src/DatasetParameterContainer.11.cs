@@ -53,9 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Siemens_per_Meter_S/m", "4b81846d-858b-704e-0749-632960ea0b1a", "S/m", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out6Offset_1_GlobalDep), new string[] {
                             "MID_ConductivityAvailable_1",
                             "STD_LockingState_1"}),
+#endif
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "CorrectedConductivityOffset", "3c43393c-1476-c0d4-c378-e09ed0d6cbf9", "Corrected conductivity offset", "Offset of measured value #6"),
                     new ConstantHelpAttribute("DeviceModelResources", "CorrectedConductivityOffset_TT", "264d5c09-605c-2518-6abd-bcdfced1e9cc", "Enter zero point shift for the trim of the corrected conductivity", "Offset of measured value #6"),
@@ -74,8 +76,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU16DefaultAttribute(((ushort)(33004))),
                     new ConstantEDDEnumeratedListAttribute(typeof(PositiveZeroReturn_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_PositivZeroReturn_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "FlowOverride", "b9fad8d3-eaf0-a1e4-c3a8-e4cfc4d25474", "Flow override", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "FlowOverride_TT", "ddecf3df-dadd-e0c3-9ac1-edd3cab9b89e", "Switch on or off the evaluation of measured values", "no description available"),
                     new UserLevelAttribute(1, 2)};
@@ -95,9 +99,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Second_s", "f4e9f8d8-90f4-dd58-4a59-826361503f6c", "s", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_MeasVarMonitoringDelay_1_GlobalDep), new string[] {
                             "FLOW_MeasVarMonitoringSelector_1",
                             "STD_LockingState_1"}),
+#endif
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ResponseTimeEmptyPipeDetection", "a8f3a48d-b20e-3036-0e35-5d3907422409", "Response time empty pipe detection", "Delay time for measured variable monitoring"),
                     new ConstantHelpAttribute("DeviceModelResources", "ResponseTimeEPD_TT", "624f3e1c-cb57-0d12-bdc9-f1d1d4b593d5", "Enter the time before diagnostic message S862 \'\'Pipe empty\'\' is displayed for empty pipe detection", "Delay time for measured variable monitoring"),
@@ -124,9 +130,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "7a914f66-8794-6563-fe33-55f80a1d221b", "unit", "UNIT"),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out6Value_1_GlobalDep), new string[] {
                             "SU_Conductivity_1",
                             "MID_ConductivityEnable_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "CorrectedConductivity", "fdcdd8a2-e003-b6d0-83b7-b9d7c6e1c37e", "Corrected conductivity", "Copy of the measured value provided by the 6th output"),
                     new ConstantHelpAttribute("DeviceModelResources", "CorrectedConductivity_TT", "05ecc2d5-ecf2-cc83-a996-f5d5d9c9cde2", "Shows the corrected conductivity currently calculated", "Copy of the measured value provided by the 6th output"),
                     new UserLevelValidityAttribute(1)};
@@ -145,8 +153,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantRangeAttribute(0F, 3.4E+38F),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out2Scale_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
+#endif
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "MassFlowFactor", "f8dbb7c2-c900-c1cd-2043-5a535e6e2b87", "Mass flow factor", "Scale of measured value #2"),
                     new ConstantHelpAttribute("DeviceModelResources", "MassFlowFactor_TT", "becbe2be-e9fd-c97f-898b-716d66317789", "Enter quantity factor for the mass flow value", "Scale of measured value #2"),
@@ -167,10 +177,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Kelvin_K", "4a81846d-858b-704e-0749-5bf9f2ea0b1a", "K", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out5Offset_1_GlobalDep), new string[] {
                             "STD_LockingState_1",
                             "MID_TemperatureMode_1",
                             "MID_TemperatureSensorType_1"}),
+#endif
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "TemperatureOffset", "fbc8e1d9-ddf7-a1d6-b488-d1ba50685580", "Temperature offset", "Offset of measured value #5"),
                     new ConstantHelpAttribute("DeviceModelResources", "TemperatureOffset_TT", "abf5f9d2-e1dd-d2b4-7aae-d8beb4af708c", "Enter zero point shift for the temperarure trim", "Offset of measured value #5"),
@@ -213,10 +225,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "7a914f66-8794-6563-fe33-55f70a1d221b", "unit", "UNIT"),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out5Value_1_GlobalDep), new string[] {
                             "SU_Temperature_1",
                             "MID_TemperatureMode_1",
                             "MID_TemperatureSensorType_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "Temperature", "eadbe9d1-d694-525b-2043-6157586b4a8d", "Temperature", "Copy of the measured value provided by the 5th output"),
                     new ConstantHelpAttribute("DeviceModelResources", "Temperature_TT", "befdf1cb-dde2-ab20-353e-756763507d7b", "Shows the medium temperature currently measured", "Copy of the measured value provided by the 5th output"),
                     new UserLevelValidityAttribute(1)};
@@ -234,8 +248,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantRangeAttribute(0F, 3.4E+38F),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out1Scale_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
+#endif
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "VolumeFlowFactor", "cfcfe0d8-acec-b5cf-8fb5-636157705280", "Volume flow factor", "Scale of measured value #1"),
                     new ConstantHelpAttribute("DeviceModelResources", "VolumeFlowFactor_TT", "b2f4f8a1-d6f1-cb8f-a79f-d3ba68587060", "Enter quantity factor for the volume flow value", "Scale of measured value #1"),
@@ -259,10 +275,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "e8eff794-a2ab-8e70-7698-996d6532637e", "unit", "UNIT"),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_ReferenceTemperature_1_GlobalDep), new string[] {
                             "FLOW_DensityForcing_1",
                             "STD_LockingState_1",
                             "SU_Temperature_1"}),
+#endif
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ReferenceTemperature", "5b6d5507-3449-2d29-1fc3-e2c5c0c1b0e5", "Reference temperature", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "ReferenceTemperature_TT", "50692729-3369-251f-1514-38cfb9b6d5eb", "Enter reference temperature for calculating the reference density", "no description available"),
@@ -281,8 +299,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstantUnitAttribute("DeviceModelResources", "NormalcubicMeterPerSecond_Nm³/s", "4981846d-858b-704e-0749-5e67131a7e1a", "Nm³/s", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_Out4Offset_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
+#endif
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "CorrVolumeFlowOffset", "f8d2e2d1-d0d8-bedf-c564-d29bcdd2cb71", "Corrected volume flow offset", "Offset of measured value #4"),
                     new ConstantHelpAttribute("DeviceModelResources", "CorrectedVolumeFlowOffset_TT", "314c5d16-404f-e1bb-6c8f-bfd8dcacd6e3", "Enter zero point shift for the corrected volume flow trim", "Offset of measured value #4"),
@@ -306,6 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "a4c09488-9e9b-614e-1466-a38669712a2f", "unit", "UNIT"),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(FLOW_SimulationValue_1_GlobalDep), new string[] {
                             "SU_Conductivity_1",
                             "SU_CorrVolumeFlow_1",
@@ -314,6 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                             "STD_LockingState_1",
                             "SU_Temperature_1",
                             "SU_VolumeFlow_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "ValueProcessVariable", "3a6b633a-ded8-ced9-a8aa-ecdaa6bb8cd7", "Process variable value", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "ValueProcessVariable_TT", "4e775a33-175f-d5a8-9cc9-f8b5b392c7ca", "Enter the simulation value for the selected process variable", "no description available"),
                     new UserLevelAttribute(1, 2)};

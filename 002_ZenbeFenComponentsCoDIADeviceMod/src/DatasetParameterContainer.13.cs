@@ -94,7 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)0, (float)3.4000000e+38), // ATTENTION hard coded float
         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.0000100f), // ATTENTION hard coded float
+#if MISSING_RULES
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_Out6Scale_1_GlobalDep), new System.String[] { "MID_ConductivityAvailable_1", "STD_LockingState_1" }),
+#endif
         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((System.UInt16)3, _String_UpDownloadDatasetParameter),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CorrectedConductivityFactor", "5f314a14-48f9-b6d0-83b7-b9d7c6e1c3c4", "Corrected conductivity factor", "Scale of measured value #6"),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CorrectedConductivityFactor_TT", "145e343d-4347-2183-a996-f5d5d9c9b4ef", "Enter quantity factor for the corrected conductivity value", "Scale of measured value #6"),
@@ -124,7 +126,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.0000100f), // ATTENTION hard coded float
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "9a96a395-a5af-7068-4134-867d746a7829", "unit", "UNIT"),
+#if MISSING_RULES
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_ReferenceDensity_1_GlobalDep), new System.String[] { "SU_Density_1", "STD_LockingState_1" }),
+#endif
         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((System.UInt16)3, _String_UpDownloadDatasetParameter),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceDensity", "54e9f5c9-d8f4-b7ae-b7b7-c4c0cde7b0b0", "Reference density", "no description available"),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "FixedReferenceDensity_TT", "2f816542-4a40-f50f-a9cf-dedccfb270d0", "Enter fixed value for reference density", "no description available"),
@@ -153,7 +157,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33004),
         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(SimulationSelector_ENUM16)),
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_SimulationSelector_1_GlobalDep), new System.String[] { "MID_ConductivityEnable_1", "STD_LockingState_1", "MID_TemperatureMode_1", "MID_TemperatureSensorType_1" }),
+#endif
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new System.String[] { "FLOW_SimulationValue_1" }),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AssignSimulationProcessVariable", "b7ad58f0-5f6b-2937-2410-392636451b58", "Assign simulation process variable", "no description available"),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "AssignSimulationProcessVariable_TT", "90cb65a8-5565-3324-0216-44453d214848", "Select a process variable for the simulation process that is activated", "no description available"),

@@ -39,7 +39,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         ConstantHelpLink(),
         ConstantU16Default((ushort)0xc09e),
         ConstantFlag(false),
+#if MISSING_RULES
         ConstantEDDEnumeratedList(typeof(ElectrodeSelectionAvailable_ENUM16)),
+#endif
         Constraint(typeof(EDDEnumValidationRule)),
         ConstantLabel(resourceID: "DeviceModelResources", resourceName: "ElectrodeEPD", resourceKey: "6238444b-9203-5f69-abac-047e3136465b", defaultValue: "Electrode EPD", defaultDescription: "no description available"),
         UserLevelValidity(2)]
@@ -222,10 +224,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         CommunicationConfigCDIReadWrite(slot: 141, index: 0, defaultSubIndex: 0),
         ConstantHelpLink(),
         ConstantU32Default((uint)0x0UL),
+#if MISSING_RULES
         Constraint(typeof(u32ConstraintRule)),
         VisualIndication("e8d5b3b4-8116-8293-c80c-a30840f2d4e9", "STD_SWOptionEnabledOverview_1_Give_Me_An_Id", "ImageListID", typeof(SubParameterBrush_Option)),
         VisualIndication("e8d5b3b4-8116-8293-c80c-a30840f2d4e9", "STD_SWOptionEnabledOverview_1_Give_Me_An_Id", "NameListID", typeof(Name_OptionPacks)),
         VisualIndication("e8d5b3b4-8116-8293-c80c-a30840f2d4e9", "STD_SWOptionEnabledOverview_1_Give_Me_An_Id", "MaskListID", typeof(SubParameterBrushMask_Option)),
+#endif
         UserLevelValidity(1)]
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
     }

@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.Components.CoDIA.DeviceModel.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -26,12 +25,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Resources;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Representation;
 using CoDIA.Extension.Frameworks.DataObjects;
 using System.Collections.Concurrent;
-using ZenbeFen.Components.CoDIA.DeviceModel.Modules;
 using CoDIA.Extension.EDDDataTypes.GraphAlgorithms;
 using CoDIA.Extension.EDDDataTypes.DeviceDescriptionLanguage.Parser;
 using CoDIA.Constants.Communication.ProtocolSpecific.HART.Constants;
-using ZenbeFen.Components.CoDIA.DeviceModel.Modules.Blocks;
-using ZenbeFen.Components.CoDIA.DeviceModel.Modules.Block;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -86,7 +86,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 3 */ new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,11}$"),
 				/* 4 */ new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				/* 5 */ new EDDStringSizeAttribute(11),
+#if MISSING_RULES
 				/* 6 */ new DependencyAttribute(typeof(STD_ENPDeviceSerialNumber_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				/* 7 */ new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "310af398-c7d7-a5d3-cabb-e2a1b6c3b3bd", "Serial number", "no description available"),
 				/* 8 */ new  ConstantHelpAttribute("DeviceModelResources", "SerialNumber_TT", "4c5c0dbc-c1e1-cfca-adbf-bfc5bbb9adc1", "Shows the serial number of the measuring device", "no description available"),
 				/* 9 */ new UserLevelAttribute(1,4)
@@ -109,7 +111,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 4 */ new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
 				/* 5 */ new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				/* 6 */ new EDDStringSizeAttribute(32),
+#if MISSING_RULES
 				/* 7 */ new DependencyAttribute(typeof(STD_ResetLoginPassword_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				/* 8 */ new ConstantLabelAttribute("DeviceModelResources", "ResetAccessCode", "1106bcd2-dfed-cf8d-b3c7-edd1d5a3cedc", "Reset access code", "no description available"),
 				/* 9 */ new  ConstantHelpAttribute("DeviceModelResources", "ResetAccessCode_TT", "482547d4-d70c-89b3-b9ca-efe49bd4cca1", "Reset access code to factory settings", "no description available"),
 				/* 10 */ new UserLevelAttribute(1)
@@ -184,7 +188,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 2 */ new ConstantU16DefaultAttribute(33114),
 				/* 3 */ new ConstantEDDEnumeratedListAttribute(typeof(UDLOperationCode_ENUM16)),
 				/* 4 */ new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				/* 5 */ new DependencyAttribute(typeof(STD_UDLOperationCode_1_GlobalDep)),
+#endif
 				/* 6 */ new ConstantLabelAttribute("DeviceModelResources", "UDLOperation", "b9e6cfbf-d6f8-c8cc-d19d-f3b958500b51", "UDL operation", "no description available"),
 				/* 7 */ new UserLevelAttribute(1,2)
 			};
@@ -203,7 +209,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 1 */ new ConstantHelpLinkAttribute("STD_AccessCode_1_1.html"),
 				/* 2 */ new ConstantRangeAttribute((ushort)0, (ushort)9999),
 				/* 3 */ new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
 				/* 4 */ new DependencyAttribute(typeof(STD_AccessCode_1_Refresh), "STD_SWOptionActiveOverview_1","STD_UserLevel_1"),
+#endif
 				/* 5 */ new RefreshParametersAttribute("STD_AccessCode_1","STD_SWOptionActiveOverview_1","STD_UserLevel_1"),
 				/* 6 */ new ConstantLabelAttribute("DeviceModelResources", "EnterAccessCode", "dd09f6b4-e7c6-c1bf-8550-5a5567426b4a", "Enter access code", "Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
 				/* 7 */ new  ConstantHelpAttribute("DeviceModelResources", "EnterAccessCode_TT", "eb0bd4dc-b0fd-bb85-a18b-c7763a713a6e", "Enter access code to disable write protection of parameters", "Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
@@ -282,7 +290,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 3 */ new ConstantU32DefaultAttribute(0),
 				/* 4 */ new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				/* 5 */ new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				/* 6 */ new DependencyAttribute(typeof(SPV_DiagListItem1Union_1_DiagnosisDep), "Failure_DiagListItem1Union_Local","Check_DiagListItem1Union_Local","Maintenance_DiagListItem1Union_Local","Out_Of_Specification_DiagListItem1Union_Local","Failure_DiagListItem1Union_Local_MI","Check_DiagListItem1Union_Local_MI","Maintenance_DiagListItem1Union_Local_MI","Out_Of_Specification_DiagListItem1Union_Local_MI","NotCategorized_DiagListItem1Union_Local","NotCategorized_DiagListItem1Union_Local_MI"),
+#endif
 				/* 7 */ new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "adddcbda-dacf-cfd0-cf96-cfcacfa7cc97", "Diagnostics 1", "no description available"),
 				/* 8 */ new  ConstantHelpAttribute("DeviceModelResources", "DiagListItem1Union_TT", "2a4f692f-0e3e-c6cf-888c-f9d0b4a4abac", "Displays the currently active diagnostic message with the highest priority.", "no description available"),
 				/* 9 */ new UserLevelValidityAttribute(1)
@@ -302,7 +312,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 2 */ new ConstantU16DefaultAttribute(33298),
 				/* 3 */ new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
 				/* 4 */ new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				/* 5 */ new DependencyAttribute(typeof(SPV_EventClassFlowMonitoring_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				/* 6 */ new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				/* 7 */ new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_842", "9b7e3728-3437-0807-0b48-4a1f221df919", "Assign behavior of diagnostic no. 842", "no description available"),
 				/* 8 */ new  ConstantHelpAttribute("DeviceModelResources", "AssignBehaviorOfDiagnosticNo842_TT", "c0a3d16a-824f-6335-833a-354725314955", "Change behavior of diagnostic event with diagnostic number 842 'Process limit'", "no description available"),
@@ -341,7 +353,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/* 1 */ new ConstantHelpLinkAttribute(""),
 				/* 2 */ new ConstantRangeAttribute((byte)0, (byte)255),
 				/* 3 */ new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
 				/* 4 */ new DependencyAttribute(typeof(SPV_Version_1_GlobalDep)),
+#endif
 				/* 5 */ new ConstantLabelAttribute("DeviceModelResources", "None", "889b8d6c-6450-4c4a-5e5f-76f8f2f1fa18", "None", "no description available"),
 				/* 6 */ new UserLevelAttribute(1,2)
 			};

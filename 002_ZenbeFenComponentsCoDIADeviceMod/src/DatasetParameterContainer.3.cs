@@ -55,12 +55,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -84,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "56564512-3128-cda4-a7af-f7a3bae4d1cd", "Diagnostics 4", "Diagnostics 4")};
@@ -100,12 +102,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Check_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -125,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "8ec19045-173b-1d3f-f320-82530b430d3d", "Diagnostics 4", "Diagnostics 4")};
@@ -141,12 +145,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -166,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "255a5f36-1b48-2f38-172d-543eea2913eb", "Diagnostics 4", "Diagnostics 4")};
@@ -181,12 +187,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.NotCategorized_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -210,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "515a5f22-2c33-1906-cf8c-dadaceadcbe8", "Diagnostics 5", "Diagnostics 5")};
@@ -226,12 +234,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Failure_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -251,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "453d4541-4147-2e20-16fe-4e16e2b8b3e2", "Diagnostics 5", "Diagnostics 5")};
@@ -265,12 +275,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -289,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "56564512-3129-cda4-a7af-f7a4bae4d1cd", "Diagnostics 5", "Diagnostics 5")};
@@ -303,12 +315,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Check_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -327,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "8ec19145-173b-1d3f-f420-82530b430d3d", "Diagnostics 5", "Diagnostics 5")};
@@ -341,12 +355,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -365,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "255a5f36-1c48-2f38-172d-543eea2914eb", "Diagnostics 5", "Diagnostics 5")};
@@ -379,12 +395,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.NotCategorized_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};

@@ -3,6 +3,7 @@ using System;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -8,7 +8,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using ZenbeFen.Component.CoDIA.EDDDataType.Enums;
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
@@ -45,7 +44,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "ShotTimeSymmetryDeviation", "1c5e1e3b-5f51-0c47-2b01-2fd4beacbbcb", "Shot time symmetry deviation", "Quotient aus Feld A und Feld B"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// The default 32989 and the enum type are shared with
@@ -60,10 +62,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new CommunicationConfigCDIReadWriteAttribute(((ushort)(141)), ((ushort)(59)), ((byte)(4))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(((ushort)(32989))),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Component.CoDIA.EDDDataType.Enums.InputOutputVerifiedDataType_ENUM16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(InputOutputVerifiedDataType_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "SlotXDataYType", "1a183244-5027-e93f-4d31-44908e9dc5db", "Slot Data Type", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// "6.4f" is a printf-style format with width 6 and 4 decimals, so 1.23456 is shown as
@@ -79,7 +84,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "9905fbe8-c607-bc86-a871-54513c634d79", "%", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "CoilCurrentOffset", "5b29564a-5b23-3423-f91c-27a5abb0a0d2", "Coil current offset", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Result fields share the default 33161 and the VerificationResult_ENUM16 list. This
@@ -92,10 +100,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new CommunicationConfigCDIReadWriteAttribute(((ushort)(141)), ((ushort)(81)), ((byte)(4))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(((ushort)(33161))),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Component.CoDIA.EDDDataType.Enums.VerificationResult_ENUM16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "ElectronicCurrentLoss", "bd636132-4739-1b50-4822-1329e405213e", "Electronics current loss", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Uses "6.2f", so only 2 decimals are shown, for example 0.456 as "  0.46" when padded to
@@ -111,7 +122,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "d306d2dd-c911-cfcd-a18a-d85f44525766", "%", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "ElectronicCurrentLossDeviation", "bda7c697-ae9b-8fae-af90-1329e405213e", "Electronic current loss deviation", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// One constant voltage unit and a 4-decimal display format.
@@ -126,7 +140,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8af700ed-dc03-e49d-aab8-c794a7b54c6a", "V", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "CurrentElectrodeXPotential_2", "bb8eaebc-d498-97b6-605f-4e19e915f422", "Current potential electrode 2", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Free text with a 20-character limit, enforced in two places that must agree: the regex
@@ -148,7 +165,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(((byte)(20))),
                     new ConstantLabelAttribute("DeviceModelResources", "DateTimeManuallyRecorded", "273e5b53-3551-f738-e626-4b2b11ef1e36", "Date/time (manually recorded)", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Both the unit and the default are dynamic.
@@ -169,7 +189,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "f13120c3-f2f4-a57f-92db-0fed5a588cb2", "unit", "UNIT"),
                     new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot1Data2MaxLimit_5_GlobalDep), "MIDHBTR_InputOutputSlot1Data2Type_5"),
                     new ConstantLabelAttribute("DeviceModelResources", "IOModuleXTestY_1_2", "36686f30-4b2a-fe3f-4100-3d2e0c331201", "I/O module 1 test 2", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Same pattern as the slot 1 limit, but it depends on MIDHBTR_InputOutputSlot3Data1Type_5.
@@ -188,7 +211,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "fa0df18f-dd0b-de8b-918d-c59959618ca6", "unit", "UNIT"),
                     new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot3Data1Value_5_GlobalDep), "MIDHBTR_InputOutputSlot3Data1Type_5"),
                     new ConstantLabelAttribute("DeviceModelResources", "OutputXValueX_3_1", "1c306357-341b-f33f-4536-3d1a9709d9e1", "Output 3 value 1", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Same default and enum list as the slot 1 data 2 type. The label names slot 3 data 1
@@ -201,10 +227,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new CommunicationConfigCDIReadWriteAttribute(((ushort)(141)), ((ushort)(52)), ((byte)(4))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(((ushort)(32989))),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Component.CoDIA.EDDDataType.Enums.InputOutputVerifiedDataType_ENUM16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(InputOutputVerifiedDataType_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "SlotXDataYType_3_1", "1c183244-5026-e93f-4d31-44efc1fcf6db", "Slot 3 Data 1 Type", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// NotVisibleAttribute hides this field by default. Its dependency on
@@ -225,7 +254,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new DependencyAttribute(typeof(MIDHBTR_ExternalReference1Actual_5_GlobalDep), "MIDHBTR_ExternVerificationFlags_5"),
                     new ConstantLabelAttribute("DeviceModelResources", "ExternalReferenceVoltageX", "beac9085-786b-3724-3a02-1310eb1f3338", "External reference voltage", "gain linearity of operation point 2"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// 32-bit bit-enumerated flags with a default of 0, meaning no bits set.
@@ -240,10 +272,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new CommunicationConfigCDIReadWriteAttribute(((ushort)(141)), ((ushort)(53)), ((byte)(4))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU32DefaultAttribute(((uint)(0))),
-                    new ConstantEDDBitEnumeratedListAttribute(typeof(ZenbeFen.Component.CoDIA.EDDDataType.Enums.ExternVerificationFlags_BIT_ENUM32)),
+                    new ConstantEDDBitEnumeratedListAttribute(typeof(ExternVerificationFlags_BIT_ENUM32)),
                     new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "ExternalVerificationFlags", "b8a9d882-3c65-2c2c-1df5-340727251f25", "External verification flags", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Depends on MIDHBTR_InputOutputSlot2Data1Type_5 through the matching GlobalDep class. Its
@@ -263,7 +298,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "fa0df18f-dd0b-de8a-918d-c59959618ca6", "unit", "UNIT"),
                     new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot2Data1Value_5_GlobalDep), "MIDHBTR_InputOutputSlot2Data1Type_5"),
                     new ConstantLabelAttribute("DeviceModelResources", "OutputXValueX_2_1", "1b306357-341b-f33f-4536-3d1a9609d9e1", "Output 2 value 1", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Uses the 2-decimal format "6.2f" with a constant volt unit. This field has no
@@ -279,7 +317,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "6b654e48-759a-7150-4946-3a4a2cefe705", "V", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "SupplyVoltageX_30.0V", "3bf4ca84-b5ee-d5d2-b7bc-c17b6e618d98", "Supply voltage 30.0V", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// A result enum field paired with MIDHBTR_OffsetToleranceActual_5 at second value 46. Both
@@ -293,10 +334,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new CommunicationConfigCDIReadWriteAttribute(((ushort)(141)), ((ushort)(47)), ((byte)(4))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(((ushort)(33161))),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Component.CoDIA.EDDDataType.Enums.VerificationResult_ENUM16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "OffsetOfElectrodeSignalAmplifier", "6e99d4ab-b1d3-9c5a-940c-292918202319", "Offset of electrode measuring circuit", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// Has no unit attribute, so the offset is shown as a bare number with 4 decimals.
@@ -311,7 +355,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "MeasuringPointOffset", "244c4949-435f-35d4-240b-482025c1bfc6", "Measuring point offset", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
         /// <summary>
         /// A result enum field with the shared default 33161. It is the lowest second value (21)
@@ -325,10 +372,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new CommunicationConfigCDIReadWriteAttribute(((ushort)(141)), ((ushort)(21)), ((byte)(4))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(((ushort)(33161))),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Component.CoDIA.EDDDataType.Enums.VerificationResult_ENUM16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "HoldVoltageSymmetry", "411d5227-4b51-b6c8-c3c3-d0adb6b8a9e5", "Hold voltage symmetry", "no description available"),
-                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)};
+#if MISSING_RULES
+                    new UserLevelValidityAttribute(ZenbeFen.Components.CoDIA.DeviceModel.DataClasses.UserLevelOptions.OperatorEEPROM)
+#endif
+                    };
         }
     }
 }

@@ -74,8 +74,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CommunicationConfigCDIReadWriteAttribute(0x000b, 0x0017),
 				new ConstantHelpLinkAttribute(""),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_InputSelOffVisible_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance"}),
+#endif
 				new UserLevelValidityAttribute(1)
 			};
 		}
@@ -97,8 +99,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "82a28775-7985-2d4e-46ec-20f6f411d907", "s", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_TauDamping_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DampingCurrentOutputX", "b91501d9-d8f4-c07c-c399-e1e4ccbe7951", "Damping current output", "Time constant [sec] for damping input value"),
 				new ConstantHelpAttribute("DeviceModelResources", "DampingOutput_TT", "f717f7dd-e4e7-7da2-174e-8d675e7f4156", "Set reaction time for output signal to fluctuations in the measured value", "Time constant [sec] for damping input value"),
@@ -124,8 +128,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "8bb3aa7c-7785-2d4e-4b6d-9383271d1c2b", "unit", "UNIT"),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_FailsafeValue_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_FailsafeMode_1", "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "FailureCurrentX", "fd06e9a6-d0f2-cbd6-c2b4-9961205e687e", "Failure current", "Custom failsafe value"),
 				new ConstantHelpAttribute("DeviceModelResources", "FailureCurrent_TT", "e8fdc6c5-dc08-d2c2-a67d-d383566e6e8e", "Enter current output value in alarm condition", "Custom failsafe value"),
@@ -148,8 +154,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 				new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "7b98916c-8685-2d4e-402e-20e5030e08f4", "mA", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_CorrOffset_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new UserLevelAttribute(1, 3),
 			};
@@ -170,8 +178,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x800c),
 				new ConstantEDDEnumeratedListAttribute(typeof(CurrentOperatingMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_OperatingMode_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_InputSelector_1", "STD_LockingState_1"}),
+#endif
 				new RefreshParametersAttribute(new String[] { "CO_AdjustMode_1" }),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "StrombereichAusgangX", "e309ecde-d1d5-bfc8-95b5-b4c897eed4df", "Current range output", "Operating mode (current range) 4-20mA, 4-20mA NAMUR, etc."),
@@ -198,8 +208,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "769e936c-5e95-5b20-325a-61f6060503fb", "mA", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_TrimValueLo_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_AdjustMode_1", "CO_SimulationMode_1", "STD_LockingState_1"}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "4mATrimValue", "d8e9ebdf-dfd0-5c5b-2040-446f2962717c", "4mA trim value", "Lower trim value for adjustment (around 4mA)"),
 				new ConstantHelpAttribute("DeviceModelResources", "TrimValueLow_TT", "eb04dfce-ccf7-ab74-3241-9260735b6468", "Enter lower measured value for the trim (around 4 mA)", "Lower trim value for adjustment (around 4mA)"),
 				new UserLevelAttribute(3),
@@ -223,8 +235,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "74637d7c-808f-700f-fe33-551915280b0b", "unit", "UNIT"),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_OutValue_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_OperatingMode_1"}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "OutputCurrentX_1", "e80402d7-bcaf-7d4b-6455-807757547f6e", "Output current 1", "Most recent output current (prior to adjustment)"),
 				new ConstantHelpAttribute("DeviceModelResources", "OutputCurrentX_TT", "e616f7b1-99dc-9b64-475d-95664c855e79", "Shows the value currently calculated for the current output", "Most recent output current (prior to adjustment)"),
 				new UserLevelValidityAttribute(1),
@@ -245,8 +259,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x80c2),
 				new ConstantEDDEnumeratedListAttribute(typeof(CurrentFailSafeMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_FailsafeMode_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "FailureBehaviorCurrentOutputX", "6f483c3d-2b65-3c23-bd84-b2bdadd8d0f5", "Failure behavior current output", "Failsafe mode (min, max, actual, hold, custom value)"),
 				new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "dbe5f2ab-dddc-d2c2-74c1-dabdbdc5cb8b", "Define output behavior in alarm condition", "Failsafe mode (min, max, actual, hold, custom value)"),
@@ -269,8 +285,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "8797825d-7392-7154-321e-7f5d3afc091b", "mA", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_MeasuredValue_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance"}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "MeasuredCurrentX_1", "0017e8c6-9ef5-cbe3-b9ae-b5b98d97588c", "Measured current 1", "Effective current measured at outupt of IO module (including adjustment)"),
 				new ConstantHelpAttribute("DeviceModelResources", "MeasuredCurrentX_TT", "f9fce693-df08-dfb9-a092-d79cb2b27c90", "Shows the current value of the current output which is currently measured", "Effective current measured at outupt of IO module (including adjustment)"),
 				new UserLevelValidityAttribute(1),
@@ -291,8 +309,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantRangeAttribute(-2f, 2f),
 				new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_CorrGain_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new UserLevelAttribute(1, 3),
 			};
@@ -315,8 +335,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x80ec),
 				new ConstantEDDEnumeratedListAttribute(typeof(CurrentAdjustMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_AdjustMode_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "STD_LockingState_1"}),
+#endif
 				new RefreshParametersAttribute(new String[] { "CO_AdjustMode_1","CO_SimulationMode_1","CO_SimulationValue_1","CO_TrimValueHi_1","CO_TrimValueLo_1" }),
 				new ConstantLabelAttribute("DeviceModelResources", "TrimX", "88a66b6d-6984-4c2d-4e35-826b4258001b", "Trim", "Adjust mode for process-specific re-calibration"),
 				new ConstantHelpAttribute("DeviceModelResources", "TrimX_TT", "897f8d5e-6e88-294e-275f-895150655f6d", "Select adjustment mode for trim", "Adjust mode for process-specific re-calibration"),
@@ -340,8 +362,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x8152),
 				new DynamicEDDEnumeratedListAttribute(typeof(CurrentMeasuringMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_MeasuringMode_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_Input04mA_1", "CO_Input20mA_1", "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasuringModeCurrentOutputX", "4f8c654b-492e-24c4-b983-b6d3a0cbc601", "Measuring mode current output", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
 				new ConstantHelpAttribute("DeviceModelResources", "MeasuringModeOutput_TT", "4e05fac8-a308-c0b9-8193-f3add3d2dbe4", "Select measuring mode for output", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
@@ -366,8 +390,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "8a977d38-719b-6a58-4a27-592818121732", "unit", "UNIT"),
+#if MISSING_RULES
 				new DependencyAttribute((typeof(CO_FixedValue_1_GlobalDep)), new String[]
 				{ "$.Parameters.CurrentOutput_ActInstance", "CO_OperatingMode_1", "STD_LockingState_1"}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "FixedCurrent", "ebfae4d8-ee84-4c2d-4e27-797a3f695180", "Fixed current", "Value of fixed output current"),
 				new ConstantHelpAttribute("DeviceModelResources", "FixedCurrent_TT", "ddf8f8e3-cddc-7d4e-1956-984e6157707c", "Defines the fixed output current.", "Value of fixed output current"),

@@ -184,7 +184,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				, new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,20}$")
 				, new ConstraintAttribute(typeof(StringRegexValidationMatchRule))
 				, new EDDStringSizeAttribute(20)
+#if MISSING_RULES
 				, new DependencyAttribute(typeof(HBT_VerificationDateTime_1_GlobalDep), "HBT_VerificationOverallResult_1")
+#endif
 				, new ConstantLabelAttribute("DeviceModelResources", "DateTimeManuallyRecorded", "4564253a-fc5a-2e40-24f7-3735a5a7d2fa", "Date/time (manually recorded)", "no description available")
 				, new ConstantHelpAttribute("DeviceModelResources", "DateTime_TT", "dacce09f-de07-ccb1-85ae-eec692be7574", "Shows the entered date and time", "no description available")
 				, new UserLevelValidityAttribute(1) 
@@ -204,7 +206,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				, new ConstantEDDEditDisplayFormatAttribute("6.1f")
 				, new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "d00cf0a1-e4e9-c5ca-3b45-62634f57687f", "Ohm", "UNIT")
 				, new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f)
+#if MISSING_RULES
 				, new DependencyAttribute(typeof(HBT_CoilResistanceMaxLimit_1_GlobalDep), "STD_LockingState_1")
+#endif
 				, new ConstantLabelAttribute("DeviceModelResources", "MaxLimitCoilResistance", "585a4a36-135b-2233-3704-3517bdcb94e7", "Max. limit coil resistance", "no description available")
 				, new UserLevelAttribute(1, 4) 
 			};
@@ -219,7 +223,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				, new ConstantU16DefaultAttribute(33161)
 				, new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16))
 				, new ConstraintAttribute(typeof(EDDEnumValidationRule))
+#if MISSING_RULES
 				, new DependencyAttribute(typeof(HBT_VerificationSystemCondResult_1_GlobalDep), "HBT_VerificationOverallResult_1")
+#endif
 				, new ConstantLabelAttribute("DeviceModelResources", "SystemStatus", "53743f28-2d7b-414b-d198-adc9bad0dbcf", "System status", "no description available")
 				, new ConstantHelpAttribute("DeviceModelResources", "HBTSystemStatus_TT", "5d74392e-447c-3546-00fd-4713e5c29ef7", "Shows the result of the system condition monitoring", "no description available")
 				, new UserLevelValidityAttribute(1) 
@@ -234,7 +240,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				, new ConstantRangeAttribute(-3E+38f, 3E+38f)
 				, new ConstantEDDEditDisplayFormatAttribute("6.4f")
 				, new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f)
+#if MISSING_RULES
 				, new DependencyAttribute(typeof(HBT_HoldLevelMinLimit_1_GlobalDep), "STD_LockingState_1")
+#endif
 				, new ConstantLabelAttribute("DeviceModelResources", "MinLimitHoldVoltageSymmetry", "4d2d5448-0a6e-153c-37ee-4e4ac0aed3af", "Min. limit hold voltage symmetry", "no description available")
 				, new UserLevelAttribute(1, 4) 
 			};
@@ -248,7 +256,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				, new ConstantRangeAttribute(-3E+38f, 3E+38f)
 				, new ConstantEDDEditDisplayFormatAttribute("6.4f")
 				, new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f)
+#if MISSING_RULES
 				, new DependencyAttribute(typeof(HBT_GainLinearityMaxLimit_1_GlobalDep), "STD_LockingState_1")
+#endif
 				, new ConstantLabelAttribute("DeviceModelResources", "MaxLimitLinearityOfElectrodeSignalAmplifier", "b7a7c26e-aca8-7c85-62a5-8f8eba579ec1", "MaxLimLinearityElectrodeSignalAmplifier", "no description available")
 				, new UserLevelAttribute(1, 4) 
 			};

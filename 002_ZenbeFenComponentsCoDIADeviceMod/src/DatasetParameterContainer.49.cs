@@ -28,7 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "c6edf5e8-ed0a-c763-a077-787750785283", "%", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ShotControlCircuitMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinLimitShotControlCircuit", "bfcd96b2-566f-1437-d123-353343e74542", "Min. limit shot control circuit", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -53,7 +55,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "d0f3f9e6-e009-cf6f-a567-8463526f567a", "%", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_LossCurrentOnboardMaxLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaxLimitElectronicCurrentLoss", "b8d09992-b9c4-b742-de22-1c2b101c4546", "Max. limit electronic current loss", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -81,7 +85,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((System.UInt16)32),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ExternalDeviceInfo_1_GlobalDep), new string[] { "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "HBT_VerificationMode_1", "HBT_VerificationStatus_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ExternalDeviceInformation", "f4723847-5836-2655-2325-1ba5d7b0e0de", "External device information ", "no description available"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ExternalDeviceInformation_TT", "554c674d-2062-5123-17f7-233bfce6ce85", "Enter unique information e.g. serial number of the used measuring equipment", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)2),
@@ -106,7 +112,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((System.Single)(-3E+38), (System.Single)3E+38),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_OffsetToleranceMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinLimitOffsetDeviation", "586b6f2c-4801-1732-2324-272f1d2cdea7", "Min. limit offset deviation", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -132,7 +140,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)1498),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationMode_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_VerificationMode_1_GlobalDep), new string[] { "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationMode", "d4fdf9ca-ccfc-b9cc-d19c-e1c9a5c090dc", "Verification mode", "no description available"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "VerificationMode_TT", "3562eac1-e6f5-c8d1-8ebe-e7b4b896ccc4", "Select verification mode", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)2),
@@ -155,7 +165,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((System.Single)(-3E+38), (System.Single)3E+38),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ShotTimeMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinLimitCoilCurrentShotTime", "3c5e6a0b-3c49-3433-e72c-3fccaac3a1e6", "Min. limit coil current shot time", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -178,7 +190,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "e7afeca3-658f-6054-2549-834e4676647b", "%", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ImeasLowSideMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinLimitCurrentMeasurement", "5073101a-2f3d-3822-3006-433ff038e2e6", "Min. limit current measurement", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -203,7 +217,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)1419),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SelectVerificationResultSet_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_SelectVerificationResultSet_1_GlobalDep), new string[] { "STD_LockingState_1", "MIDHBTR_VerificationDateTime_1", "MIDHBTR_VerificationDateTime_2", "MIDHBTR_VerificationDateTime_3", "MIDHBTR_VerificationDateTime_4", "MIDHBTR_VerificationDateTime_5", "MIDHBTR_VerificationDateTime_6", "MIDHBTR_VerificationDateTime_7", "MIDHBTR_VerificationDateTime_8", "MIDHBTR_VerificationOverallResult_1", "MIDHBTR_VerificationOverallResult_2", "MIDHBTR_VerificationOverallResult_3", "MIDHBTR_VerificationOverallResult_4", "MIDHBTR_VerificationOverallResult_5", "MIDHBTR_VerificationOverallResult_6", "MIDHBTR_VerificationOverallResult_7", "MIDHBTR_VerificationOverallResult_8" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SelectResultDataSet", "545b6d34-5451-301b-19ee-2512273fcec7", "Select result data set", "no description available"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SelectResultDataSet_TT", "3e815449-3b6c-1719-e002-303637340c39", "Select the data set for which to generate the verification report", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)2),
@@ -228,7 +244,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "8907b579-7794-703c-414e-616b4d747d78", "%", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_LossCurrentMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Min.limitcurrentloss", "b287c67f-becf-7342-1830-3c2406344d6c", "Min. limit current loss", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -251,7 +269,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "fdd7b4cb-9b88-5d52-432d-7e7035586b7e", "%", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_UShotFeedbackMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinLimitShotVoltageFeedback", "62713301-3e32-2031-e420-232e38f11e56", "Min. limit shot voltage feedback", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -275,7 +295,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "edd7b4cb-9b88-5d52-432d-7e70354d727b", "%", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_UHoldFeedbackMinLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinLimitHoldVoltageFeedback", "4f613301-3e32-2031-e420-232e38e61a5a", "Min. limit hold voltage feedback", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -325,7 +347,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "d30aecdc-d8ea-93b3-a045-83653e616b83", "V", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (System.Single)1E-05),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ExternalReferenceMaxLimit_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaxLimitExternalReferenceVoltage", "ca9bc4b0-accc-815c-85f7-2f4408222e53", "Max. limit external reference voltage", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((System.Byte)1, (System.Byte)4),
 			};
@@ -350,7 +374,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)33161),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_VerificationInputOutputResult_1_GlobalDep), new string[] { "HBT_VerificationOverallResult_1" }),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModule", "626d7242-1ef8-c9e0-c9a3-d098c7af99da", "I/O module", "no description available"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "HBTIOModule_TT", "3b5e6512-5872-4229-e902-b6d6a692d1cc", "Shows the overall result for the “I/O module” test group", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((System.Byte)1),

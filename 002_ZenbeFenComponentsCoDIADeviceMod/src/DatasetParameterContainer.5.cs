@@ -49,12 +49,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(1E-05))),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "a4c09488-9e9b-614e-1466-a38669712a2f", "unit", "UNIT"),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CO_SimulationValue_1_GlobalDep), new string[] {
                             "$.Parameters.CurrentOutput_ActInstance",
                             "CO_AdjustMode_1",
                             "CO_OperatingMode_1",
                             "CO_SimulationMode_1",
                             "STD_LockingState_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXValue", "5906f7d5-e8dc-b8d1-cbcb-e9b96ec5b206", "Current output value", "Simulated current value"),
                     new ConstantHelpAttribute("DeviceModelResources", "ValueCurrentOutput_TT", "4060cade-e9f1-bec9-bca1-f49bccd4e0dd", "Enter the current value for simulation", "Simulated current value"),
                     new UserLevelAttribute(1, 2)};
@@ -176,8 +178,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantHelpLinkAttribute("CTY_LogBookSelectedTotalizerOverflow_1_1.html"),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(1E-05))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CTY_LogBookSelectedTotalizerOverflow_1_GlobalDep), new string[] {
                             "CTY_LogBookSelectedEventID_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX", "8fd27c30-373d-4a2c-370b-5d35311d173d", "Totalizer overflow", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "TotalOverflowX_TT", "5d90502c-0d82-2837-1430-5d45071012fc", "Display of the totalizer overflow", "no description available"),
                     new UserLevelValidityAttribute(1)};
@@ -201,14 +205,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU16DefaultAttribute(((ushort)(1038))),
                     new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.TotalizerUnits_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CTY_LogBookSelectedTotUnit_1_GlobalDep), new string[] {
                             "TIC_Channel_1",
                             "CTY_LogBookSelectedEventID_1"}),
+#endif
                     new RefreshParametersAttribute(5000, new string[] {
                             "CTY_LogBookSelectedTotalizerValue_1"}),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CTY_LogBookSelectedTotUnit_1_OfflineUnitDep), new string[] {
                             "CTY_LogBookSelectedTotUnit_1_Local",
                             "CTY_LogBookSelectedTotalizerValue_1"}),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "UnitTotalizer", "407074c8-89e3-aecf-bbc9-cecfbbb8e5cb", "Unit totalizer", "Unit of selected totalizer value"),
                     new UserLevelValidityAttribute(1)};
         }

@@ -44,7 +44,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Percent_%","7ea08558-8787-6858-4c59-74333630f61a","%",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_CoatingQuality_1_GlobalDep),new string[] {"MID_CoatingMode_1","MID_ConductivityEnable_1","STD_SWOptionEnabledOverview_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","BuildUpIndexValue","f208f0ba-c6dd-bccc-bdd2-d2b790b3ac7c","Build-up index value",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","BuildUpIndexValue_TT","3f05dabb-c7f8-c8bd-c4af-d59fabb2cbd7","Shows current build-up index value",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((uint)1)
@@ -68,7 +70,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Percent_%","c7cb7f69-7e8b-4958-462c-7e6f407f5e43","%",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_CoilStableMinLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MinLimitCoilCurrentStability","25574537-4a2b-3018-2432-fe393e2ebce3","Min. limit coil current stability",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -90,7 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38f,3E+38f),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_HoldLevelMaxLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MaxLimitHoldVoltageSymmetry","4d2d4c52-0a6e-1534-41ee-4e4ac0aed3af","Max. limit hold voltage symmetry",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -113,7 +119,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Percent_%","d0edf5e8-ed0a-c763-a077-78775078527b","%",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ShotControlCircuitMaxLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MaxLimitShotControlCircuit","b7d796b2-566f-1437-d123-352b4de74542","Max. limit shot control circuit",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -170,7 +178,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((uint)14),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_OperationHours_1_GlobalDep),new string[] {"HBT_VerificationOverallResult_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","OperatingTime","ec06f3db-ddfb-9cbf-cdc5-db56244a557b","Operating time",@"Betriebsstundenzähler"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","OperatingTime_TT","e808fbd2-e5d8-bbcd-b7b8-d387965b6b7d","Indicates how long the device has been in operation",@"Betriebsstundenzähler"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((uint)1)
@@ -194,7 +204,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Percent_%","fb0e02e4-c4e2-d3a2-afae-eabfa6adbf95","%",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ElectrodeSignalIntegrityMinLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MinLimitElectrodeSignalIntegrity","92d5d195-baa0-7f91-569e-9c97978a8bad","Min. limit electrode signal integrity",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -215,7 +227,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38f,3E+38f),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_OffsetToleranceMaxLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MaxLimitOffsetDeviation","586b6f2c-4801-1732-1b2e-272f1d24e8a7","Max. limit offset deviation",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -238,7 +252,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Ohm_Ohm","d00cf0a1-e4e9-c5ca-3b45-626b4557687f","Ohm",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_CoilResistanceMinLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MinLimitCoilResistance","585a4a36-135b-223b-2d04-3517c5c194e7","Min. limit coil resistance",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -259,7 +275,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38f,3E+38f),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ShotTimeMaxLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MaxLimitShotTimeSymmetry","2a616d25-394e-2a62-8eb7-dfd4bbb79cd9","Max. limit shot time symmetry",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -281,7 +299,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38f,3E+38f),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_GainLinearityMinLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MinLimitLinearityOfElectrodeSignalAmplifier","b7a7c26e-aca8-847b-62a5-8f96b0579ec1","MinLimitLinearityElectrodeSignalAmplif.",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -303,7 +323,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Percent_%","e7afeca3-658f-6054-2541-8d4e4676647b","%",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_ImeasLowSideMaxLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MaxLimitCurrentMeasurement","5073101a-2f35-4222-3006-3b49f038e2e6","Max. limit current measurement",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };
@@ -325,7 +347,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Percent_%","c6f3f9e6-e009-cf6f-a567-8463526f5682","%",@"UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBT_LossCurrentOnboardMinLimit_1_GlobalDep),new string[] {"STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MinLimitElectronicCurrentLoss","c0c69992-b9c4-b742-de22-1c33061c4546","Min. limit electronic current loss",@"no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1,(uint)4)
             };

@@ -24,8 +24,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             maximum : 3.00000000000000e+038f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.4f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"Percent_%",
                             id : @"8907b579-7794-703c-3958-616b4d747d78", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule)
-                            , minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_LossCurrentMaxLimit_1_GlobalDep)
-                            , memberIDs : new String [] { "STD_LockingState_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
+                            , minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_LossCurrentMaxLimit_1_GlobalDep)
+                            , memberIDs : new String [] { "STD_LockingState_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"UniversalFiller_Max.limitcurrentloss",
                             fallBack : @"Max. limit current loss", id : @"b287c67f-b6d9-7342-1828-462406344d6c", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
         }
@@ -46,8 +50,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementIndex : 0x9, // 9
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @"HBT_VerificationCounter_1_1.html"),
                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(U16MinMaxRule)
-                            ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_VerificationCounter_1_GlobalDep)
-                            , memberIDs : new String [] { "HBT_VerificationOverallResult_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
+                            ),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_VerificationCounter_1_GlobalDep)
+                            , memberIDs : new String [] { "HBT_VerificationOverallResult_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"VerificationID",
                             fallBack : @"Verification ID", id : @"22c9e6b7-cb06-bfd1-c68c-d3e0cad5ced3", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"VerificationID_TT",
@@ -70,7 +78,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementIndex : 0x58, // 88
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @""), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(defaultValue : 20.00000000000f), new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
                             minimum : -1.40000000000000e+021f,
-                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"fdd7b4cb-9b88-5d52-432d-767a35586b7e", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_UShotFeedbackMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitShotVoltageFeedback", fallBack : @"Max. limit shot voltage feedback", id : @"62713301-3e32-183b-e420-232642f11e56", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
+                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"fdd7b4cb-9b88-5d52-432d-767a35586b7e", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_UShotFeedbackMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitShotVoltageFeedback", fallBack : @"Max. limit shot voltage feedback", id : @"62713301-3e32-183b-e420-232642f11e56", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
         }
 
         /// <summary>
@@ -89,8 +101,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @"HBT_MonitoringGroundPotential_1_1.html"),
                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Volt_V", id : @"f716f9d1-ecec-74c0-9d55-8366317a7874", tokenString : @"V", tokenType : @"UNIT"
                             ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule)
-                            , minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_MonitoringGroundPotential_1_GlobalDep)
-                            , memberIDs : new String [] { "STD_SWOptionActiveOverview_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
+                            , minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_MonitoringGroundPotential_1_GlobalDep)
+                            , memberIDs : new String [] { "STD_SWOptionActiveOverview_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"ReferenceElectrodePotentialAgainstPE",
                             fallBack : @"Reference electrode potential against PE",
                             id : @"bbe3a8b2-76c4-8950-9e7f-b76c71203f65", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
@@ -119,8 +135,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(defaultValue : 0x8037 // 32823
                             ), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(enumListRule : typeof(PerformVerification_ENUM16)
                             ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
-                            ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_PerformVerification_1_GlobalDep)
-                            , memberIDs : new String [] { "CurrentOutput_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_FrequencyInputSelector_2", "LocalUserLevel", "PFS_OperatingMode_1", "PFS_OperatingMode_2", "PulseFrequencyState_ActInstance", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "HBT_VerificationMode_1", "HBT_VerificationStatus_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(refreshBoundBackgroundTaskCyclePeriodMilliseconds : 3000, refreshableParameterTags : new String [] { "HBT_ExternalDeviceInfo_1",
+                            ),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_PerformVerification_1_GlobalDep)
+                            , memberIDs : new String [] { "CurrentOutput_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_FrequencyInputSelector_2", "LocalUserLevel", "PFS_OperatingMode_1", "PFS_OperatingMode_2", "PulseFrequencyState_ActInstance", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "HBT_VerificationMode_1", "HBT_VerificationStatus_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(refreshBoundBackgroundTaskCyclePeriodMilliseconds : 3000, refreshableParameterTags : new String [] { "HBT_ExternalDeviceInfo_1",
                             "HBT_PerformVerification_1", "HBT_SetValueOut_1", "HBT_VerificationCounter_1", "HBT_VerificationDateTime_1", "HBT_VerificationInputOutputResult_1", "HBT_VerificationOverallResult_1", "HBT_VerificationSensElectronicResult_1", "HBT_VerificationSensorResult_1", "HBT_VerificationStatus_1", "HBT_VerificationSystemCondResult_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"StartVerification", fallBack : @"Start verification", id : @"4f3c5f2d-cfe5-d1d9-abb4-d8c1cdbecde7",
                             helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"StartVerification_TT",
@@ -139,7 +159,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementIndex : 0x56, // 86
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @""), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(defaultValue : 10.00000000000f), new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
                             minimum : -1.40000000000000e+021f,
-                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"edd7b4cb-9b88-5d52-432d-767a354d727b", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_UHoldFeedbackMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitHoldVoltageFeedback", fallBack : @"Max. limit hold voltage feedback", id : @"4f613301-3e32-183b-e420-232642e61a5a", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
+                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"edd7b4cb-9b88-5d52-432d-767a354d727b", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_UHoldFeedbackMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitHoldVoltageFeedback", fallBack : @"Max. limit hold voltage feedback", id : @"4f613301-3e32-183b-e420-232642e61a5a", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
         }
 
         /// <summary>
@@ -154,8 +178,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"microVolt_µV", id : @"89a19070-808d-4a5e-4153-7a61126a2465", tokenString : @"µV", tokenType : @"UNIT"
                             ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule
-                            ), minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_MonitoringNoise_1_GlobalDep
-                            ), memberIDs : new String [] { "STD_SWOptionActiveOverview_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Noise", fallBack : @"Noise",
+                            ), minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_MonitoringNoise_1_GlobalDep
+                            ), memberIDs : new String [] { "STD_SWOptionActiveOverview_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Noise", fallBack : @"Noise",
                             id : @"ed1001d5-6e8d-544a-5e4f-765c521a6462", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"Noise_TT",
                             fallBack : @"Shows the degree to which the differential signal from both measuring electrodes is dispersed",
@@ -179,8 +207,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                            , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(defaultValue : 2.50000000000f), new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
                             minimum : -3.00000000000000e+038f,
                             maximum : 3.00000000000000e+038f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.4f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Volt_V", id : @"fb16e0df-c3bc-c1aa-4a45-83653e454b6e", tokenString : @"V", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule)
-                            , minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_ExternalReference1Actual_1_GlobalDep)
-                            , memberIDs : new String [] { "STD_SWOptionActiveOverview_1", "HBT_VerificationMode_1", "HBT_VerificationStatus_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
+                            , minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_ExternalReference1Actual_1_GlobalDep)
+                            , memberIDs : new String [] { "STD_SWOptionActiveOverview_1", "HBT_VerificationMode_1", "HBT_VerificationStatus_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"ExternalReferenceVoltageX_1",
                             fallBack : @"External reference voltage 1",
                             id : @"88dd9926-5036-f125-fe27-4c373d16082d", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
@@ -201,8 +233,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @"HBT_MonitoringCoilRiseTime_1_1.html"),
                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"milliSecond_ms", id : @"f607efa1-dffa-b25e-414c-676b54705878", tokenString : @"ms", tokenType : @"UNIT"
                             ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule
-                            ), minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_MonitoringCoilRiseTime_1_GlobalDep
-                            ), memberIDs : new String [] { "STD_SWOptionActiveOverview_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"CoilCurrentShotTime",
+                            ), minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_MonitoringCoilRiseTime_1_GlobalDep
+                            ), memberIDs : new String [] { "STD_SWOptionActiveOverview_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"CoilCurrentShotTime",
                             fallBack : @"Coil current shot time", id : @"5c675b3f-1441-011c-2dbb-b2becececfd6",
                             helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"CoilCurrentShotTime_TT", fallBack : @"Shows the rise time of the coil current for the buildup of the magnetic field",
@@ -226,8 +262,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(defaultValue : 0x8189 // 33161
                             ), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumListRule : typeof(VerificationResult_ENUM16)
                             ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
-                            ), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_VerificationSensElectronicResult_1_GlobalDep)
-                            , memberIDs : new String [] { "HBT_VerificationOverallResult_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
+                            ),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_VerificationSensElectronicResult_1_GlobalDep)
+                            , memberIDs : new String [] { "HBT_VerificationOverallResult_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources",
                             keyId : @"SensorElectronicModule",
                             fallBack : @"Sensor electronic module (ISEM)",
                             id : @"82e1ccb9-b0d4-fe2a-2810-52444a050240", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(stringResourceId : @"DeviceModelResources",
@@ -250,7 +290,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementIndex : 0x50, // 80
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @""), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(defaultValue : 0.10000000000f), new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
                             minimum : -1.40000000000000e+021f,
-                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.4f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"c7cb7f69-7e8b-4950-502c-7e6f407f5e43", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_CoilStableMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitCoilCurrentStability", fallBack : @"Max. limit coil current stability", id : @"2557452f-542b-3018-1c3c-fe393e2ebce3", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
+                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.4f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"c7cb7f69-7e8b-4950-502c-7e6f407f5e43", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_CoilStableMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitCoilCurrentStability", fallBack : @"Max. limit coil current stability", id : @"2557452f-542b-3018-1c3c-fe393e2ebce3", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
         }
 
         /// <summary>
@@ -293,7 +337,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             elementIndex : 0x5E, // 94
                             elementCount : 0x00), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(link : @""), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(defaultValue : 40.00000000000f), new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
                             minimum : -1.40000000000000e+021f,
-                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"fb0e02e4-c4da-dda2-afae-eabfa6adbf95", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_ElectrodeSignalIntegrityMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitElectrodeSignalIntegrity", fallBack : @"Max. limit electrode signal integrity", id : @"92cddb95-baa0-779b-569e-9c97978a8bad", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
+                            maximum : 1.40000000000000e+021f), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : @"6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(stringResourceId : @"DeviceModelResources", keyId : @"Percent_%", id : @"fb0e02e4-c4da-dda2-afae-eabfa6adbf95", tokenString : @"%", tokenType : @"UNIT"), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType : typeof(FloatMinMaxRule), minimumDiff : 1E-5f),
+#if MISSING_RULES
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(validationRuleType : typeof(HBT_ElectrodeSignalIntegrityMaxLimit_1_GlobalDep), memberIDs : new String [] { "STD_LockingState_1" }),
+#endif
+                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(stringResourceId : @"DeviceModelResources", keyId : @"MaxLimitElectrodeSignalIntegrity", fallBack : @"Max. limit electrode signal integrity", id : @"92cddb95-baa0-779b-569e-9c97978a8bad", helpText : @"no description available"), new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(minLevel : 1, maxLevel : 4) };
         }
     }
 }

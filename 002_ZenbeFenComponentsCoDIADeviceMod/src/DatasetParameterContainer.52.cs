@@ -57,7 +57,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                         new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "d30aecdc-d8ea-93b3-a045-83653e617379", "V"),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(HBT_ExternalReferenceMinLimit_1_GlobalDep), "STD_LockingState_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "MinLimitExternalReferenceVoltage", "c09bc4b0-accc-815c-85f7-373a08222e5b", "Min. limit external reference voltage"),
                                         new UserLevelAttribute(UserLevelType.Standard, UserLevelType.Service)
                     };
@@ -79,7 +81,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantU16DefaultAttribute(33161),
                                         new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(HBT_VerificationSensorResult_1_GlobalDep), "HBT_VerificationOverallResult_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "Sensor", "e30cfccd-daf2-87ca-b09e-d6d8d5d36d6a", "Sensor"),
                                         new ConstantHelpAttribute("DeviceModelResources", "HBTSensor_TT", "4e6542cf-dcc3-c6a5-6d99-d6dac7e6c9e6", "Shows the overall result for the “sensor” test group"),
                                         new UserLevelValidityAttribute(UserLevelType.Standard)
@@ -102,7 +106,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "8aa0877b-3246-1c0f-061f-4d18f8fac605", "unit"),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(IC_Value_1_GlobalDep), "IC_TotUnit_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX", "eff6a75d-598e-615d-5b50-7e675c536387", "Totalizer value"),
                                         new ConstantHelpAttribute("DeviceModelResources", "InventoryCounterTotalizerValueX_TT", "4e214feb-3b14-bec9-b6ca-f7e48ed8ecee", "Shows the current sum of the main measured value. The raw value of the main measured value is totalized."),
                                         new UserLevelValidityAttribute(UserLevelType.Custody)
@@ -145,7 +151,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantEDDEnumeratedListAttribute(typeof(InventoryVolume_ENUM16)),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                         new RefreshParametersAttribute(5000, "IC_Value_1"),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(IC_TotUnit_1_OfflineUnitDep), "IC_TotUnit_1_Local", "IC_Value_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "Unit", "839b925d-367e-426a-585b-0402e70b0afa", "Unit"),
                                         new ConstantHelpAttribute("DeviceModelResources", "InventoryCounterUnit_TT", "f315f190-dac7-d4ce-b2ae-e8ba75892e83", "Shows the unit for the inventory counter"),
                                         new UserLevelValidityAttribute(UserLevelType.Standard)
@@ -184,7 +192,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantU16DefaultAttribute(32979),
                                         new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_PipePartiallyFilled_1_GlobalDep), "STD_LockingState_1"),
+#endif
                                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                                         new ConstantLabelAttribute("DeviceModelResources", "PartiallyFilledPipe", "3f182f2a-4b60-c2d1-bcd0-bcc9a5c1d0e6", "Partially filled pipe"),
                                         new ConstantHelpAttribute("DeviceModelResources", "PartiallyFilledPipe_TT", "fa434a40-4a5e-2211-c299-e7b4b9d6d6cf", "Indicate, if the measuring tube is partially filled during the verification process in order to avoid evaluating the EPD electrode cable"),
@@ -206,7 +216,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantU16DefaultAttribute(33138),
                                         new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_ConductivityAvailable_1_GlobalDep), "STD_LockingState_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "ConductivityMeasurementExisting", "d3c3b46c-414e-3844-3a07-52310b3a395e", "Conductivity measurement existing", "describes if conductivity measurement is possible with this sensor"),
                                         new ConstantHelpAttribute("DeviceModelResources", "ConductivityMeasurementExisting_TT", "a6c88c95-8cc8-403a-f82f-4f1a323f4e64", "Shows whether the software option conductivity measurement is enabled", "describes if conductivity measurement is possible with this sensor"),
                                         new UserLevelAttribute(UserLevelType.Custody, UserLevelType.Service)
@@ -248,7 +260,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "82939666-4385-715d-3e7e-462608212336", "unit"),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_ElecTempMax_1_GlobalDep), "SU_Temperature_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "edf3d9cc-e1e1-b3cc-4e1c-693454596b78", "Maximum value", "All-time maximum value of electronics temperature."),
                                         new ConstantHelpAttribute("DeviceModelResources", "MaximumValueTemperature_TT", "3c4d412b-cbef-c4b3-7bb6-b7d5b2e5ddf0", "Shows the highest previously measured temperature", "All-time maximum value of electronics temperature."),
                                         new UserLevelAttribute(UserLevelType.Standard, UserLevelType.Service)
@@ -272,7 +286,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantU16DefaultAttribute(32823),
                                         new DynamicEDDEnumeratedListAttribute(typeof(ResetAddMinMaxValues_ENUM16)),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_ResetMinMaxRecords_1_GlobalDep), "LocalUserLevel", "STD_LockingState_1"),
+#endif
                                         new RefreshParametersAttribute("MID_ElecTempMax_1", "MID_ElecTempMin_1", "MID_MediumTemperatureMax_1", "MID_MediumTemperatureMin_1", "MID_ResetMinMaxRecords_1"),
                                         new ConstantLabelAttribute("DeviceModelResources", "ResetMinMaxValues", "216b31cc-e6d1-c2c1-aabe-bab7dda8cfe4", "Reset min/max values", "Reset control parameter for min/max records."),
                                         new ConstantHelpAttribute("DeviceModelResources", "ResetMinMaxValues_TT", "4e454c30-10fe-bdaa-b097-d5eca0d5d4b1", "Select measured variable whose minimum value and maximum value are to be reset", "Reset control parameter for min/max records."),
@@ -295,7 +311,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantHelpLinkAttribute(""),
                                         new ConstantEDDEditDisplayFormatAttribute("6.6f"),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_CoatingP_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1","STD_SWOptionEnabledOverview_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "BuildUpParameterX_P(E1)", "ea0eedd2-baf2-83cd-89bf-c37b9c659e57", "Build-up parameter P (E1)", "Testpoint for coating detection"),
                                         new ConstantHelpAttribute("DeviceModelResources", "TestPointValue_TT", "d402f1bf-cdb9-ab97-425a-79524674658e", "Parameter value is used by R&D for troubleshooting", "Testpoint for coating detection"),
                                         new UserLevelValidityAttribute(UserLevelType.Custody)
@@ -316,7 +334,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantHelpLinkAttribute(""),
                                         new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_CoatingType_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1","STD_SWOptionEnabledOverview_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "BuildUpTypeX_E1", "de0ce0de-c9fd-b5c0-934d-69296848716b", "Build-up type E1", "no description available"),
                                         new ConstantHelpAttribute("DeviceModelResources", "TestPointValue_TT", "e70ff9a4-e306-d2b3-6d9a-ad674a7f4789", "Parameter value is used by R&D for troubleshooting", "no description available"),
                                         new UserLevelValidityAttribute(UserLevelType.Custody)
@@ -341,7 +361,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                                         new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "e2faed84-dab8-6563-2560-78763b836485", "%"),
                                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
+#if MISSING_RULES
                                         new DependencyAttribute(typeof(MID_BuildUpLimitHysteresis_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1","STD_SWOptionEnabledOverview_1"),
+#endif
                                         new ConstantLabelAttribute("DeviceModelResources", "BuildUpLimitHysteresis", "5e742f47-f55c-024d-3213-5123d78fe6e1", "Build-up limit hysteresis", "no description available"),
                                         new ConstantHelpAttribute("DeviceModelResources", "BuildUpLimitHysteresis_TT", "574367ea-463e-4932-052e-4146db41d1ee", "Enter hysteresis for build-up limit value", "no description available"),
                                         new UserLevelAttribute(UserLevelType.Standard)

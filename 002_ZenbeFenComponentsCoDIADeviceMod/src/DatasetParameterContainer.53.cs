@@ -70,7 +70,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Hour_h", "e2a2837b-7b9a-655e-4b3b-6e6f3e3e0a57", "h", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(9.99999974737875E-06f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_ECCRepetitionTime_1_GlobalDep), "MID_ECCOffOn_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
+#endif
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ECCInterval", "c6dcd1a6-c2f6-d5ca-d0cf-bfbc6046381a", "ECC interval", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
                     new ConstantHelpAttribute("DeviceModelResources", "ECCCleaningCycle_TT", "1f3a1bb1-de03-c2cc-b4a9-d5b2b7a176bc", "Enter the pause duration between electrode cleaning cycles", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
@@ -88,7 +90,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU8DefaultAttribute(((byte)(4))),
                     new ConstantRangeAttribute(((byte)(0)), ((byte)(15))),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_FlowFilter_1_GlobalDep), "STD_LockingState_1"),
+#endif
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FlowDamping", "f9e8f0d8-e084-5f5b-204a-505362594676", "Flow damping", "system damping (0...15) of the MID specific filter-block"),
                     new ConstantHelpAttribute("DeviceModelResources", "FlowDamping_TT", "cb05f8d5-cdef-ab20-3c2d-7171514c668a", "Enter value for damping the flow measured value", "system damping (0...15) of the MID specific filter-block"),
@@ -114,7 +118,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "78a69368-7e7c-5d5b-524c-6433383b4254", "Ohm", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(9.99999974737875E-06f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_EPDActualValue_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueEPD", "b70908e5-cbef-99be-c7d5-d48b7484334f", "Measured value EPD", "This is the actual value of the Empty Pipe Detection. If possible in Ohm"),
                     new ConstantHelpAttribute("DeviceModelResources", "MeasuredValueEPD_TT", "eb1c06c0-d9d5-bac7-c7b1-a9837c98939c", "Shows the current measured value of the empty pipe detection", "This is the actual value of the Empty Pipe Detection. If possible in Ohm"),
                     new UserLevelValidityAttribute(1)};
@@ -138,7 +144,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU16DefaultAttribute(((ushort)(32823))),
                     new ConstantEDDEnumeratedListAttribute(typeof(EPDAdjustControl_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_EPDAdjustControl_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1"),
+#endif
                     new RefreshParametersAttribute(1000, "MID_EPDAdjustControl_1", "MID_EPDAdjustState_1", "MID_EPDEmptyAdjustValue_1", "MID_EPDFullAdjustValue_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "NewAdjustment", "a4fb00b4-dcfd-a5de-d1cc-e1c4d3401749", "New adjustment", "Trigger to start empty or full adjust for EmptyPipeDetection"),
                     new ConstantHelpAttribute("DeviceModelResources", "NewAdjustment_TT", "de14d4d1-e7e1-dad1-bebe-e2e297718d35", "Select type of adjustment", "Trigger to start empty or full adjust for EmptyPipeDetection"),
@@ -159,7 +167,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Meter_m", "87768768-7f8b-7054-4f46-36614a0a040b", "m", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(9.99999974737875E-06f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_InnerDiameter_1_GlobalDep), "STD_LockingState_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "InnerTubeDiameter", "df17b6dc-c8f1-96d9-b5ca-ce8cb7a07282", "Tube inner diameter", "inner diameter of the sensor tube. used to calculate flow values."),
                     new ConstantHelpAttribute("DeviceModelResources", "TubeInnerDiameter_TT", "d0e4f5c0-e8d2-d5b5-bcab-aac6a3debac4", "Shows the internal pipe diameter", "inner diameter of the sensor tube. used to calculate flow values."),
                     new UserLevelAttribute(3, 4)};
@@ -179,7 +189,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU16DefaultAttribute(((ushort)(33138))),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_EPDElectrodeAvailable_1_GlobalDep), "STD_LockingState_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "EPDElectrodeExisting", "2c495bfb-4c4b-1613-0198-e5abd0bfb6b0", "EPD electrode existing", "Descibes if the sensor provides a dedicated electrode for the EmptyPipeDetection measurment."),
                     new ConstantHelpAttribute("DeviceModelResources", "EPDElectrodeExisting_TT", "2c6f1c41-3552-0f01-e917-1edfb7bca0bc", "Shows whether the empty pipe detection electrode exists", "Descibes if the sensor provides a dedicated electrode for the EmptyPipeDetection measurment."),
                     new UserLevelAttribute(1, 4)};
@@ -215,7 +227,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Meter_m", "83938a4b-7b87-6954-514c-7761136a700f", "m", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(9.99999974737875E-06f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_NominalDiameter_1_GlobalDep), "STD_LockingState_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "NominalDiameter", "ed0ee8d8-aaf4-92d2-b5cc-d4cdb78d6461", "Nominal diameter", "Nominal diameter of the sensor tube. used to calculate flow values."),
                     new ConstantHelpAttribute("DeviceModelResources", "NominalDiameter_TT", "f0fcf89f-dece-ceb5-beb1-ebc685c9a5d2", "Shows the nominal diameter of the sensor", "Nominal diameter of the sensor tube. used to calculate flow values."),
                     new UserLevelAttribute(3, 4)};
@@ -234,7 +248,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU16DefaultAttribute(((ushort)(32979))),
                     new DynamicEDDEnumeratedListAttribute(typeof(TemperaturSensorType_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_TemperatureSensorType_1_GlobalDep), "LocalUserLevel", "STD_LockingState_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "TemperatureSensorType", "49625e04-485b-1948-231b-eabbd6d7c1f1", "Temperature sensor type", "Type of sensor PT100,  PT1000, etc."),
                     new ConstantHelpAttribute("DeviceModelResources", "TemperatureSensorType_TT", "4572243d-4555-4423-0d27-2e3acfc7e1d9", "Shows the temperature sensor type used", "Type of sensor PT100,  PT1000, etc."),
                     new UserLevelAttribute(3, 4)};
@@ -286,7 +302,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantHelpLinkAttribute(""),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(9.99999974737875E-06f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_CoatingErrorCode2_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1", "STD_SWOptionEnabledOverview_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "BuildUpErrorCodeX_E2", "4e366114-e8f5-b4db-a6a0-ebbaca54d39c", "Build-up error code E2", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "TestPointValue_TT", "2706f8b3-cb0b-d0cf-94ac-cad37ecf87cd", "Parameter value is used by R&D for troubleshooting", "no description available"),
                     new UserLevelValidityAttribute(3)};
@@ -304,7 +322,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantHelpLinkAttribute(""),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(9.99999974737875E-06f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MID_CoatingErrorCode_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1", "STD_SWOptionEnabledOverview_1"),
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "BuildUpErrorCodeX_E1", "24703b03-aee6-cfb0-d3a0-e8bd9bad9acb", "Build-up error code E1", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "TestPointValue_TT", "e314f98f-ea05-d5d5-76b7-d5dc9b9baac2", "Parameter value is used by R&D for troubleshooting", "no description available"),
                     new UserLevelValidityAttribute(3)};

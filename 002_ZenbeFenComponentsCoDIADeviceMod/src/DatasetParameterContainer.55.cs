@@ -40,7 +40,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantRangeAttribute(0f, 1f),
 				new ConstantEDDEditDisplayFormatAttribute(@"6.6f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_CoatingPRef_1_GlobalDep), new string[] {@"MID_CoatingMode_1",@"MID_ConductivityEnable_1",@"STD_LockingState_1",@"STD_SWOptionEnabledOverview_1",}),
+#endif
 				new ConstantLabelAttribute(@"DeviceModelResources", @"BuildUpCalibrationFactorX_1", @"537b421f-210c-b4d4-af90-d298d68ed2ce", @"Build-up calibration factor E1", @"no description available"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"CoatingCalibrationFactorE1_TT", @"55562ce7-2445-25af-82af-b7df7ee0c3fc", @"Apply EPD actual value (E1) for clean measuring pipe", @"no description available"),
 				new UserLevelAttribute(3)
@@ -65,7 +67,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"829b8c66-4385-715d-3e7e-462608212336", @"unit", @"UNIT"),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_ElecTempMin_1_GlobalDep), new string[] {@"SU_Temperature_1",}),
+#endif
 				new ConstantLabelAttribute(@"DeviceModelResources", @"MinimumValueX", @"edf3d9cc-e1e1-bbc2-4e1c-69345c4f6b78", @"Minimum value", @"All-time minimum value of electronics temperature."),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"MinimumValueMainElectronicTemperature_TT", @"9ab0563a-205d-2120-dc27-f84c22474250", @"Shows the lowest previously measured temperature for the main electronic module in the transmitter", @"All-time minimum value of electronics temperature."),
 				new UserLevelAttribute(1,4)
@@ -112,7 +116,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
 				new ConstantUnitAttribute(@"DeviceModelResources", @"Ohm_Ohm", @"b302e1e8-c08a-6664-505b-5b6345613f4a", @"Ohm", @"UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_EPDEmptyAdjustValue_1_GlobalDep), new string[] {@"FLOW_MeasVarMonitoringSelector_1",@"STD_LockingState_1",}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"EmptyPipeAdjustValue", @"2d454419-5846-2bdf-b4c7-eea295b1c5c4", @"Empty pipe adjust value", @"Adjust value for the EmptyPipeDetection with empty pipe. Value if possible in Ohm"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"EmptyPipeAdjustValue_TT", @"2858394d-3067-3b09-0ecb-c0a4a9cbb4bd", @"Shows adjustment value when the measuring tube is empty", @"Adjust value for the EmptyPipeDetection with empty pipe. Value if possible in Ohm"),
@@ -137,7 +143,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_ConductivityEnable_1_GlobalDep), new string[] {@"MID_ConductivityAvailable_1",@"STD_LockingState_1",}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"ConductivityMeasurement", @"0c7a3a54-4267-3142-5199-eeb1c9c4b7d8", @"Conductivity measurement", @"turn the conductivity measurement on/off"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"ConductivityMeasurement_TT", @"5d4e7437-516d-3e51-ea20-24d8bcbdc89c", @"Switch conductivity measurement on and off", @"turn the conductivity measurement on/off"),
@@ -162,7 +170,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(@"6.2f"),
 				new ConstantUnitAttribute(@"DeviceModelResources", @"Percent_%", @"7ea08558-8787-6858-5160-64333630f61a", @"%", @"UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_CoatingQuality_1_GlobalDep), new string[] {@"MID_CoatingMode_1",@"MID_ConductivityEnable_1",@"STD_SWOptionEnabledOverview_1",}),
+#endif
 				new ConstantLabelAttribute(@"DeviceModelResources", @"BuildUpIndexValueX_E1", @"524d22ba-c6dd-bccc-bdd7-d9a790b3acd4", @"Build-up index value E1", @"no description available"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"BuildUpIndexValueE1_TT", @"4a592fbb-c7f8-c8bd-c9b6-c59fabb2b1b4", @"Displays EPD actual value (E1) for clean measuring pipe", @"no description available"),
 				new UserLevelValidityAttribute(3)
@@ -204,7 +214,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(33161),
 				new ConstantEDDEnumeratedListAttribute(typeof(CoatingFluidInPipe_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_CoatingFluidInPipe2_1_GlobalDep), new string[] {@"MID_CoatingMode_1",@"MID_ConductivityEnable_1",@"STD_SWOptionEnabledOverview_1",}),
+#endif
 				new ConstantLabelAttribute(@"DeviceModelResources", @"FluidInPipeX_E2", @"2efeebab-b701-cbc9-9ca2-c8a0ccb4c298", @"Fluid in pipe E2", @"no description available"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"TestPointValue_TT", @"0f542ea5-e813-b1c2-8fc3-c9c1a8dc9ede", @"Parameter value is used by R&D for troubleshooting", @"no description available"),
 				new UserLevelValidityAttribute(3)
@@ -229,7 +241,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(946),
 				new DynamicEDDEnumeratedListAttribute(typeof(AmplifierGainMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_CurrentGainMode_1_GlobalDep), new string[] {@"LocalUserLevel",}),
+#endif
 				new ConstantLabelAttribute(@"DeviceModelResources", @"CurrentGainMode", @"fc0afed7-baf4-9dcb-a5c8-bbbbb6756a5b", @"Current gain mode", @"Some MID devices have two gains to measure the electrode voltage (high and low). The gain can be choosen either to be fixed at high or low, or it can be choosen to be switched automatically by the amplifier itself, as needed. When choosen to switch automatically, the Current gain mode tells if the automatic has selected high or low at the present moment in time."),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"CurrentGainMode_TT", @"ec13f7af-ded9-c7a5-ba98-d9c56dcf9fe1", @"The current operating mode of the amplifier", @"Some MID devices have two gains to measure the electrode voltage (high and low). The gain can be choosen either to be fixed at high or low, or it can be choosen to be switched automatically by the amplifier itself, as needed. When choosen to switch automatically, the Current gain mode tells if the automatic has selected high or low at the present moment in time."),
 				new UserLevelValidityAttribute(3)
@@ -251,7 +265,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_ECCOffOn_1_GlobalDep), new string[] {@"STD_LockingState_1",@"STD_SWOptionActiveOverview_1",}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"ElectrodeCleaningCycle", @"c9dbf0b2-d4ec-87c9-9b9a-e8add3b8484d", @"Electrode cleaning cycle", @"Paramter to turn On/Off the ElectrodeCleaningCircuit"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"ElectronicCleaningCircuit_TT", @"3e302ecd-c9c8-c0a2-b08f-d1e8aec3b0d2", @"Switch electrode cleaning on or off", @"Paramter to turn On/Off the ElectrodeCleaningCircuit"),
@@ -276,7 +292,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
 				new ConstantUnitAttribute(@"DeviceModelResources", @"Second_s", @"7a958d7d-7798-7543-4654-6a610a3e4cf7", @"s", @"UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_ECCRecoveryTime_1_GlobalDep), new string[] {@"MID_ECCOffOn_1",@"STD_LockingState_1",@"STD_SWOptionActiveOverview_1",}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"ECCRecoveryTime", @"aadad3d2-def3-d5da-b5cd-cbb5bf77382e", @"ECC recovery time", @"recovery time after ECC Event (electrode cleaning circuitry)"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"ECCRecoveryTime_TT", @"bde7f2d3-dd12-d6b5-bfa8-d3ce6f9d728f", @"Specify the recovery time after electrode cleaning to prevent interference.The output signal values will be frozen for the duration of the recovery", @"recovery time after ECC Event (electrode cleaning circuitry)"),
@@ -305,7 +323,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"a5b7b088-a6bb-6e54-383d-908d76596f33", @"unit", @"UNIT"),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(MID_InputTemperature_1_GlobalDep), new string[] {@"SU_Temperature_1",@"MID_TemperatureMode_1",}),
+#endif
 				new ConstantLabelAttribute(@"DeviceModelResources", @"ExternalTemperature", @"45914cc8-e4fd-b3da-a4c4-ecc9bdb696e9", @"External temperature", @"no description available"),
 				new ConstantHelpAttribute(@"DeviceModelResources", @"ExternalTemperature_TT", @"7460482e-3cef-d6a4-b6c9-e7ccae9cd9d5", @"Shows the external process temperature read in from the external device", @"no description available"),
 				new UserLevelAttribute(1)

@@ -94,7 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new DynamicUnitAttribute("DeviceModelResources", "_unit", "a8bb9280-7157-5b64-4775-a53828001b34", "unit", "UNIT"),
+#if MISSING_RULES
             new Dependency(typeof(MID_InputDensity_1_GlobalDep), new string[] { "SU_Density_1", "MID_DensityMode_1" }),
+#endif
             new ConstantLabelAttribute("DeviceModelResources", "ExternalDensity", "fc15c3cf-b7f7-c4e3-d1be-b446385d787b", "External density", "no description available"),
             new ConstantHelpAttribute("DeviceModelResources", "ExternalDensity_TT", "f7d7efac-e101-dfd1-b091-c39ba97e6b8d", "Shows the density read in from the external device", "no description available"),
             new UserLevelAttribute(1)
@@ -149,7 +151,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEditDisplayFormatAttribute("6.1f"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new DynamicUnitAttribute("DeviceModelResources", "_unit", "f00cf799-93ba-9181-6270-8684683a4980", "unit", "UNIT"),
+#if MISSING_RULES
             new Dependency(typeof(MID_MediumTemperatureMax_1_GlobalDep), new string[] { "SU_Temperature_1", "MID_TemperatureSensorType_1" }),
+#endif
             new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "4f07bcb1-b7ed-d5ca-cec1-ebb2c6babdd0", "Maximum value", "All-time maximum value of measuring tube temperature."),
             new ConstantHelpAttribute("DeviceModelResources", "MaximumValueTemperature_TT", "4f3e4212-4a73-3b44-262e-302a07c3c0db", "Shows the highest previously measured temperature", "All-time maximum value of measuring tube temperature."),
             new UserLevelAttribute(1, 4)
@@ -170,7 +174,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEditDisplayFormatAttribute("6.1f"),
             new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "7ca47f7b-7b95-6a43-4654-6a610e69777e", "ms", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
             new Dependency(typeof(MID_IntegrationTime_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
             new ConstantLabelAttribute("DeviceModelResources", "IntegrationTime", "e80ef5c6-ebe9-d0d3-b2c2-cbb5bf7b6363", "Integration time", "Integration time"),
             new ConstantHelpAttribute("DeviceModelResources", "IntegrationTime_TT", "f00ae6e0-d30d-cfb2-b4a8-d3ce73c8a7cd", "Shows the duration of an integration cycle", "Integration time"),
             new UserLevelAttribute(1, 3)
@@ -190,7 +196,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEditDisplayFormatAttribute("6.3f"),
             new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "48627d38-717c-fbee-dce6-0502e00504fb", "V", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
             new Dependency(typeof(MID_MinV30_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+#endif
             new ConstantLabelAttribute("DeviceModelResources", "MinVX_30.0", "6b654e5d-367e-3a65-5d41-624626192d44", "Min. V30.0", "no description available"),
             new UserLevelAttribute(1, 4)
          };
@@ -212,7 +220,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantHelpLinkAttribute("MID_CoatingDamping_1_1.html"),
             new ConstantRangeAttribute((byte)0, (byte)15),
             new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
             new Dependency(typeof(MID_CoatingDamping_1_GlobalDep), new string[] { "MID_CoatingMode_1", "MID_ConductivityEnable_1", "STD_LockingState_1", "STD_SWOptionEnabledOverview_1" }),
+#endif
             new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "BuildUpDamping", "f208f0ba-b9c4-bbd9-c8c2-dfad243e477c", "Build-up index damping", "no description available"),
             new ConstantHelpAttribute("DeviceModelResources", "BuildUpDetectionDamping_TT", "5b6e4916-0e50-31bd-aec2-cda2a491cdf0", "Enter damping value for build-up index", "no description available"),

@@ -40,11 +40,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Dependencies are named by string and must match the field names in this class
             // exactly. A renamed field is not caught by the compiler, and the dependency then no
             // longer sees changes to it.
+#if MISSING_RULES
             returnArray[6] = new DependencyAttribute(typeof(MID_CoatingMode_1_GlobalDep), new string[] {
                     "MID_ConductivityEnable_1",
                     "MID_EPDElectrodeAvailable_1",
                     "STD_LockingState_1",
                     "STD_SWOptionEnabledOverview_1"});
+#endif
             // Only the enumerated selectors in this block carry a DatasetAffinityAttribute, so
             // they alone belong to the up/download dataset. The measured values and factors
             // further down do not.
@@ -69,8 +71,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             returnArray[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // The filter mode depends only on the locking state. MID_SystemFilterCIPDelimiter_1 in
             // turn depends on this field.
+#if MISSING_RULES
             returnArray[5] = new DependencyAttribute(typeof(MID_SystemFilterMode_1_GlobalDep), new string[] {
                     "STD_LockingState_1"});
+#endif
             returnArray[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             returnArray[7] = new ConstantLabelAttribute("DeviceModelResources", "FilterOptions", "cf01f7b8-d3fd-b0d1-d5a1-e8b9cb4e4078", "Filter options", "select the option for the mid specific filters");
             returnArray[8] = new ConstantHelpAttribute("DeviceModelResources", "ProcessParametersFilterOptions_TT", "3378343d-4e83-fc33-1121-463b2e0b2f32", "Select filter option to adapt the output signal to the application", "select the option for the mid specific filters");
@@ -107,9 +111,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             returnArray[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // This dependency lists MID_SystemFilterMode_1, so a change of filter mode reaches
             // MID_SystemFilterCIPDelimiter_1_GlobalDep.
+#if MISSING_RULES
             returnArray[6] = new DependencyAttribute(typeof(MID_SystemFilterCIPDelimiter_1_GlobalDep), new string[] {
                     "STD_LockingState_1",
                     "MID_SystemFilterMode_1"});
+#endif
             returnArray[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             returnArray[8] = new ConstantLabelAttribute("DeviceModelResources", "CIPFilterDelimiter", "69456516-4a58-fb35-0ae9-a37da0c0efe7", "CIP filter delimiter", "no description available");
             returnArray[9] = new ConstantHelpAttribute("DeviceModelResources", "CIPFilterDelimiter_TT", "2879363f-4238-310a-dbdf-ef04b8f5d7f9", "Select CIP filter delimiter", "no description available");
@@ -131,8 +137,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // "6.5f" shows five decimals, so the default 1 is displayed as 1.00000.
             returnArray[4] = new ConstantEDDEditDisplayFormatAttribute("6.5f");
             returnArray[5] = new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f);
+#if MISSING_RULES
             returnArray[6] = new DependencyAttribute(typeof(MID_CalibrationFactor_1_GlobalDep), new string[] {
                     "STD_LockingState_1"});
+#endif
             returnArray[7] = new ConstantLabelAttribute("DeviceModelResources", "CalibrationFactor", "4d4af1cb-e2ea-cecb-a9b5-dcc9a8b2b9b7", "Calibration factor", "Volumeflow calibration factor.");
             returnArray[8] = new ConstantHelpAttribute("DeviceModelResources", "CalibrationFactor_TT", "2d65402c-d40b-c7a9-a7b9-e7b7aabfa7dd", "Shows the current calibration factor for the flow sensor", "Volumeflow calibration factor.");
             // UserLevelAttribute(1, 4) differs from the (1, 2) and (1, 3) pairs used elsewhere in
@@ -158,10 +166,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // This value depends on MID_CoatingMode_1, MID_ConductivityEnable_1 and
             // STD_SWOptionEnabledOverview_1 but not on STD_LockingState_1. The writable build-up
             // factor MID_CoatingPRef2_1 does list STD_LockingState_1.
+#if MISSING_RULES
             returnArray[8] = new DependencyAttribute(typeof(MID_CoatingQuality2_1_GlobalDep), new string[] {
                     "MID_CoatingMode_1",
                     "MID_ConductivityEnable_1",
                     "STD_SWOptionEnabledOverview_1"});
+#endif
             returnArray[9] = new ConstantLabelAttribute("DeviceModelResources", "BuildUpIndexValueX_E2", "57643efb-ab05-97d6-bcc4-fb6fb37cd9ae", "Build-up index value E2", "no description available");
             returnArray[10] = new ConstantHelpAttribute("DeviceModelResources", "BuildUpIndexValueE2_TT", "1a6c3ef4-eed3-d2bc-b6d8-8dc274df9ed4", "Displays EPD actual value (E2) for clean measuring pipe", "no description available");
             returnArray[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3);
@@ -216,10 +226,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             returnArray[6] = new ConstantEDDEditDisplayFormatAttribute("6.2f");
             returnArray[7] = new ConstantUnitAttribute("DeviceModelResources","Percent_%","79878e56-8072-655c-465b-64333536fe12", "%", "UNIT");
             returnArray[8] = new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f);
+#if MISSING_RULES
             returnArray[9] = new DependencyAttribute(typeof(MID_BuildUpOnLimit_1_GlobalDep), new string[] {
                     "MID_CoatingMode_1",
                     "MID_ConductivityEnable_1",
                     "STD_SWOptionEnabledOverview_1"});
+#endif
             returnArray[10] = new ConstantLabelAttribute("DeviceModelResources", "BuildUpLimit", "ea03d7c3-c4d9-a2d2-c5c8-7e46243d4d84", "Build-up limit", "no description available");
             returnArray[11] = new ConstantHelpAttribute("DeviceModelResources", "BuildUpLimit_TT", "e5ebe3b9-c3de-cec5-baba-b8873553747b", "Enter limit value for the build-up index", "no description available");
             returnArray[12] = new UserLevelAttribute(1);
@@ -240,9 +252,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             returnArray[6] = new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f);
             // The factor depends on MID_ConductivityAvailable_1 rather than
             // MID_ConductivityEnable_1, which the build-up entries use.
+#if MISSING_RULES
             returnArray[7] = new DependencyAttribute(typeof(MID_ConductivityCalFactor_1_GlobalDep), new string[] {
                     "MID_ConductivityAvailable_1",
                     "STD_LockingState_1"});
+#endif
             returnArray[8] = new ConstantLabelAttribute("DeviceModelResources", "ConductivityCalibrationFactor", "d1cf4210-373b-3840-410d-3e36e8183571", "Conductivity calibration factor", "calibration factor for the conductivity measurement.");
             returnArray[9] = new ConstantHelpAttribute("DeviceModelResources", "ConductivityCalibrationFactor_TT", "b2b58480-2574-3c41-fe1b-54f7103b6162", "Shows calibration factor for conductivity measurement", "calibration factor for the conductivity measurement.");
             returnArray[10] = new UserLevelAttribute(1, 3);
@@ -264,11 +278,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // This dependency lists the same build-up fields as MID_BuildUpOnLimit_1, plus
             // STD_LockingState_1. A change to the build-up switches has to be reflected in both
             // lists.
+#if MISSING_RULES
             returnArray[7] = new DependencyAttribute(typeof(MID_CoatingPRef2_1_GlobalDep), new string[] {
                     "MID_CoatingMode_1",
                     "MID_ConductivityEnable_1",
                     "STD_LockingState_1",
                     "STD_SWOptionEnabledOverview_1"});
+#endif
             returnArray[8] = new ConstantLabelAttribute("DeviceModelResources", "BuildUpCalibrationFactorX_2", "51656c1b-0f3d-edc4-93ab-afafa4c2b4d4", "Build-up calibration factor E2", "no description available");
             returnArray[9] = new ConstantHelpAttribute("DeviceModelResources", "CoatingCalibrationFactorE2_TT", "61773bf0-f957-15e7-9d8c-cdb4b4b2cce6", "Apply EPD actual value (E2) for clean measuring pipe", "no description available");
             returnArray[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3);
@@ -288,9 +304,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // can follow the sensor type.
             returnArray[3] = new DynamicEDDEnumeratedListAttribute(typeof(InputSelectorTemperature_ENUM16));
             returnArray[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
+#if MISSING_RULES
             returnArray[5] = new DependencyAttribute(typeof(MID_TemperatureMode_1_GlobalDep), new string[] {
                     "STD_LockingState_1",
                     "MID_TemperatureSensorType_1"});
+#endif
             returnArray[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             returnArray[7] = new ConstantLabelAttribute("DeviceModelResources", "TemperatureSource", "ea0501c4-ebf5-d3d6-aebf-c1bbc793bdcc", "Temperature source", "no description available");
             returnArray[8] = new ConstantHelpAttribute("DeviceModelResources", "TemperatureSource_TT", "3c69e4e0-df10-d2ae-b19e-d9d68bc3bcda", "Select source of the temperature for the temperature compensation", "no description available");
@@ -314,9 +332,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The unit text shown for this value comes from the dynamic unit, not from a constant
             // string like the % and Ohm entries.
             returnArray[7] = new DynamicUnitAttribute("DeviceModelResources","_unit","abbbb2a0-88a7-8864-386c-60667e6d7383", "unit", "UNIT");
+#if MISSING_RULES
             returnArray[8] = new DependencyAttribute(typeof(MID_ConductivityValue_1_GlobalDep), new string[] {
                     "SU_Conductivity_1",
                     "MID_ConductivityEnable_1"});
+#endif
             returnArray[9] = new ConstantLabelAttribute("DeviceModelResources", "Conductivity", "d8eaf0e0-d20b-b9e4-d1b7-d4c7e1446445", "Conductivity", "Measured conductivity");
             returnArray[10] = new ConstantHelpAttribute("DeviceModelResources", "Conductivity_TT", "cd0501c7-f4f5-e0d1-a9b1-e5f09bbe8969", "Shows the conductivity currently measured", "Measured conductivity");
             returnArray[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);

@@ -56,7 +56,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","Ohm_Ohm","7ea08561-7157-5b3e-4554-0502d60bf61a","Ohm","UNIT"),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_CoatingZ_1_GlobalDep),new string[]{"MID_CoatingMode_1", "MID_ConductivityEnable_1", "STD_SWOptionEnabledOverview_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpParameterX_Z(E1)", "ea0eedd2-c4f2-83cd-89bf-cd7b9c659e57", "Build-up parameter Z (E1)", "Testpoint for coating detection"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "TestPointValue_TT", "d402f1c9-cdb9-ab97-425a-79524674658e", "Parameter value is used by R&D for troubleshooting", "Testpoint for coating detection"),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(0x3),
@@ -78,7 +80,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","dd0b00c4-ebb3-8c74-678b-ba9b7a736445","unit","UNIT"),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_ElectronicsTemperature_1_GlobalDep),new string[]{"SU_Temperature_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectronicTemperature", "427e633d-0a5a-f650-1e26-51c9c7c1cce2", "Electronics temperature", "Temperature of the electronics"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ElectronicModuleTemperature_TT", "cac2b606-3726-3d16-162e-5a382e484531", "Shows the current temperature of the electronic module", "Temperature of the electronics"),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(0x3),
@@ -123,7 +127,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","f00cf799-93ba-9181-6270-8e7a683a4980","unit","UNIT"),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_MediumTemperatureMin_1_GlobalDep),new string[]{"SU_Temperature_1", "MID_TemperatureSensorType_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "4507bcb1-b7f5-cbca-cec1-ebb2c6babdd8", "Minimum value", "All-time minimum value of measuring tube temperature."),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "MinimumValueTemperature_TT", "4f3e4212-5269-3b44-262e-302a07c3c8d1", "Shows the lowest previously measured temperature", "All-time minimum value of measuring tube temperature."),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((ushort)0x1,(ushort)0x4),
@@ -168,7 +174,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0x1),
 				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0x00,(byte)0x14),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_FilterDepthMedian_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x3,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FilterDepthMedian", "4a4cf9ae-def4-d3a8-a1c0-e2b8a1b5c2ac", "Median filter depth ", "0: off; 1: auto; 2..20: independant (n*2-1: 3, 5, 7, ..., 39)"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "MedianFilterDepth_TT", "30691b1d-da0c-a6a5-aebf-d3d58cc9a3ed", "Set the filter depth to reduce the sensitivity of the measuring signal to interference peaks", "0: off; 1: auto; 2..20: independant (n*2-1: 3, 5, 7, ..., 39)"),
@@ -191,7 +199,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x3E1),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ByteOrder_ENUM16)),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_FloatByteOrder_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((string[])new string[]{"MB_ByteOrder_1"}),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x3,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FloatByteOrder", "eae8d9eb-ded3-aed2-b8c2-d433394e7176", "Float byte order", "no description available"),
@@ -212,7 +222,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x3CE),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DataTransMode_ENUM16)),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_DataTransMode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x3,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DataTransMode", "bd17e0da-ebb9-cbc4-b94a-34611c5e7e68", "Data transfer mode", "no description available"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DataTransferMode_TT", "f9f4fae0-bcfd-cea1-ab75-e48aaad8584e", "Select data transfer mode", "no description available"),
@@ -236,7 +248,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(0x20),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_LongTagName_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((string[])new string[]{"STD_ENPDeviceTag_1"}),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x1,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceTag", "bdf4ec4c-668c-525b-204a-476756746772", "Device tag", "no description available"),
@@ -258,7 +272,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0xFFFE),
 				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0x00,(ushort)0XFFFF),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_MaxInteger_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x3,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumInteger", "cc15f7ca-d1f6-be2d-4e38-647a4a6a835c", "Maximum integer value", "no description available"),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((ushort)0x1,(ushort)0x2),
@@ -279,7 +295,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(0x10),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_TagName_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x1,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceTag", "769f835d-367e-3161-6554-66673c5e64f3", "Device tag", "no description available"),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((ushort)0x1,(ushort)0x2),
@@ -301,7 +319,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources","milliSecond_ms","87938b4b-7792-5d68-3c11-7f646c08fa0d","ms","UNIT"),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_TelegramDelay_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x3,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TelegramDelay", "e317e0d8-8de9-c5be-e14a-34613c666e70", "Telegram delay", "no description available"),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "TelegramDelay_TT", "f9f4f882-d302-bae1-9b65-d34b5e746074", "Enter a delay until the measuring device replies to the request telegram of the Modbus master", "no description available"),
@@ -321,7 +341,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x3E1),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ByteOrder_ENUM16)),
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
 				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_IntByteOrder_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(0x3,_String_UpDownloadDatasetParameter),
 				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IntegerByteOrder", "f319c5c6-ebe8-a1e0-b281-d44b4b7e6f4f", "Integer byte order", "no description available"),
 				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0x3),

@@ -69,7 +69,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(1634),
                 new ConstantEDDEnumeratedListAttribute(typeof(ReadWrite_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_FieldbusWriteLock_1_GlobalDep), new string[] { "MB_FieldbusWriteLockReset_1", "STD_LockingState_1"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "FieldbusWritingAccess", "23615e51-34f3-cbe3-aba9-dbd9aed293b2", "Fieldbus writing access", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "FieldbusWritingAccess_TT", "44727129-3d5c-34ab-9bb8-f7bdca99a2b3", "Select access method to the measuring device via fieldbus", @"no description available"),
                 new UserLevelAttribute(1)
@@ -93,7 +95,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(988),
                 new ConstantEDDEnumeratedListAttribute(typeof(Parity_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_Parity_1_GlobalDep), new string[] { "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "Parity", "89ab7d2f-646f-4e6e-585f-7c02e3fc080f", "Parity", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "Parity_TT", "8e914f59-598a-6a58-5159-7f47490efe1a", "Select parity bits", @"no description available"),
@@ -118,7 +122,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33096),
                 new ConstantEDDEnumeratedListAttribute(typeof(MBFailSafeMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_FailSafeMode_1_GlobalDep), new string[] { "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "daf8d1d2-b6f3-5161-4e1c-62483b666b87", "Failure mode", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "FailureModeMODBUS_TT", "dbe5f2ab-ddda-ac92-5094-b9a9b2c5776b", "Select measured value output behavior when a diagnostic message occurs via Modbus communication", @"no description available"),
@@ -164,7 +170,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(619),
                 new ConstantEDDEnumeratedListAttribute(typeof(StringByteOrder_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_StringByteOrder_1_GlobalDep), new string[] { "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "StringByteOrder", "f503cede-bbfd-b0d3-a2c2-d9c68a6f5b83", "String byte order", @"no description available"),
                 new UserLevelAttribute(3)
@@ -237,7 +245,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU8DefaultAttribute(247),
                 new ConstantRangeAttribute(1, 247),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_BusAddress_1_GlobalDep), new string[] { "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BusAddress", "de0a0463-7892-4c2d-4e2d-787517756d59", "Bus address", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "BusAdress_TT", "ec04d7c1-7c88-294e-1f55-93266d813c7d", "Enter device address", @"no description available"),
@@ -263,7 +273,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(979),
                 new DynamicEDDEnumeratedListAttribute(typeof(Baudrate_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_Baudrate_1_GlobalDep), new string[] { "LocalUserLevel", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "Baudrate", "87939263-6450-4c3e-5060-67743771700a", "Baudrate", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "Baudrate_TT", "caa68359-3a88-3a50-5244-92466976596c", "Define data transfer speed", @"no description available"),
@@ -288,7 +300,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(993),
                 new ConstantEDDEnumeratedListAttribute(typeof(ByteOrder_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MB_ByteOrder_1_GlobalDep), new string[] { "STD_LockingState_1"}),
+#endif
                 new RefreshParametersAttribute(new string[] { "MB_FloatByteOrder_1", "MB_IntByteOrder_1", "MB_StringByteOrder_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "ByteOrder", "d6a48263-777e-1e5b-3164-776725876e70", "Byte order", @"no description available"),
@@ -317,7 +331,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("MDI_ModuleFirmwareRevision_1_1.html"),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_1_GlobalDep), new string[] { "MDI_ModuleAvailable_1"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "FirmwareVersion", "66815b13-0ef0-a0dc-c2ca-e19fcac4c4e2", "Firmware version", @"Main *10000 + Major *100 + Minor"),
                 new ConstantHelpAttribute("DeviceModelResources", "FirmwareVersion_Module_TT", "646f3303-3a2a-4827-322b-2339111fd2f6", "Displays the firmware version of the module.", @"Main *10000 + Major *100 + Minor"),
                 new UserLevelValidityAttribute(2)
@@ -346,7 +362,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(16),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleName_1_GlobalDep), new string[] { "MDI_ModuleAvailable_1", "STD_LockingState_1"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "d800f0b1-668c-525b-204a-525b575e716f", "Module name", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "ModuleName_TT", "e205d1ba-cae2-5720-3c2f-796656775f69", "Shows the name of the module", @"no description available"),
                 new UserLevelAttribute(3, 4)
@@ -400,7 +418,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(16),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_1_GlobalDep), new string[] { "MDI_ModuleAvailable_1", "STD_LockingState_1"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "HardwareVersion", "66815b15-06f0-99d4-c2c1-e19fcac4c4e2", "Hardware version", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "HardwareVersion_Module_TT", "646f35fa-3a23-4027-292b-2339111fd2f6", "Displays the hardware version of the module.", @"no description available"),
                 new UserLevelAttribute(3, 4)
@@ -425,7 +445,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("MDI_ModuleBootloaderRevision_1_1.html"),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_1_GlobalDep), new string[] { "MDI_ModuleAvailable_1"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "59843f15-5957-0631-102a-d8c5d1aacbe4", "Bootloader revision", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "ModuleBootloaderRevision_TT", "bdc13f39-3c34-36fd-1321-4e5402224e53", "Shows the bootloader revision of the module firmware", @"no description available"),
                 new UserLevelValidityAttribute(2)

@@ -106,7 +106,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x80D3),
 				new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_ConfirmCalibration_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 				new RefreshParametersAttribute("Dev_CalFactorSelectedEntry_1", "Dev_CalHistoryCounter_1", "MID_CalibrationFactor_1", "Dev_CalTimeSelectedEntry_1", "Dev_CalTimeString_1", "Dev_ConfirmCalibration_1", "MID_ZeroPoint_1"),
 
 				new ConstantLabelAttribute("DeviceModelResources", "ConfirmSettings", "20fad3da-b6e6-c2d7-bea7-ec02d0b7e1da", "Confirm settings", "no description available"),
@@ -127,7 +129,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x0101),
 				new ConstantEDDEnumeratedListAttribute(typeof(FluctuationLevel_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_FluctuationLevel_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 				
 				new ConstantLabelAttribute("DeviceModelResources", "FluctuationLevel", "be1309c2-edfd-bdde-a4b6-0bcac4b798e6", "Level of flow fluctuation", "Level of fluctuation, used for configuring pulsating flow. "),
 				new ConstantHelpAttribute("DeviceModelResources", "LevelOfFlowFluctuation_TT", "50924e4a-305e-01fb-a8f0-e2daae9cdeca", "Select fluctuation level of measured value ", "Level of fluctuation, used for configuring pulsating flow. "),
@@ -187,7 +191,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
 				new EDDStringSizeAttribute(32),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_CustomerName_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 			    
 				new ConstantLabelAttribute("DeviceModelResources", "PlantOperator", "fdf0fbc8-e9ce-c2d8-c641-5778434b6c87", "Plant operator", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "PlantOperator_TT", "d310e8de-b8fe-d4c6-9288-ea524372778e", "Enter plant operator", "no description available"),
@@ -210,7 +216,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x010F),
 				new ConstantEDDEnumeratedListAttribute(typeof(AmPm_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_CalTimeAmPm_1_GlobalDep), "Dev_DateTimeFormat_1", "STD_LockingState_1" ),
+#endif
 			    new RefreshParametersAttribute("Dev_CalHiLimitHours_1", "Dev_CalLoLimitHours_1"),
 			    
 				new ConstantLabelAttribute("DeviceModelResources", "AmPm", "699b8b63-468c-3d69-4e13-855a602f6412", "AM/PM", "no description available"),
@@ -232,7 +240,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU8DefaultAttribute(0x0A),
 				new ConstantRangeAttribute((byte)0x09, (byte)0x63),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_CalTimeYear_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 				new RefreshParametersAttribute("Dev_CalHiLimitDays_1", "Dev_CalTimeDay_1"),
 				
 				new ConstantLabelAttribute("DeviceModelResources", "Year", "699b8b63-5e84-4e6e-4e13-857258406912", "Year", "Year used for calibration."),
@@ -272,7 +282,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x00D5),
 				new ConstantEDDEnumeratedListAttribute(typeof(Months_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_CalTimeMonth_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 				new RefreshParametersAttribute("Dev_CalHiLimitDays_1", "Dev_CalTimeDay_1"),
 				
 				new ConstantLabelAttribute("DeviceModelResources", "Month", "d19b8b63-528e-5b70-5741-5778404e6586", "Month", "Month used for calibration."),
@@ -294,7 +306,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
 				new EDDStringSizeAttribute(20),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_NominalDiameter_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 				
 				new ConstantLabelAttribute("DeviceModelResources", "NominalDiameter", "ed0ee8d8-aaf4-92d2-b5c3-f000b78d6461", "Nominal diameter", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "NominalDiameter_TT", "f0fcf89f-dece-ceb5-b5cd-1ec685c9a5d2", "Shows the nominal diameter of the sensor", "no description available"),
@@ -314,7 +328,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(0x00E1),
 				new ConstantEDDEnumeratedListAttribute(typeof(DateTimeFormat_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(Dev_DateTimeFormat_1_GlobalDep), "STD_LockingState_1" ),
+#endif
 				new RefreshParametersAttribute("Dev_CalTimeHour_1"),
 				new DatasetAffinityAttribute(EDDDataTypes.Version3_0_3, _String_UpDownloadDatasetParameter),
 

@@ -31,7 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("MDI_ModuleBootloaderRevision_5_1.html"),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_5_GlobalDep), new string[]{"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "59843f15-5957-0a31-102a-d8c5d1aacbe4", "Bootloader revision", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "ModuleBootloaderRevision_TT", "bdc13f39-3c38-36fd-1321-4e5402224e53", "Shows the bootloader revision of the module firmware", "no description available"),
                 new UserLevelValidityAttribute(2),
@@ -60,7 +62,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(16),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleSerialNumber_5_GlobalDep), new string[]{"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "bffdd6b6-dcfa-b7c9-a9ae-e7bbbac07769", "Serial number", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "ModuleSerialNumber_TT", "434a5323-4553-beae-90c9-e0c5b2cbcebd", "Shows the serial number of the module", "no description available"),
                 new UserLevelAttribute(3, 4),
@@ -84,7 +88,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("MDI_ModuleFirmwareBuildNumber_5_1.html"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_5_GlobalDep), new string[]{"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"}),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "46765619-2773-201d-2701-52fcd4b6bfe3", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
                 new ConstantHelpAttribute("DeviceModelResources", "ModuleBuildNumberSoftware_TT", "c5d07f6b-6363-0715-0f0a-20532b540251", "Shows the build number of the module firmware", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
                 new UserLevelValidityAttribute(1),
@@ -111,7 +117,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "04f6bdc9-d3ed-5d67-2656-79734f73697a", "Hz", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_FrequencyMaxFrequency_1_GlobalDep), new string[]{"$.Parameters.PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MaximumValueFrequencyRange", "4f675503-395b-0144-341b-412a29203fee", "Maximum frequency value", "Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),
                 new ConstantHelpAttribute("DeviceModelResources", "MaximumFrequencyValue_TT", "69652136-2639-3e46-f82b-3b0ec1d8daef", "Enter maximum frequency", "Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),
@@ -141,7 +149,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "fdb5a676-a09c-7d7b-5877-814858647b78", "unit", "UNIT"),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_StateSwitchOnValue_1_GlobalDep), new string[]{"$.Parameters.PulseFrequencyState_ActInstance", "SU_Conductivity_1", "SU_CorrVolumeFlow_1", "PFS_LimitCheckSelector_1", "SU_MassFlow_1", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "SU_Temperature_1", "TIC_TotUnit_1", "TIC_TotUnit_2", "TIC_TotUnit_3", "SU_VolumeFlow_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOnValue", "baf6c4ec-d708-b3cc-8dca-b3b8cbd9d466", "Switch-on value", "Previous: EinschaltPunkt, Der Einschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs."),
                 new ConstantHelpAttribute("DeviceModelResources", "SwitchOnValue_TT", "2ed80dcc-f1ef-c88d-bc90-d6dad1dab59f", "Enter measured value for the switch-on point", "Previous: EinschaltPunkt, Der Einschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs."),
@@ -168,7 +178,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "7a89876b-868e-5b20-3f51-8702e3110219", "ms", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseWidth_1_GlobalDep), new string[]{"$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PulseWidth", "f1fbe9cf-6993-555b-204d-576b5f5f7069", "Pulse width", "Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf '1' ausgegeben wird."),
                 new ConstantHelpAttribute("DeviceModelResources", "PulseWidth_TT", "defdefbd-d1e5-5720-3f34-896e57765982", "Define time width of the output pulse", "Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf '1' ausgegeben wird."),
@@ -193,7 +205,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33268),
                 new ConstantEDDEnumeratedListAttribute(typeof(FFailsafeMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_FrequencyFailsafeMode_1_GlobalDep), new string[]{"$.Parameters.PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "ea0de29d-c7de-94c6-c4cf-ecbca6b6b9df", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                 new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "656b2e32-3d44-2219-16c9-dab5aebfcfca", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
@@ -220,7 +234,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(32935),
                 new DynamicEDDEnumeratedListAttribute(typeof(PFSOperatingMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_OperatingMode_1_GlobalDep), new string[]{"$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperationModesAllowed_1", "STD_LockingState_1"}),
+#endif
                 new RefreshParametersAttribute(new string[]{"PFS_FrequencySimulationMode_1", "PFS_FrequencySimulationValue_1", "PFS_PulseSimulationMode_1", "PFS_PulseSimulationValue_1", "PFS_StateSimulationMode_1", "PFS_StateSimulationValue_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "OperatingMode", "f9f407d0-e1ed-87da-b7b8-6627523a7670", "Operating mode", "Previous: Betriebsart, Betriebsart (P/F/S) des Funktionsblocks"),
@@ -271,7 +287,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Second_s", "8a978c6a-8b6a-5d5c-504d-8269393f5a8a", "s", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_FrequencyDamping_1_GlobalDep), new string[]{"$.Parameters.PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "DampingOutputX_1", "ca09f0dc-d107-98ac-d1d2-e0d9ce99989b", "Damping output 1", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
                 new ConstantHelpAttribute("DeviceModelResources", "DampingOutput_TT", "eb05fcc6-f0d4-a8d1-c4bd-f7dd9893ae5b", "Set reaction time for output signal to fluctuations in the measured value", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),

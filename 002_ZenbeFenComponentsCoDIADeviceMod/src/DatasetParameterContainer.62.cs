@@ -49,8 +49,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),
                 0.000010f),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_StateSwitchOnDelay_1_GlobalDep), new string []  { "$.Parameters.PulseFrequencyState_ActInstance","PFS_OperatingMode_1","PFS_StateMode_1","STD_LockingState_1"}),
+#endif
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute
                 (0x0003, _String_UpDownloadDatasetParameter),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
@@ -111,8 +113,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 "f20aa676-98ac-7270-6f87-87762a4e827d",
                 "unit",
                 "UNIT"),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_StateSwitchOffValue_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance","SU_Conductivity_1","SU_CorrVolumeFlow_1","PFS_LimitCheckSelector_1","SU_MassFlow_1","PFS_OperatingMode_1","PFS_StateMode_1","STD_LockingState_1","SU_Temperature_1","TIC_TotUnit_1","TIC_TotUnit_2","TIC_TotUnit_3","SU_VolumeFlow_1"}),
+#endif
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute
                 (0x0003, _String_UpDownloadDatasetParameter),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
@@ -154,8 +158,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_OutSignalInvert_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance","STD_LockingState_1"}),
+#endif
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute
                 (0x0003, _String_UpDownloadDatasetParameter),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
@@ -244,8 +250,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_FrequencySimulationMode_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance","PFS_OperatingMode_1","STD_LockingState_1"}),
+#endif
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string [] { "PFS_FrequencySimulationMode_1","PFS_FrequencySimulationValue_1","PFS_PulseSimulationMode_1","PFS_PulseSimulationValue_1","PFS_StateSimulationMode_1","PFS_StateSimulationValue_1" }),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                 "DeviceModelResources",
@@ -292,8 +300,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute(typeof(PFSOperationModesAllowed_BIT_ENUM8)),
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule)),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_OperationModesAllowed_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance"}),
+#endif
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                 "DeviceModelResources",
                 "UniversalFillerWithDimension_AllowedOperationModes_1",
@@ -326,8 +336,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PFailsafeMode_ENUM16)),
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_PulseFailsafeMode_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance","PFS_OperatingMode_1","STD_LockingState_1"}),
+#endif
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute
                 (0x0003, _String_UpDownloadDatasetParameter),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
@@ -374,8 +386,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PulseSimulationMode_ENUM16)),
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_PulseSimulationMode_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance","PFS_OperatingMode_1","STD_LockingState_1"}),
+#endif
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string [] { "PFS_FrequencySimulationMode_1","PFS_FrequencySimulationValue_1","PFS_PulseSimulationMode_1","PFS_PulseSimulationValue_1","PFS_StateSimulationMode_1","PFS_StateSimulationValue_1" }),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                 "DeviceModelResources",
@@ -528,8 +542,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
                 typeof (CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),
                 0.000010f),
+#if MISSING_RULES
             new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(PFS_StateSwitchOffDelay_1_GlobalDep), new string [] { "$.Parameters.PulseFrequencyState_ActInstance","PFS_OperatingMode_1","PFS_StateMode_1","STD_LockingState_1"}),
+#endif
             new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute
                 (0x0003, _String_UpDownloadDatasetParameter),
             new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(

@@ -22,10 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33004))),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PulseInputSelector_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_PulseInputSelector_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1",
                             "STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                             "PFS_PulseValue_1"}),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
@@ -81,9 +83,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.3f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7a81937b-6887-6864-4543-45612c8b0219", "Hz", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((float)(1E-05f))),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_PulseOutValue_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PulseOutput_1", "fbfcbce8-ede5-c3dc-c384-6627523c807e", "Pulse output 1", "Previous: IstwertImpuls, Abhängig von der zugeordneten Messgröße aktuell berechneter Impulsausgang."),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PulseOutput_TT", "dfd009e2-cf00-d8c3-9997-456134866e8c", "Shows the currently output pulse frequency", "Previous: IstwertImpuls, Abhängig von der zugeordneten Messgröße aktuell berechneter Impulsausgang."),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)(1)))
@@ -106,10 +110,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33106))),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PFMeasuringMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_PulseMeasuringMode_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1",
                             "STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "b9f6b8c8-c706-d7e0-c1ca-d590d1b4d571", "Measuring mode", "In dieser Funktion wird der Messmodus für den Impulsausgang bestimmt.Der Messmodus bestimmt ob positive / negative / pulsierende Messgrössen berücksichtigt werden"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "MeasuringModePulse_TT", "46404e1c-4468-dcc1-bcb2-aee0acdbb1bf", "Select measuring mode for pulse output", "In dieser Funktion wird der Messmodus für den Impulsausgang bestimmt.Der Messmodus bestimmt ob positive / negative / pulsierende Messgrössen berücksichtigt werden"),
@@ -136,11 +142,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("PFS_PulseSimulationValue_1_1.html"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(((ushort)(0)), ((ushort)(65535))),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_PulseSimulationValue_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1",
                             "PFS_PulseSimulationMode_1",
                             "STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                             "PFS_FrequencySimulationMode_1",
                             "PFS_FrequencySimulationValue_1",
@@ -170,10 +178,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33004))),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(StateMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_StateMode_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1",
                             "STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SwitchOutputFunction", "fe0cdbe2-ddca-c19b-b1b5-e7ced5527256", "Switch output function", "no description available"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SwitchOutputFunction_TT", "eeef03d2-b4fd-97b1-a7c4-ece4a9cc9a8f", "Select function for switch output", "no description available"),
@@ -199,9 +209,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(32988))),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PFSStateOutput_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_StateOutValue_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SwitchStatus_1", "fdfad5c6-edd6-c2dd-d7b2-972752428170", "Switch state 1", "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CurrentSwitchStatus_TT", "344408c1-d6f3-d8c7-ad96-b9c29efadceb", "Shows the current switch output status", "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)(1)))
@@ -228,6 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((float)(1E-05f))),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "8a977d38-719b-6a58-5433-4d3619121732", "unit", "UNIT"),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_PulseValue_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "SU_CorrVolume_1",
@@ -236,6 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                             "PFS_PulseInputSelector_1",
                             "STD_LockingState_1",
                             "SU_Volume_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PulseScaling", "ebf8e0c8-dffb-525b-204d-576b5f5f7065", "Pulse scaling", "Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PulseScaling_TT", "dbf4e8d4-e5ed-ab74-3f34-896e5776557c", "Enter quantity for measured value at which a pulse is output", "Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
@@ -263,11 +277,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "eb0402cf-eaaa-c4a4-cf50-7576437d696d", "Hz", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((float)(1E-05f))),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_FrequencySimulationValue_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_FrequencySimulationMode_1",
                             "PFS_OperatingMode_1",
                             "STD_LockingState_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                             "PFS_FrequencySimulationMode_1",
                             "PFS_FrequencySimulationValue_1",
@@ -298,9 +314,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.3f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "d2128c6a-8b75-7163-3645-80773f6d2c76", "Hz", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((float)(1E-05f))),
+#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_FrequencyOutValue_1_GlobalDep), new string[] {
                             "$.Parameters.PulseFrequencyState_ActInstance",
                             "PFS_OperatingMode_1"}),
+#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputFrequency_1", "4528f8e0-d80e-b0b7-d5a9-d9d7cdb5cab5", "Output frequency 1", "Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputFrequency_TT", "2e6101cd-f7ec-b3d5-9bb6-f5dcadd0a5d5", "Shows the value currently measured for the frequency output", "Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)(1)))

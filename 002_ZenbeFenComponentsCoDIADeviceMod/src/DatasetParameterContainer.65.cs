@@ -37,12 +37,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(FFailsafeMode_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_FrequencyFailsafeMode_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
 									"PFS_FrequencyInputSelector_2",
 									"PFS_OperatingMode_2",
 									"STD_LockingState_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FailureMode", "ea0de29e-c7de-94c6-c4cf-ecbca6b6b9df", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "656b2f32-3d44-2219-16c9-dab5aebfcfca", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
@@ -68,11 +70,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(PFSOperatingMode_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_OperatingMode_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
 									"PFS_OperationModesAllowed_2",
 									"STD_LockingState_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
                                     new string[]{
 										"PFS_FrequencySimulationMode_2",
@@ -136,12 +140,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "8a978c6a-8b6a-5d5c-504d-826939405a8a", "s", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_FrequencyDamping_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
 									"PFS_FrequencyInputSelector_2",
 									"PFS_OperatingMode_2",
 									"STD_LockingState_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DampingOutputX_2", "ca09f0dc-d107-98ac-d1d2-e0d9ce99999c", "Damping output 2", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DampingOutput_TT", "eb05fcc6-f0d4-a8d1-c4bd-f7dd9894ae5b", "Set reaction time for output signal to fluctuations in the measured value", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
@@ -198,12 +204,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "d9f89570-8689-643e-4e28-796e4889564c", "s", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_StateSwitchOnDelay_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
 									"PFS_OperatingMode_2",
 									"PFS_StateMode_2",
 									"STD_LockingState_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SwitchOnDelay", "bbf6c4ec-d708-b3cc-8dca-8fc0cbb1fc66", "Switch-on delay", "Previous: EinschaltVerzoegerung, Die Einschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Einschaltvorgang des Statusausgangs verzögert."),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SwitchOnDelay_TT", "2ed80dcc-f1ef-c88d-bc6c-dedaa903b5a0", "Define delay for the switch-on of status output", "Previous: EinschaltVerzoegerung, Die Einschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Einschaltvorgang des Statusausgangs verzögert."),
@@ -232,6 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "f20aa676-98ac-7270-6f87-87762b4e827d", "unit", "UNIT"),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_StateSwitchOffValue_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
@@ -247,6 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 									"TIC_TotUnit_2",
 									"TIC_TotUnit_3",
 									"SU_VolumeFlow_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SwitchOffValue", "4ec9d0c8-e5fc-c4c7-a6a3-d3b2aabcebe1", "Switch-off value", "Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs "),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SwitchOffValue_TT", "0c393dda-e601-c3a6-95b0-d0b9b4f1d1de", "Enter measured value for the switch-off point ", "Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs "),
@@ -268,10 +278,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_OutSignalInvert_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
 									"STD_LockingState_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InvertOutputSignal", "4312eade-dada-abde-d5c8-edbdbb84d8c4", "Invert output signal", "Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird."),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "InvertOutputSignal_TT", "545353cf-c4e7-dad5-baca-dbca7cdeb4d3", "Invert the output signal", "Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird."),
@@ -328,11 +340,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_FrequencySimulationMode_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance",
 									"PFS_OperatingMode_2",
 									"STD_LockingState_1"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
                                     new string[]{
 										"PFS_FrequencySimulationMode_2",
@@ -367,9 +381,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute(typeof(PFSOperationModesAllowed_BIT_ENUM8)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule)),
 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(PFS_OperationModesAllowed_2_GlobalDep),
 						new string[]{
 									"$.Parameters.PulseFrequencyState_ActInstance"}),
+#endif
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_AllowedOperationModes_2", "3732e5e7-fb21-0802-a471-ca75a19899c4", "AllowedOperationModes 2", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4),
 				};

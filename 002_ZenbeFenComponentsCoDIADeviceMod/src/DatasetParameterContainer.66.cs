@@ -30,7 +30,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)0x81F4),
                 new ConstantEDDEnumeratedListAttribute(typeof(PFailsafeMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseFailsafeMode_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
                 new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "e7ddc5c8-da01-d2c2-a2c2-b8ca57516a44", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                 new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "354d4824-3f0f-bea2-b495-e8b5bee4a4ed", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
@@ -52,7 +54,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)0x80EC),
                 new ConstantEDDEnumeratedListAttribute(typeof(PulseSimulationMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseSimulationMode_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
                 new RefreshParametersAttribute(new String[] { "PFS_FrequencySimulationMode_2", "PFS_FrequencySimulationValue_2", "PFS_PulseSimulationMode_2", "PFS_PulseSimulationValue_2", "PFS_StateSimulationMode_2", "PFS_StateSimulationValue_2" }),
                 new ConstantLabelAttribute("DeviceModelResources", "PulseSimulation_2", "573830e9-e701-ccc2-b6c0-e3d9acbce3e0", "Pulse output simulation 2", "Aktivierung der Simulation des Impulsausgangs"),
                 new ConstantHelpAttribute("DeviceModelResources", "PulseOutputSimulation_TT", "22513951-5478-2d12-131c-f2c4c7c8d0e5", "Set and switch off the pulse output simulation", "Aktivierung der Simulation des Impulsausgangs"),
@@ -120,7 +124,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Second_s", "ace40970-8689-643e-464a-586753717079", "s", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (Single)0.00001F),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_StateSwitchOffDelay_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "PFS_StateMode_2", "STD_LockingState_1" }),
+#endif
                 new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOffDelay", "62c9d0c8-e5fc-c4c7-a6a3-d3a09cc0d7e1", "Switch-off delay", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
                 new ConstantHelpAttribute("DeviceModelResources", "SwitchOffDelay_TT", "0c393dda-e601-c3a6-95b0-beabb8ddd1f2", "Define delay for the switch-off of status output", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
@@ -141,7 +147,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)0x80EC),
                 new ConstantEDDEnumeratedListAttribute(typeof(PulseInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseInputSelector_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
                 new RefreshParametersAttribute(new String[] { "PFS_PulseValue_2" }),
                 new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "AssignPulseOutputX_2", "2b6c1d38-4830-c8bd-a4cf-d8ccccaaf2e5", "Assign pulse output 2", "Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
@@ -188,7 +196,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7a81937b-6887-6864-4543-46612c8b0219", "Hz", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (Single)0.00001F),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseOutValue_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2" }),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "PulseOutput_2", "fbfcbce8-ede5-c3dc-c385-6628523c807e", "Pulse output 2", "Previous: IstwertImpuls, Abhängig von der zugeordneten Messgröße aktuell berechneter Impulsausgang."),
                 new ConstantHelpAttribute("DeviceModelResources", "PulseOutput_TT", "dfd009e2-cf00-d8c3-9997-466134866e8c", "Shows the currently output pulse frequency", "Previous: IstwertImpuls, Abhängig von der zugeordneten Messgröße aktuell berechneter Impulsausgang."),
                 new UserLevelValidityAttribute((byte)0x01),
@@ -208,7 +218,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)0x8152),
                 new ConstantEDDEnumeratedListAttribute(typeof(PFMeasuringMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseMeasuringMode_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
                 new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "baf6b8c8-c706-d7e0-c1ca-d590d1b4d571", "Measuring mode", "In dieser Funktion wird der Messmodus für den Impulsausgang bestimmt.Der Messmodus bestimmt ob positive / negative / pulsierende Messgrössen berücksichtigt werden"),
                 new ConstantHelpAttribute("DeviceModelResources", "MeasuringModePulse_TT", "46404e1c-4468-dcc1-bcb2-aee0acdbb1c0", "Select measuring mode for pulse output", "In dieser Funktion wird der Messmodus für den Impulsausgang bestimmt.Der Messmodus bestimmt ob positive / negative / pulsierende Messgrössen berücksichtigt werden"),
@@ -230,7 +242,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute("PFS_PulseSimulationValue_2_1.html"),
                 new ConstantRangeAttribute((UInt16)0x00, (UInt16)0xFFFF),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_PulseSimulationValue_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "PFS_PulseSimulationMode_2", "STD_LockingState_1" }),
+#endif
                 new RefreshParametersAttribute(new String[] { "PFS_FrequencySimulationMode_2", "PFS_FrequencySimulationValue_2", "PFS_PulseSimulationMode_2", "PFS_PulseSimulationValue_2", "PFS_StateSimulationMode_2", "PFS_StateSimulationValue_2" }),
                 new ConstantLabelAttribute("DeviceModelResources", "PulseValue_2", "edf6a3c6-c20a-c5d0-c8ad-d7d0beb2d6b9", "Pulse value 2", "Previous: WertSimulationImpuls, Hier wird die Anzahl Impulse vorgegeben, die während der Simulation ausgegeben werden."),
                 new ConstantHelpAttribute("DeviceModelResources", "PulseOutputValue_TT", "462d4c17-4856-ccc8-98c8-f6c8baf1cddf", "Enter the number of pulses for simulation", "Previous: WertSimulationImpuls, Hier wird die Anzahl Impulse vorgegeben, die während der Simulation ausgegeben werden."),
@@ -253,7 +267,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)0x80EC),
                 new ConstantEDDEnumeratedListAttribute(typeof(StateMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(PFS_StateMode_2_GlobalDep), new String[] { "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
                 new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOutputFunction", "fe0cdbe2-ddca-c19c-b1b5-e7ced5527256", "Switch output function", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "SwitchOutputFunction_TT", "eeef03d2-b4fd-98b1-a7c4-ece4a9cc9a8f", "Select function for switch output", "no description available"),

@@ -1,9 +1,6 @@
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Services;
-using ZenbeFen.Components.CoDIA.DataObjectsExtensions.DataObjects.CDI;
-using ZenbeFen.Components.CoDIA.EDDDataObjects.EDDEnumeratedTypes;
-using ZenbeFen.Components.CoDIA.EDDDataObjectsExtensions.DataObjects.HART;
 using ZenbeFen.Resource.Components.CoDIA.DataObjectsExtensions;
 using ZenbeFen.Resource.Components.CoDIA.EDDDataObjects;
 using ZenbeFen.Resource.Components.CoDIA.EDDDataObjectsExtensions;
@@ -46,7 +43,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(mValue: ((UInt16) 32988)),
 				new ConstantEDDEnumeratedListAttribute(listType: typeof(PFSStateOutput_ENUM16)),
 				new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_StateOutValue_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2" }),
+#endif
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "SwitchStatus_2", mAssignedNodeId: "fdfad5c6-edd6-c2dd-d7b2-982852428170", mOriginalText: "Switch state 2", mComment: "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
 				new ConstantHelpAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "CurrentSwitchStatus_TT", mAssignedNodeId: "344408c1-d6f3-d8c7-ad96-bac29efadceb", mOriginalText: "Shows the current switch output status", mComment: "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
 				new UserLevelValidityAttribute(userLevel: (Byte) 1),
@@ -73,7 +72,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(mDisplayFormat: "6.5f"),
 				new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), ruleParameters: (float) 0.00001f),
 				new DynamicUnitAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "_unit", mAssignedNodeId: "8a977d39-719b-6a58-5433-4d3619121732", mOriginalText: "unit", mComment: "UNIT"),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_PulseValue_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "SU_CorrVolume_1", "SU_Mass_1", "PFS_OperatingMode_2", "PFS_PulseInputSelector_2", "STD_LockingState_1", "SU_Volume_1" }),
+#endif
 				new DatasetAffinityAttribute(datasetType: (Byte) 3, uploadDownloadDataObjectId: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "PulseScaling", mAssignedNodeId: "ebf8e0c8-dffb-525b-214d-576b5f5f7065", mOriginalText: "Pulse scaling", mComment: "Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
 				new ConstantHelpAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "PulseScaling_TT", mAssignedNodeId: "dbf4e8d4-e5ed-ab75-3f34-896e5776557c", mOriginalText: "Enter quantity for measured value at which a pulse is output", mComment: "Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
@@ -101,7 +102,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(mDisplayFormat: "6.0f"),
 				new ConstantUnitAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "Hertz_Hz", mAssignedNodeId: "eb0402cf-eaab-c4a4-cf50-7576437d696d", mOriginalText: "Hz", mComment: "UNIT"),
 				new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), ruleParameters: (float) 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_FrequencySimulationValue_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "PFS_FrequencySimulationMode_2", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
 				new RefreshParametersAttribute(refreshParameters: new string[]{ "PFS_FrequencySimulationMode_2", "PFS_FrequencySimulationValue_2", "PFS_PulseSimulationMode_2", "PFS_PulseSimulationValue_2", "PFS_StateSimulationMode_2", "PFS_StateSimulationValue_2" }),
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "FrequencyOutputXValue_2", mAssignedNodeId: "56586556-3e6d-e61d-f837-453e421018dc", mOriginalText: "Frequency output 2 value", mComment: "Previous: WertSimulationFrequenz,Der Parameter bestimmt die Frequenz, die bei aktiver Simulation auf dem Frequenzausgang ausgegeben wird."),
 				new ConstantHelpAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "FrequencyOutputValue_TT", mAssignedNodeId: "3b797633-5723-1704-342b-4c4bfc40cce6", mOriginalText: "Enter the frequency value for the simulation", mComment: "Previous: WertSimulationFrequenz,Der Parameter bestimmt die Frequenz, die bei aktiver Simulation auf dem Frequenzausgang ausgegeben wird."),
@@ -126,7 +129,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDEditDisplayFormatAttribute(mDisplayFormat: "6.3f"),
 				new ConstantUnitAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "Hertz_Hz", mAssignedNodeId: "d2128c6a-8b75-7163-3645-80773f6d2d76", mOriginalText: "Hz", mComment: "UNIT"),
 				new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), ruleParameters: (float) 0.00001f),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_FrequencyOutValue_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2" }),
+#endif
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "OutputFrequency_2", mAssignedNodeId: "4529f8e0-d80e-b0b7-d5a9-d9d7cdb5cab6", mOriginalText: "Output frequency 2", mComment: "Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
 				new ConstantHelpAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "OutputFrequency_TT", mAssignedNodeId: "2e6101cd-f7ec-b3d5-9bb6-f5dcadd0a6d5", mOriginalText: "Shows the value currently measured for the frequency output", mComment: "Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
 				new UserLevelValidityAttribute(userLevel: (Byte) 1),
@@ -202,7 +207,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(mValue: ((UInt16) 32988)),
 				new ConstantEDDEnumeratedListAttribute(listType: typeof(PFSStateOutput_ENUM16)),
 				new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_StateSimulationValue_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "PFS_StateSimulationMode_2", "STD_LockingState_1" }),
+#endif
 				new RefreshParametersAttribute(refreshParameters: new string[]{ "PFS_FrequencySimulationMode_2", "PFS_FrequencySimulationValue_2", "PFS_PulseSimulationMode_2", "PFS_PulseSimulationValue_2", "PFS_StateSimulationMode_2", "PFS_StateSimulationValue_2" }),
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "SwitchStatus_2", mAssignedNodeId: "4e29a3c6-c50c-c2d1-c6bf-c9d8aac4ebef", mOriginalText: "Switch state 2", mComment: "Previous: WertSimulationSchaltpunkt, Der Parameter bestimmt den Wert, der bei aktiver Simulation auf dem Statusausgang ausgegeben wird."),
 				new ConstantHelpAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "SwitchStatus_TT", mAssignedNodeId: "2e0ce6ba-f5fe-cdc6-b1a6-f6b9bcf1dfde", mOriginalText: "Select the status of the status output for the simulation", mComment: "Previous: WertSimulationSchaltpunkt, Der Parameter bestimmt den Wert, der bei aktiver Simulation auf dem Statusausgang ausgegeben wird."),
@@ -227,7 +234,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(mValue: ((UInt16) 33004)),
 				new ConstantEDDEnumeratedListAttribute(listType: typeof(OffOn_ENUM16)),
 				new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_StateSimulationMode_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_2", "STD_LockingState_1" }),
+#endif
 				new RefreshParametersAttribute(refreshParameters: new string[]{ "PFS_FrequencySimulationMode_2", "PFS_FrequencySimulationValue_2", "PFS_PulseSimulationMode_2", "PFS_PulseSimulationValue_2", "PFS_StateSimulationMode_2", "PFS_StateSimulationValue_2" }),
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "SwitchOutputSimulation_2", mAssignedNodeId: "52374627-4b72-3730-3a06-1ed8b0d3e2bf", mOriginalText: "Switch output simulation 2", mComment: "Previous: SimulationSchaltpunkt,Aktivierung der Simulation des Statusausgangs."),
 				new ConstantHelpAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "SwitchOutputSimulation_TT", mAssignedNodeId: "1a5a4740-5c73-2c3a-f71d-4bbfcbe8afe2", mOriginalText: "Switch the simulation of the switch output on and off", mComment: "Previous: SimulationSchaltpunkt,Aktivierung der Simulation des Statusausgangs."),
@@ -280,7 +289,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(mValue: ((UInt16) 33004)),
 				new DynamicEDDEnumeratedListAttribute(listType: typeof(FrequencyInputSelector_ENUM16)),
 				new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(clientDependencyType: typeof(PFS_FrequencyInputSelector_2_GlobalDep), declaredReferencePaths: new String[]{ "$.Parameters.PulseFrequencyState_ActInstance", "MID_CoatingMode_1", "MID_ConductivityEnable_1", "PFS_OperatingMode_2", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1", "MID_TemperatureMode_1", "MID_TemperatureSensorType_1" }),
+#endif
 				new RefreshParametersAttribute(refreshParameters: new string[]{ "PFS_FrequencyMaxValue_2", "PFS_FrequencyMinValue_2" }),
 				new DatasetAffinityAttribute(datasetType: (Byte) 3, uploadDownloadDataObjectId: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(mResourceTypeName: "DeviceModelResources", mResourceID: "AssignFrequencyOutput", mAssignedNodeId: "707c642f-1447-ec52-4342-57b79ec0d2df", mOriginalText: "Assign frequency output", mComment: "Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),

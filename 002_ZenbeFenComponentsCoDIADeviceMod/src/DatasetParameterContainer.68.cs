@@ -36,12 +36,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "00fceb9c-eab4-d758-4c57-75683f645c83", "Hz", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(0.00001f))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PFS_FrequencyFailsafeValue_2_GlobalDep), new string[] {
                                 "$.Parameters.PulseFrequencyState_ActInstance",
                                 "PFS_FrequencyFailsafeMode_2",
                                 "PFS_FrequencyInputSelector_2",
                                 "PFS_OperatingMode_2",
                                 "STD_LockingState_1"}),
+#endif
                     new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FailureFrequencyValue", "64924e3a-fd71-cf20-2e3c-55c9be8dd0d1", "Failure frequency", "Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde."),
                     new ConstantHelpAttribute("DeviceModelResources", "FailureFrequency_TT", "75625af2-5b15-0f16-b8cc-e7cd85d6c1f4", "Enter frequency output value in alarm condition", "Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde."),
@@ -155,10 +157,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantU16DefaultAttribute(((ushort)(32823))),
                     new DynamicEDDEnumeratedListAttribute(typeof(ResetLevel_ENUM16)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.STD_ResetLevel_1_GlobalDep), new string[] {
                                 "LocalUserLevel",
                                 "Dev_SDatImageAvailable_1",
                                 "STD_LockingState_1"}),
+#endif
                     new RefreshParametersAttribute(((ushort)(40000)), new string[] {
                                 "STD_CustomizedData_1",
                                 "STD_ResetLevel_1",
@@ -477,8 +481,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(((ushort)(16))),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.STD_ChangeLoginPasswordConfirm_1_GlobalDep), new string[] {
                                 "STD_LockingState_1"}),
+#endif
                     new RefreshParametersAttribute(new string[] {
                                 "STD_ChangeLoginPasswordConfirm_1",
                                 "STD_ChangeLoginPasswordFirst_1",

@@ -87,7 +87,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(20),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS3_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_3", "0e503a0a-0948-e63f-27ee-f58ec7a998a9", "Extended order code 3", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "ExtendedOrderCode3_TT", "334e2afd-3223-1627-0227-acd6a19e999e", "Shows the 3rd part of the extended order code", "no description available"),
 				new UserLevelAttribute(1, 3),
@@ -133,7 +135,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(20),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS1_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_1", "0e50380a-0948-e63f-27ec-f58ec7a998a9", "Extended order code 1", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "ExtendedOrderCode1_TT", "334c2afd-3223-1427-0227-acd6a19e999e", "Shows the 1st part of the extended order code", "no description available"),
 				new UserLevelAttribute(1, 3),
@@ -247,7 +251,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantHelpLinkAttribute("STD_LicenseCode_1_1.html"),
 				new ConstantRangeAttribute(0u, uint.MaxValue),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_LicenseCode_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new RefreshParametersAttribute("STD_LicenseCode_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "ActivateSWOption", "db15f6b6-9fdd-c1d5-b791-e228565c687f", "Activate SW option", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "ActivateSWOption_TT", "f70bd694-c7fd-d1b7-83bf-a5b9a86e6f6c", "Enter the application package code or code of another re-ordered functionality to enable it", "no description available"),
@@ -273,7 +279,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU32DefaultAttribute(0),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32)),
 				new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_SWOptionActiveOverview_1_GlobalDep), "LocalUserLevel"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "SWOptionActiveOverview", "63757532-f336-093a-1e41-5417d8c2a0ce", "Software option overview", "This parameters shows all software options which are activated either by customer ordering or by service access. Keep in mind that not all options should be automatically enabled by serice code. This must be configured for each device in the read function of the firmware."),
 				new ConstantHelpAttribute("DeviceModelResources", "SoftwareOptionOverview_TT", "58825be8-2045-4e35-3734-2d4a0609cbf3", "Shows all enabled software options", "This parameters shows all software options which are activated either by customer ordering or by service access. Keep in mind that not all options should be automatically enabled by serice code. This must be configured for each device in the read function of the firmware."),
 				new UserLevelValidityAttribute(1),
@@ -298,8 +306,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU32DefaultAttribute(0),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32)),
 				new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_SWOptionEnabledOverview_1_GlobalDep), "LocalUserLevel"),
 				new DependencyAttribute(typeof(STD_SWOptionEnabledOverview_1_FarValueDep)),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "SWOptionEnabledOverview", "6a714f51-38f9-0a27-0e1f-6129114cc0ac", "SW option enabled overview", "This parameters shows the customer ordered software options."),
 				new UserLevelValidityAttribute(1),
 			};
@@ -321,7 +331,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(20),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS2_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_2", "0e50390a-0948-e63f-27ed-f58ec7a998a9", "Extended order code 2", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "ExtendedOrderCode2_TT", "334d2afd-3223-1527-0227-acd6a19e999e", "Shows the 2nd part of the extended order code", "no description available"),
 				new UserLevelAttribute(1, 3),
@@ -344,7 +356,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(20),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ENPDeviceOrderIdent_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "OrderCodeX", "b8c8f3b6-dae8-a1e0-96c5-eb95af46526a", "Order code", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "OrderCode_TT", "ab08d6cf-d2dd-dc96-b7c8-b3c592ac5a49", "Shows the device order code", "no description available"),
 				new UserLevelAttribute(1, 3),
@@ -366,7 +380,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(17),
 				new ConstantRangeAttribute((ushort)0, (ushort)65535),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ManufacturerID_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "ManufacturerID", "f80ee5c2-dc09-d4d3-c6ac-a28a24484475", "Manufacturer ID", "no description available"),
 				new UserLevelAttribute(1, 4),
 			};
@@ -391,7 +407,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(16),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ChangeLoginPasswordFirst_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new RefreshParametersAttribute("STD_ChangeLoginPasswordConfirm_1", "STD_ChangeLoginPasswordFirst_1", "STD_ChangeLoginPasswordState_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "DefineAccessCode", "2d686931-2c55-eb2f-83b7-eec3d8b3b1ce", "Define access code", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "DefineAccessCodeAll_TT", "4b7d5121-3f28-2bc4-1638-413c00b7bebd", "Restrict write-access to parameters to protect the configuration of the device against unintentional changes", "no description available"),
@@ -415,7 +433,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(16),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(STD_ENPDeviceName_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "DeviceName", "c2faf9b5-c9f1-a05d-5c56-74185225496c", "Device name", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "DeviceName_TT", "dd0ed5be-dbdc-b8b0-9c51-36611d4f5c53", "Shows the name of the transmitter", "no description available"),
 				new UserLevelAttribute(1, 4),

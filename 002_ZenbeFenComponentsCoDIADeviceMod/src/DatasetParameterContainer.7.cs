@@ -54,12 +54,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DynamicRangeAttribute((byte) 0, (byte) 255),
 				new ConstantUnitAttribute("DeviceModelResources", "Hour_h", "7e9f834f-819b-6e4e-0562-9f02d6fc02f9", "h", "UNIT"),
 				new ConstraintAttribute(typeof (U8MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_CalTimeHour_1_GlobalDep), new string[]
 				{
 				  "Dev_CalHiLimitHours_1",
 				  "Dev_CalLoLimitHours_1",
 				  "STD_LockingState_1"
 				}),
+#endif
 				new RefreshParametersAttribute(new string[]
 				{
 				  "Dev_CalHiLimitHours_1",
@@ -104,10 +106,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_MapCalFactor_1_GlobalDep), new string[1]
 				{
 				  "STD_LockingState_1"
 				}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "CalibrationFactor", "ba06ebb8-cff1-cfb1-c2a4-cbe7a84a637f", "Calibration factor", "Mapping of massflow calibration factor used for calf history."),
 				new ConstantHelpAttribute("DeviceModelResources", "RecalibrationFactor_TT", "3401d6bc-e007-d6cf-7995-f9c8b5d2c6a9", "Enter calibration factor to recalibrate the flow sensor", "Mapping of massflow calibration factor used for calf history."),
 				new UserLevelAttribute(3)
@@ -129,11 +133,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DynamicRangeAttribute((byte) 1, (byte) 255),
 				new ConstantUnitAttribute("DeviceModelResources", "Day_d", "7e9f834b-739f-5b20-3367-3702d6fc02f9", "d", "UNIT"),
 				new ConstraintAttribute(typeof (U8MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_CalTimeDay_1_GlobalDep), new string[]
 				{
 				  "Dev_CalHiLimitDays_1",
 				  "STD_LockingState_1"
 				}),
+#endif
 				new RefreshParametersAttribute(new string[]
 				{
 				  "Dev_CalHiLimitDays_1"
@@ -228,10 +234,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantHelpLinkAttribute(""),
 				new ConstantRangeAttribute(0U, uint.MaxValue),
 				new ConstraintAttribute(typeof (U32MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_CalHistoryCounter_1_GlobalDep), new string[]
 				{
 				  "STD_LockingState_1"
 				}),
+#endif
 				new RefreshParametersAttribute(new string[]
 				{
 				  "Dev_CalFactorSelectedEntry_1",
@@ -265,10 +273,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute((ushort) 32823),
 				new ConstantEDDEnumeratedListAttribute(typeof (Reset_ENUM16)),
 				new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_ResetAllTotalizers_1_GlobalDep), new string[1]
 				{
 				  "STD_LockingState_1"
 				}),
+#endif
 				new RefreshParametersAttribute(500, new string[4]
 				{
 				  "Dev_ResetAllTotalizers_1",
@@ -297,10 +307,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
 				new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute((ushort) 20),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_CalTimeString_1_GlobalDep), new string[]
 				{
 				  "STD_LockingState_1"
 				}),
+#endif
 				new RefreshParametersAttribute(new string[]
 				{
 				  "Dev_CalFactorSelectedEntry_1",
@@ -332,10 +344,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
 				new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute((ushort) 32),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_PlantSection_1_GlobalDep), new string[]
 				{
 				  "STD_LockingState_1"
 				}),
+#endif
 				new DatasetAffinityAttribute((ushort) 1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "Location", "f710e0d1-6893-566b-5d41-57783f5b6568", "Location", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "Location_TT", "f2f4f1bc-d1e6-675d-3334-964e536b5888", "Enter the location where the measuring device is mounted. Information appears in the verification report.", "no description available"),
@@ -357,10 +371,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantRangeAttribute((byte) 0, (byte) 59),
 				new ConstantUnitAttribute("DeviceModelResources", "Minute_min", "7e9f8354-7b94-7163-3962-6861446670f9", "min", "UNIT"),
 				new ConstraintAttribute(typeof (U8MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (Dev_CalTimeMinute_1_GlobalDep), new string[]
 				{
 				  "STD_LockingState_1"
 				}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "Minute", "de10f063-5288-5b71-6347-854a522c6080", "Minute", "Minute used for calibration."),
 				new ConstantHelpAttribute("DeviceModelResources", "CurrentMinute_TT", "e30ef794-db06-e2d7-9ec1-bcb51a72746c", "Enter current minute", "Minute used for calibration."),
 				new UserLevelAttribute(1, 2)
@@ -402,12 +418,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,12}$"),
 				new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute((ushort) 12),
+#if MISSING_RULES
 				new DependencyAttribute(typeof (DISP_FreeText_1_GlobalDep), new string[]
 				{
 				  "DISP_MainMeasDesignation_1",
 				  "MDI_ModuleAvailable_4",
 				  "STD_LockingState_1"
 				}),
+#endif
 				new DatasetAffinityAttribute((ushort) 3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "HeaderText", "df10e663-7d93-4c2d-4e2a-6f5748604e6c", "Header text", "Optional Description (Freetext) located on the upper left corner of the page displaying the main measured value."),
 				new ConstantHelpAttribute("DeviceModelResources", "HeaderText_TT", "f2fae2c6-d188-294e-1c4c-755758545c70", "Enter display header text", "Optional Description (Freetext) located on the upper left corner of the page displaying the main measured value."),

@@ -69,7 +69,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)2),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.EventClass_ENUM8)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_Diag835_SevStatusClass_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_835",guid: "4a2d2bd7-0c37-025a-043e-323becebedd8",text: "Assign behavior of diagnostic no. 835",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_TT",guid: "103ff701-213e-5604-300f-591805bec8da",text: "Select diagnostic behavior for the selected diagnostic number",description: "no description available"),
@@ -90,7 +92,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute((string)"6.0f"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(resourceClass: "DeviceModelResources",resourceName: "Second_s",guid: "82768373-739f-5b20-4261-1702d408f618",text: "s",description: "UNIT"),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)0.00001f),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_AlarmDelay_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "AlarmDelayX",guid: "ec0cc3dc-c980-665b-2050-5265544f6f4b",text: "Alarm delay",description: "Alarmverzögerung"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "DiagnosticAlarmDelay_TT",guid: "f6dfe6a7-d604-c98d-8697-ecc4b5d5badf",text: "Enter time interval. Only after the expiration of this time interval the device generates certain diagnostic messages.",description: "Alarmverzögerung"),
@@ -110,7 +114,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)0),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_DiagListItem4Union_1_DiagnosisDep),new string[]{"Failure_DiagListItem4Union_Local","Check_DiagListItem4Union_Local","Maintenance_DiagListItem4Union_Local","Out_Of_Specification_DiagListItem4Union_Local","Failure_DiagListItem4Union_Local_MI","Check_DiagListItem4Union_Local_MI","Maintenance_DiagListItem4Union_Local_MI","Out_Of_Specification_DiagListItem4Union_Local_MI","NotCategorized_DiagListItem4Union_Local","NotCategorized_DiagListItem4Union_Local_MI"}),
+#endif
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "DiagnosticsX_4",guid: "adddcbda-dacf-cfd0-cf99-cfcacfa7cc9a",text: "Diagnostics 4",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "DiagListItem4Union_TT",guid: "2a4f692f-0e3e-c6cf-8b8c-f9d0b4a7abac",text: "Shows the currently active diagnostic message with the fourth highest priority.",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
@@ -167,7 +173,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)2),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.EventClass_ENUM8)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_Diag937_SevStatusClass_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_937",guid: "4a2e2bd9-0c37-025a-043e-323bedebefd8",text: "Assign behavior of diagnostic no. 937",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_TT",guid: "113ff901-213e-5604-300f-591805bec8da",text: "Select diagnostic behavior for the selected diagnostic number",description: "no description available"),
@@ -185,7 +193,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)1),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.EventClass_ENUM8)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_Diag832_SevStatusClass_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_832",guid: "4a2d2bd4-0c37-025a-043e-323becebead8",text: "Assign behavior of diagnostic no. 832",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_TT",guid: "103ff401-213e-5604-300f-591805bec8da",text: "Select diagnostic behavior for the selected diagnostic number",description: "no description available"),
@@ -221,7 +231,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)2),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.EventClass_ENUM8)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_Diag862_SevStatusClass_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_962",guid: "4a2d2ed4-0c37-025a-043e-323bedeeead8",text: "Assign behavior of diagnostic no. 962",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_TT",guid: "1042f401-213e-5604-300f-591805bec8da",text: "Select diagnostic behavior for the selected diagnostic number",description: "no description available"),
@@ -240,7 +252,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33297),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.EventClass_ENUM16)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_EventClassCoilElectrode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_377",guid: "5b821536-0b3a-25ee-461c-56fd2dc50c2d",text: "Assign behavior of diagnostic no. 377",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "AssignLevelOfEventNoX_TT",guid: "65295600-2461-ea46-0e33-1c3cde2fe5eb",text: "Select diagnostic behavior for the selected diagnostic number",description: "no description available"),
@@ -273,7 +287,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33004),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.OffOn_ENUM16)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.SPV_SimulationFailsafeMode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+#endif
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceClass: "DeviceModelResources",resourceName: "SimulationDeviceAlarm",guid: "3e685b3b-0353-ef18-1f42-57cdc8bed3ce",text: "Device alarm simulation",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceClass: "DeviceModelResources",resourceName: "SimulationDeviceAlarm_TT",guid: "4b6f5bf7-3d2c-141f-3434-4b2c0bd9bece",text: "Switch the device alarm on and off",description: "no description available"),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),

@@ -1,6 +1,5 @@
 using System;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.PredefinedConstraints;
 
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -35,7 +34,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU16DefaultAttribute((ushort)33297),
                     new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_EventClassCoilSignal_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
@@ -72,7 +73,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU8DefaultAttribute((byte)2),
                     new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_Diag531_SevStatusClass_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
@@ -146,7 +149,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU32DefaultAttribute((uint)65533),
                     new ConstantRangeAttribute(0u, UInt32.MaxValue),
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_SimulationEvent_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new ConstantLabelAttribute("DeviceModelResources", 
                     "SimulationDiagnosticEvent", 
@@ -185,6 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_DiagListItem3Union_1_DiagnosisDep), new string[] {
                         "Failure_DiagListItem3Union_Local",
                         "Check_DiagListItem3Union_Local",
@@ -197,6 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         "NotCategorized_DiagListItem3Union_Local",
                         "NotCategorized_DiagListItem3Union_Local_MI"
                     }),
+#endif
 
                     new ConstantLabelAttribute("DeviceModelResources", 
                         "DiagnosticsX_3", 
@@ -258,7 +265,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU16DefaultAttribute((ushort)33299),
                     new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_EventClassElectrodeVoltage_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
@@ -360,8 +369,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU32DefaultAttribute((uint)33004),
                     new DynamicEDDEnumeratedListAttribute(typeof(DiagCodeSimulation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_SimulateDiagCode_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
                     
+#if MISSING_RULES
                     new DependencyAttribute(
                         typeof(SimulationDiagnosisListDependency), 
                         new string[]
@@ -370,6 +382,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             "$.Parameters.PulseFrequencyState_ActInstance"
                         }
                     ),
+#endif
 
                     new ConstantLabelAttribute("DeviceModelResources", 
                             "SimulationDiagnosticEvent", 
@@ -403,7 +416,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU8DefaultAttribute((byte)1),
                     new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_Diag833_SevStatusClass_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
@@ -501,7 +516,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU8DefaultAttribute((byte)2),
                     new ConstantEDDEnumeratedListAttribute(typeof(EventClassAlarmWarning_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_Diag302_SevStatusClass_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
@@ -536,7 +553,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantU16DefaultAttribute((ushort)33299),
                     new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(SPV_EventClassCoilNotStable_1_GlobalDep), new string[]{ "STD_LockingState_1" }),
+#endif
 
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 

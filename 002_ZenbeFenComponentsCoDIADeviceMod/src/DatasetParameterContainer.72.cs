@@ -1,5 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using CoDIA = global::CoDIA;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
@@ -15,10 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(208)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_EventClassCoilBalance_1_1.html"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33297))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventClass_ENUM16)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_EventClassCoilBalance_1_GlobalDep), new string[] {
                                 "STD_LockingState_1"}),
+#endif
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_043", "36720612-2b42-4801-371a-4bb7edf6d2e5", @"Assign behavior of diagnostic no. 043", @"no description available"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_TT", "551a3220-2c84-fc37-0c28-f91dbbd8d5c6", @"Select diagnostic behavior for the selected diagnostic number", @"no description available"),
@@ -36,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(64)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(16))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventCategory_ENUM8)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"EventCategoryX_2", "5b60851b-03e2-77e8-b9cd-f97fb5c8c9d5", @"Event category 2", @"no description available"),
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
@@ -98,11 +101,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33297))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventClass_ENUM16)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_EventClassRangePulseOut_1_GlobalDep), new string[] {
                                 "PulseFrequencyState_ActInstance",
                                 "STD_LockingState_1"}),
+#endif
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_443", "4e622645-0b3a-25fd-3821-511e11d61228", @"Assign behavior of diagnostic no. 443", @"no description available"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"AssignBehaviorOfDiagnosticNo443_TT", "9dc3a261-30c1-2481-2626-52300458403e", @"Change behavior of diagnostic event with diagnostic number 443 'Pulse output'", @"no description available"),
@@ -121,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, ((ushort)(35)), ((ushort)(119)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(16))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventCategory_ENUM8)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"StatusSignal", "75606536-156f-2240-3598-d19eb799eeeb", @"Status signal", @"es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die Cur" +
                             @"rentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp" +
@@ -144,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(94)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(16))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventCategory_ENUM8)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"EventCategoryX_5", "5b60851b-03e8-77e8-b9cd-f97fb5c8c9d5", @"Event category 5", @"no description available"),
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
@@ -162,11 +167,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33297))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventClass_ENUM16)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_EventClassRangeFrequencyOut_1_GlobalDep), new string[] {
                                 "PulseFrequencyState_ActInstance",
                                 "STD_LockingState_1"}),
+#endif
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_442", "c68c6976-454e-2529-f407-3d0e21154a3c", @"Assign behavior of diagnostic no. 442", @"no description available"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"AssignBehaviorOfDiagnosticNo442_TT", "a4bdbf99-90ea-6256-047a-567920484267", @"Change behavior of diagnostic event with diagnostic number 442 'Frequency output'", @"no description available"),
@@ -186,8 +193,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(77)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute(((uint)(0))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.DeviceStates_ENUM32)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_DiagListItem2Union_1_DiagnosisDep), new string[] {
                                 "Failure_DiagListItem2Union_Local",
                                 "Check_DiagListItem2Union_Local",
@@ -199,6 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                 "Out_Of_Specification_DiagListItem2Union_Local_MI",
                                 "NotCategorized_DiagListItem2Union_Local",
                                 "NotCategorized_DiagListItem2Union_Local_MI"}),
+#endif
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"DiagnosticsX_2", "adddcbda-dacf-cfd0-cf97-cfcacfa7cc98", @"Diagnostics 2", @"no description available"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"DiagListItem2Union_TT", "2a4f692f-0e3e-c6cf-898c-f9d0b4a5abac", @"Displays the currently active diagnostic message with the second highest priority.", @"no description available"),
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
@@ -261,10 +270,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(114)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_Diag834_SevStatusClass_1_1.html"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(2))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventClass_ENUM8)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), new string[] {
                                 "STD_LockingState_1"}),
+#endif
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_834", "4a2d2bd6-0c37-025a-043e-323becebecd8", @"Assign behavior of diagnostic no. 834", @"no description available"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_TT", "103ff601-213e-5604-300f-591805bec8da", @"Select diagnostic behavior for the selected diagnostic number", @"no description available"),
@@ -281,10 +292,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(53)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(33297))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.EventClass_ENUM16)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_EventClassRangeCurrentOut_1_GlobalDep), new string[] {
                                 "STD_LockingState_1"}),
+#endif
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AssignLevelOfEventNoX_441", "82bc3b26-2b6d-05f5-150f-60200f164cfd", @"Assign behavior of diagnostic no. 441", @"no description available"),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"AssignBehaviorOfDiagnosticNo441_TT", "c9ae9ea9-94a2-fb75-2b86-511624622353", @"Change behavior of diagnostic event with diagnostic number 441 'Current output'", @"no description available"),
@@ -307,10 +320,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(35)), ((ushort)(9)), ((byte)(0))),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(32823))),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EDDContainer.DeleteData_ENUM16)),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeleteData_ENUM16)),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_ClearEventList_1_GlobalDep), new string[] {
                                 "STD_LockingState_1"}),
+#endif
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(((uint)(3000)), new string[] {
                                 "SPV_ClearEventList_1"}),
                     new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"ClearEventList", "db06d5b9-e0f2-cfbc-a4cd-f8cc243e4577", @"Clear event list", @"no description available"),

@@ -33,6 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU32DefaultAttribute((uint)0), 
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SPV_DiagListItem5Union_1_DiagnosisDep),
 				            new[]{
                                 "Failure_DiagListItem5Union_Local", 
@@ -47,6 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "NotCategorized_DiagListItem5Union_Local_MI"
 				            }
 				), 
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "adddcbda-dacf-cfd0-cf9a-cfcacfa7cc9b", "Diagnostics 5", "no description available"), 
 				new ConstantHelpAttribute("DeviceModelResources", "DiagListItem5Union_TT", "2a4f692f-0e3e-c6cf-8c8c-f9d0b4a8abac", "Shows the currently active diagnostic message with the fifth-highest priority.", "no description available"), 
 				new UserLevelValidityAttribute((int)(1))
@@ -117,13 +119,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute((ushort)1573), 
 				new ConstantEDDEnumeratedListAttribute(typeof(StdVolume_ENUM16)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_CorrVolume_1_GlobalDep),
 				            new[]{
                                 "STD_LockingState_1"
 				            }
 				), 
+#endif
                 new RefreshParametersAttribute (5000, new [] {"PFS_PulseValue_1","PFS_PulseValue_2"}),// Refresh dependent
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_CorrVolume_1_OfflineUnitDep), Placeholder.OfflineUnit, new[]{"SU_CorrVolume_1_Local", "PFS_PulseValue_1", "PFS_PulseValue_2", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2"}),// Device depending Ref
+#endif
 				new DatasetAffinityAttribute ((int)(3), _String_UpDownloadDatasetParameter), 
 				new ConstantLabelAttribute("DeviceModelResources", "CorrVolumeUnit", "e00fefc8-e0ed-c02d-4e34-857449617784", "Corrected volume unit", "no description available"), 
 				new ConstantHelpAttribute("DeviceModelResources", "CorrectedVolumeUnit_TT", "e8f403d3-e3f5-8ea3-94cb-07b7bcc57c61", "Select corrected volume unit", "no description available"), 
@@ -162,13 +168,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute((ushort)1001), 
 				new ConstantEDDEnumeratedListAttribute(typeof(Temperature_ENUM16)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_Temperature_1_GlobalDep),
 				            new[]{
                                 "STD_LockingState_1"
 				            }
 				), 
+#endif
                 new RefreshParametersAttribute (5000, new [] {"MID_MediumTemperature_1","PFS_StateSwitchOnValue_1","PFS_StateSwitchOnValue_2","PFS_StateSwitchOffValue_1","PFS_StateSwitchOffValue_2","MID_ElecTempMax_1","PFS_FrequencyMinValue_1","PFS_FrequencyMinValue_2","DISP_Value03_100Percent_1","DISP_Value03_0Percent_1","MID_MediumTemperatureMin_1","CO_Input20mA_1","MID_ElectronicsTemperature_1","DISP_Value01_100Percent_1","MID_InputTemperature_1","FLOW_Out5Value_1","CO_Input04mA_1","MID_ElecTempMin_1","FLOW_ReferenceTemperature_1","FLOW_SimulationValue_1","MID_MediumTemperatureMax_1","DISP_Value01_0Percent_1","MIDHBTR_ElectronicTemperatureActual_1","MIDHBTR_ElectronicTemperatureActual_2","MIDHBTR_ElectronicTemperatureActual_3","MIDHBTR_ElectronicTemperatureActual_4","MIDHBTR_ElectronicTemperatureActual_5","MIDHBTR_ElectronicTemperatureActual_6","MIDHBTR_ElectronicTemperatureActual_7","MIDHBTR_ElectronicTemperatureActual_8","MIDHBTR_TemperatureActual_1","MIDHBTR_TemperatureActual_2","MIDHBTR_TemperatureActual_3","MIDHBTR_TemperatureActual_4","MIDHBTR_TemperatureActual_5","MIDHBTR_TemperatureActual_6","MIDHBTR_TemperatureActual_7","MIDHBTR_TemperatureActual_8","PFS_FrequencyMaxValue_1","PFS_FrequencyMaxValue_2"}),// Refresh dependent
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_Temperature_1_OfflineUnitDep), Placeholder.OfflineUnit, new[]{"SU_Temperature_1_Local", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "MID_ElecTempMax_1", "CO_Input20mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value01_100Percent_1", "MID_MediumTemperature_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "MID_ElecTempMin_1", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "FLOW_Out5Value_1", "MID_InputTemperature_1", "FLOW_ReferenceTemperature_1", "FLOW_SimulationValue_1", "MID_MediumTemperatureMax_1", "MIDHBTR_ElectronicTemperatureActual_1", "MIDHBTR_ElectronicTemperatureActual_2", "MIDHBTR_ElectronicTemperatureActual_3", "MIDHBTR_ElectronicTemperatureActual_4", "MIDHBTR_ElectronicTemperatureActual_5", "MIDHBTR_ElectronicTemperatureActual_6", "MIDHBTR_ElectronicTemperatureActual_7", "MIDHBTR_ElectronicTemperatureActual_8", "MIDHBTR_TemperatureActual_1", "MIDHBTR_TemperatureActual_2", "MIDHBTR_TemperatureActual_3", "MIDHBTR_TemperatureActual_4", "MIDHBTR_TemperatureActual_5", "MIDHBTR_TemperatureActual_6", "MIDHBTR_TemperatureActual_7", "MIDHBTR_TemperatureActual_8", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "DISP_Value01_0Percent_1", "DISP_Value03_100Percent_1", "MID_ElectronicsTemperature_1", "MID_MediumTemperatureMin_1", "PFS_LimitCheckSelector_1", "PFS_LimitCheckSelector_2", "CO_InputSelector_1", "DISP_InputSelector01_1", "DISP_InputSelector03_1", "PFS_FrequencyInputSelector_1", "PFS_FrequencyInputSelector_2", "FLOW_SimulationSelector_1"}),// Device depending Ref
+#endif
 				new DatasetAffinityAttribute ((int)(3), _String_UpDownloadDatasetParameter), 
 				new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "db19f4e4-dfe6-c0c4-9450-6a6755716888", "Temperature unit", "no description available"), 
 				new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "fb0905d4-d0fc-c094-a19b-d964696e786c", "Select temperature unit", "no description available"), 
@@ -204,13 +214,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute((ushort)1088), 
 				new ConstantEDDEnumeratedListAttribute(typeof(Mass_ENUM16)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_Mass_1_GlobalDep),
 				            new[]{
                                 "STD_LockingState_1"
 				            }
 				), 
+#endif
                 new RefreshParametersAttribute (5000, new [] {"PFS_PulseValue_1","PFS_PulseValue_2"}),// Refresh dependent
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_Mass_1_OfflineUnitDep), Placeholder.OfflineUnit, new[]{"SU_Mass_1_Local", "PFS_PulseValue_1", "PFS_PulseValue_2", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2"}),// Device depending Ref
+#endif
 				new DatasetAffinityAttribute ((int)(3), _String_UpDownloadDatasetParameter), 
 				new ConstantLabelAttribute("DeviceModelResources", "MassUnit", "74637d4b-6692-6051-5d5a-8a02e0fc0919", "Mass unit", "no description available"), 
 				new ConstantHelpAttribute("DeviceModelResources", "MassUnit_TT", "46916b5b-7c9c-4d5d-4c67-7f44490f0905", "Select mass unit", "no description available"), 
@@ -247,13 +261,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute((ushort)1552), 
 				new ConstantEDDEnumeratedListAttribute(typeof(Conductivity_ENUM16)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_Conductivity_1_GlobalDep),
 				            new[]{
                                 "STD_LockingState_1"
 				            }
 				), 
+#endif
                 new RefreshParametersAttribute (5000, new [] {"PFS_StateSwitchOnValue_1","PFS_StateSwitchOnValue_2","PFS_StateSwitchOffValue_1","PFS_StateSwitchOffValue_2","PFS_FrequencyMinValue_1","PFS_FrequencyMinValue_2","DISP_Value03_100Percent_1","DISP_Value03_0Percent_1","CO_Input20mA_1","MID_ConductivityValue_1","DISP_Value01_100Percent_1","FLOW_Out3Value_1","CO_Input04mA_1","FLOW_Out6Value_1","FLOW_SimulationValue_1","MIDHBTR_ConductivityActual_1","MIDHBTR_ConductivityActual_2","MIDHBTR_ConductivityActual_3","MIDHBTR_ConductivityActual_4","MIDHBTR_ConductivityActual_5","MIDHBTR_ConductivityActual_6","MIDHBTR_ConductivityActual_7","MIDHBTR_ConductivityActual_8","DISP_Value01_0Percent_1","PFS_FrequencyMaxValue_1","PFS_FrequencyMaxValue_2"}),// Refresh dependent
+#if MISSING_RULES
 				new DependencyAttribute(typeof(SU_Conductivity_1_OfflineUnitDep), Placeholder.OfflineUnit, new[]{"SU_Conductivity_1_Local", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "CO_Input20mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value01_100Percent_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "FLOW_Out6Value_1", "FLOW_SimulationValue_1", "MIDHBTR_ConductivityActual_1", "MIDHBTR_ConductivityActual_2", "MIDHBTR_ConductivityActual_3", "MIDHBTR_ConductivityActual_4", "MIDHBTR_ConductivityActual_5", "MIDHBTR_ConductivityActual_6", "MIDHBTR_ConductivityActual_7", "MIDHBTR_ConductivityActual_8", "FLOW_Out3Value_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "DISP_Value01_0Percent_1", "DISP_Value03_100Percent_1", "MID_ConductivityValue_1", "PFS_LimitCheckSelector_1", "PFS_LimitCheckSelector_2", "CO_InputSelector_1", "DISP_InputSelector01_1", "DISP_InputSelector03_1", "PFS_FrequencyInputSelector_1", "PFS_FrequencyInputSelector_2", "FLOW_SimulationSelector_1"}),// Device depending Ref
+#endif
 				new DatasetAffinityAttribute ((int)(3), _String_UpDownloadDatasetParameter), 
 				new ConstantLabelAttribute("DeviceModelResources", "ConductivityUnit", "ed0afbdd-e4fc-daca-bc8b-e9454679687f", "Conductivity unit", "no description available"), 
 				new ConstantHelpAttribute("DeviceModelResources", "ConductivityUnit_TT", "ec10fdd9-e617-c6bc-7dc6-c2a9c56e6f7e", "Select conductivity unit", "no description available"), 

@@ -43,11 +43,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute Constraint for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Density_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				// Attribute RefreshParameters for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Container
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((int)5000, "FLOW_Out8Value_1", "FLOW_ReferenceDensityComp_1", "MID_FixedDensity_1", "MID_InputDensity_1", "FLOW_ReferenceDensity_1"),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Density_1_OfflineUnitDep), "SU_Density_1_Local", "FLOW_ReferenceDensityComp_1", "FLOW_Out8Value_1", "MID_FixedDensity_1", "MID_InputDensity_1", "FLOW_ReferenceDensity_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -96,7 +100,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute RefreshParameters for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Container
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((int)5000, "PFS_PulseValue_1", "PFS_PulseValue_2"),
 				// Attribute Dependency for DataClass Placeholder
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Volume_1_OfflineUnitDep), Placeholder.FLOW_PFS_ENABLE, "SU_Volume_1_Local", "PFS_PulseValue_1", "PFS_PulseValue_2", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -141,7 +147,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute RefreshParameters for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Container
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((int)5000, "FLOW_Out2Value_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "FLOW_LowFlowLimit_1", "DISP_Value03_0Percent_1", "CO_Input20mA_1", "DISP_Value01_100Percent_1", "CO_Input04mA_1", "FLOW_SimulationValue_1", "DISP_Value01_0Percent_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2"),
 				// Attribute Dependency for DataClass Placeholder
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_MassFlow_1_OfflineUnitDep), Placeholder.FLOW_PFS_ENABLE, "SU_MassFlow_1_Local", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "FLOW_LowFlowLimit_1", "CO_Input20mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value01_100Percent_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "FLOW_SimulationValue_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "FLOW_Out2Value_1", "DISP_Value01_0Percent_1", "DISP_Value03_100Percent_1", "PFS_LimitCheckSelector_1", "PFS_LimitCheckSelector_2", "FLOW_FlowMonitoringSelector_1", "CO_InputSelector_1", "DISP_InputSelector01_1", "DISP_InputSelector03_1", "PFS_FrequencyInputSelector_1", "PFS_FrequencyInputSelector_2", "FLOW_SimulationSelector_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -183,11 +191,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute Constraint for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CorrVolumeFlow_1_GlobalDep), "STD_LockingState_1"),
+#endif
 				// Attribute RefreshParameters for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Container
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((int)5000, "FLOW_Out4Value_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "FLOW_LowFlowLimit_1", "DISP_Value03_0Percent_1", "CO_Input20mA_1", "DISP_Value01_100Percent_1", "CO_Input04mA_1", "FLOW_SimulationValue_1", "DISP_Value01_0Percent_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2"),
 				// Attribute Dependency for DataClass Placeholder
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CorrVolumeFlow_1_OfflineUnitDep), Placeholder.FLOW_PFS_ENABLE, "SU_CorrVolumeFlow_1_Local", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "FLOW_LowFlowLimit_1", "CO_Input20mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value01_100Percent_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "FLOW_SimulationValue_1", "FLOW_Out4Value_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "DISP_Value01_0Percent_1", "DISP_Value03_100Percent_1", "PFS_LimitCheckSelector_1", "PFS_LimitCheckSelector_2", "FLOW_FlowMonitoringSelector_1", "CO_InputSelector_1", "DISP_InputSelector01_1", "DISP_InputSelector03_1", "PFS_FrequencyInputSelector_1", "PFS_FrequencyInputSelector_2", "FLOW_SimulationSelector_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -240,7 +252,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute ConstantUnit for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
 				new DynamicUnitAttribute("DeviceModelResources", "_unit" ,"96c0b290-869f-5b20-3f85-947f6d30073b", "unit", "UNIT"),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_PresetQuantity_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1", "TIC_TotUnit_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -272,11 +286,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute Constraint for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_TotUnit_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
+#endif
 				// Attribute RefreshParameters for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Container
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute((int)5000, "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value03_100Percent_1", "DISP_Value03_0Percent_1", "DISP_Value01_100Percent_1", "TIC_PresetQuantity_1", "TIC_PresetQuantity_2", "TIC_PresetQuantity_3", "DISP_Value01_0Percent_1", "TIC_Value_1", "TIC_Value_2", "TIC_Value_3"),
 				// Attribute Dependency for DataClass Placeholder
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_TotUnit_1_OfflineUnitDep), Placeholder.FLOW_PFS_ENABLE, "TIC_TotUnit_1_Local", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value01_100Percent_1", "TIC_PresetQuantity_1", "TIC_PresetQuantity_2", "TIC_PresetQuantity_3", "DISP_Value03_0Percent_1", "DISP_Value01_0Percent_1", "DISP_Value03_100Percent_1", "TIC_Value_1", "TIC_Value_2", "TIC_Value_3", "PFS_LimitCheckSelector_1", "PFS_LimitCheckSelector_2", "DISP_InputSelector01_1", "DISP_InputSelector03_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -319,7 +337,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute Constraint for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_FailsafeMode_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass
@@ -347,7 +367,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Attribute Constraint for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				// Attribute Dependency for DataClass MODELTYPE.STANDARD_DATACLASSES.._BooleanDataClass
+#if MISSING_RULES
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_SumMode_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
+#endif
 				// Attribute DatasetAffinity for DataClass CoDIA.Extension.Frameworks.EDDDataObjects.StandardDataClassExtensions.Constraint
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Attribute ConstantLabel for DataClass MODELTYPE.STANDARD_DATACLASSES.._Utf8StringDataClass

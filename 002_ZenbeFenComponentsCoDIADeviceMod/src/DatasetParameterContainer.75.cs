@@ -96,7 +96,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)33310), 
 			new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_Control_1_GlobalDep), new string[] {"TIC_Channel_1", "STD_LockingState_1"}), 
+#endif
 			new RefreshParametersAttribute(new string[] { "TIC_Control_1", "TIC_Value_1"}), 
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "ControlTotalizerX_1", "fd06f9d3-deb5-be97-bd91-7e58624b5983", "Control Totalizer 1", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
@@ -121,7 +123,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantRangeAttribute(-32000.0f, 32000.0f), 
 			new ConstantEDDEditDisplayFormatAttribute("6.0f"), 
 			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_OverflowValue_1_GlobalDep), new string[] {"TIC_Channel_1", "STD_LockingState_1"}), 
+#endif
 			new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_1", "1a05f3e7-e1e7-9dde-c9c9-cf83c1b6d3de", "Totalizer overflow 1", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
 			new ConstantHelpAttribute("DeviceModelResources", "TotalizerOverflowX_TT", "3c0808d6-d1d9-dac9-bbac-a1d0aed9cecd", "Shows the current totalizer overflow", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),				new UserLevelAttribute(1,3),
 			};
@@ -145,7 +149,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)33310), 
 			new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_InternalControl_1_GlobalDep)), 
+#endif
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "InternalTotalizerControl", "2c886046-5233-35be-d2d8-dabebb90c8d5", "Internal totalizer control", "Interner Mapping Parameter von 'Control'. Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),				new UserLevelValidityAttribute(1),
 			};
@@ -166,7 +172,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)33122), 
 			new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_Channel_1_GlobalDep), new string[] {"STD_LockingState_1"}), 
+#endif
 			new RefreshParametersAttribute(new string[] { "TIC_TotUnit_1"}), 
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "e606f6dd-bab1-bea6-c3c7-dfb2612f7076", "Assign process variable", "no description available"),
@@ -193,7 +201,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantEDDEditDisplayFormatAttribute("6.5f"), 
 			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "8aa0877b-3246-1c0f-061f-4d18f8fac605", "unit", "UNIT"), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_Value_1_GlobalDep), new string[] {"TIC_Channel_1", "STD_LockingState_1", "TIC_TotUnit_1"}), 
+#endif
 			new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX_1", "f60de287-c3a4-5c70-505e-736058644d73", "Totalizer value 1", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
 			new ConstantHelpAttribute("DeviceModelResources", "TotalizerValueX_TT", "eff6a7b8-b1ec-6c50-5050-7e675c536387", "Shows the current totalizer counter value", "Previous: SummenZaehlerWert, Aufsummierter Wert"),				new UserLevelAttribute(1, 3),
 			};
@@ -215,7 +225,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantEDDEditDisplayFormatAttribute("6.5f"), 
 			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "96c0b290-869f-5b21-3f85-947f6d30073b", "unit", "UNIT"), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_PresetQuantity_2_GlobalDep), new string[] {"TIC_Channel_2", "STD_LockingState_1", "TIC_TotUnit_2"}), 
+#endif
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "PresetValueX_2", "ed0bf7c3-d0e1-c7e5-bdbe-e277254b587d", "Preset value 2", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
 			new ConstantHelpAttribute("DeviceModelResources", "PresetValue_TT", "ed0ce3c5-cb04-e1bd-b7b4-b734435e6d7e", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),				new UserLevelAttribute(1),
@@ -240,9 +252,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)1038), 
 			new DynamicEDDEnumeratedListAttribute(typeof(TotalizerUnits_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_TotUnit_2_GlobalDep), new string[] {"TIC_Channel_2", "STD_LockingState_1"}), 
+#endif
 			new RefreshParametersAttribute((ushort)5000, new string[] { "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "DISP_Value03_100Percent_1", "DISP_Value03_0Percent_1", "DISP_Value01_100Percent_1", "TIC_PresetQuantity_1", "TIC_PresetQuantity_2", "TIC_PresetQuantity_3", "DISP_Value01_0Percent_1", "TIC_Value_1", "TIC_Value_2", "TIC_Value_3"}), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_TotUnit_2_OfflineUnitDep), (Placeholder)7, new string[] {"TIC_TotUnit_2_Local", "PFS_StateSwitchOnValue_2", "PFS_StateSwitchOffValue_2", "DISP_Value01_100Percent_1", "TIC_PresetQuantity_2", "TIC_PresetQuantity_3", "DISP_Value03_0Percent_1", "DISP_Value01_0Percent_1", "DISP_Value03_100Percent_1", "TIC_Value_2", "TIC_Value_3", "PFS_LimitCheckSelector_2", "DISP_InputSelector01_1", "DISP_InputSelector03_1"}), 
+#endif
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "UnitTotalizer_2", "d31bece4-c383-4c51-5d5b-7e3a62646686", "Unit totalizer 2", "Summenzählereinheit"),
 			new ConstantHelpAttribute("DeviceModelResources", "TotalizerUnit_TT", "f10507b8-8fdc-4c5e-5848-706b62707c50", "Select the unit for the process variable of the totalizer", "Summenzählereinheit"),				new UserLevelAttribute(1,2),
@@ -282,7 +298,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)276), 
 			new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_FailsafeMode_2_GlobalDep), new string[] {"TIC_Channel_2", "STD_LockingState_1"}), 
+#endif
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "f618e4b1-d9d0-c160-5451-3c453943607b", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
 			new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "4f4dd1ce-bafd-b0c3-b77a-cfb1b5cbdde6", "Select totalizer behavior in the event of a device alarm", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),				new UserLevelAttribute(1,2),
@@ -300,7 +318,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)33306), 
 			new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_SumMode_2_GlobalDep), new string[] {"TIC_Channel_2", "STD_LockingState_1"}), 
+#endif
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "TotalizerOperationMode", "b112e7d5-c5c5-b5bf-ccb3-dab6c1697085", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
 			new ConstantHelpAttribute("DeviceModelResources", "TotalizerOperatingMode_TT", "f4fbf5ba-aff1-bac5-a5b7-d4d0c0cac942", "Select totalizer calculation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),				new UserLevelAttribute(1,2),
@@ -323,7 +343,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantU16DefaultAttribute((ushort)33310), 
 			new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)), 
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+#if MISSING_RULES
 			new DependencyAttribute(typeof(TIC_Control_2_GlobalDep), new string[] {"TIC_Channel_2", "STD_LockingState_1"}), 
+#endif
 			new RefreshParametersAttribute(new string[] { "TIC_Control_2", "TIC_Value_2"}), 
 			new DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter), 
 			new ConstantLabelAttribute("DeviceModelResources", "ControlTotalizerX_2", "fd06f9d3-deb6-be97-bd92-7e58624b5983", "Control Totalizer 2", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),

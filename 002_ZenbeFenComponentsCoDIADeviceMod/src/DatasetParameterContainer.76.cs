@@ -1,4 +1,3 @@
-using static ZenbeFen.Components.CoDIA.DeviceModel.Local;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -34,10 +33,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute(-32000f, 32000f),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_OverflowValue_2_GlobalDep), new string[] {
                     nameof(TIC_Channel_2),
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_2", "1b05f3e7-e1e7-9dde-c9c9-cf84c1b6d3de", "Totalizer overflow 2", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
                 new ConstantHelpAttribute("DeviceModelResources", "TotalizerOverflowX_TT", "3c0808d6-d1d9-dac9-bbac-a2d0aed9cecd", "Shows the current totalizer overflow", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
                 new UserLevelAttribute(1, 3)
@@ -62,7 +63,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33310),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_InternalControl_2_GlobalDep)),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InternalTotalizerControl", "2c886046-5233-35be-d2d8-dabebb91c8d5", "Internal totalizer control", "Interner Mapping Parameter von 'Control'. Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),
                 new UserLevelValidityAttribute(1)
@@ -83,9 +86,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33122),
                 new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_Channel_2_GlobalDep), new string[] {
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new RefreshParametersAttribute(new string[] {
                     nameof(TIC_TotUnit_2)
                     }),
@@ -117,11 +122,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "8aa0877b-3246-1c0f-061f-4d18f8fac705", "unit", "UNIT"),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_Value_2_GlobalDep), new string[] {
                     nameof(TIC_Channel_2),
                     nameof(STD_LockingState_1),
                     nameof(TIC_TotUnit_2)
                     }),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX_2", "f60de288-c3a5-5c70-505e-736058644d73", "Totalizer value 2", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
                 new ConstantHelpAttribute("DeviceModelResources", "TotalizerValueX_TT", "eff6a8b8-b1ec-6c50-5050-7e675c536387", "Shows the current totalizer counter value", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
                 new UserLevelAttribute(1, 3)
@@ -145,11 +152,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "96c0b290-869f-5b22-3f85-947f6d30073b", "unit", "UNIT"),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_PresetQuantity_3_GlobalDep), new string[] {
                     nameof(TIC_Channel_3),
                     nameof(STD_LockingState_1),
                     nameof(TIC_TotUnit_3)
                     }),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PresetValueX_3", "ed0bf7c3-d0e1-c7e5-bdbe-e278264b587d", "Preset value 3", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
                 new ConstantHelpAttribute("DeviceModelResources", "PresetValue_TT", "ed0ce3c5-cb04-e1bd-b7b4-b735435e6d7e", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
@@ -176,10 +185,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(1038),
                 new DynamicEDDEnumeratedListAttribute(typeof(TotalizerUnits_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_TotUnit_3_GlobalDep), new string[] {
                     nameof(TIC_Channel_3),
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new RefreshParametersAttribute(5000, new string[] {
                     nameof(PFS_StateSwitchOnValue_1),
                     nameof(PFS_StateSwitchOnValue_2),
@@ -196,6 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     nameof(TIC_Value_2),
                     nameof(TIC_Value_3)
                     }),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_TotUnit_3_OfflineUnitDep), DependencyKind.OfflineUnit, new string[] {
                     nameof(TIC_TotUnit_3_Local),
                     nameof(PFS_StateSwitchOnValue_2),
@@ -210,6 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     nameof(DISP_InputSelector01_1),
                     nameof(DISP_InputSelector03_1)
                     }),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "UnitTotalizer_3", "d31bece4-c385-4c51-5d5b-7e3a62646686", "Unit totalizer 3", "Summenzählereinheit"),
                 new ConstantHelpAttribute("DeviceModelResources", "TotalizerUnit_TT", "f10507b8-90dc-4c5e-5848-706b62707c50", "Select the unit for the process variable of the totalizer", "Summenzählereinheit"),
@@ -248,10 +261,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(276),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_FailsafeMode_3_GlobalDep), new string[] {
                     nameof(TIC_Channel_3),
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "f618e4b1-d9d0-c160-5451-3d453943607b", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
                 new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "4f4dd1ce-bafd-b0c3-b77b-cfb1b5cbdde6", "Select totalizer behavior in the event of a device alarm", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
@@ -274,10 +289,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33306),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_SumMode_3_GlobalDep), new string[] {
                     nameof(TIC_Channel_3),
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerOperationMode", "b112e7d5-c5c6-b5bf-ccb3-dab6c1697085", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
                 new ConstantHelpAttribute("DeviceModelResources", "TotalizerOperatingMode_TT", "f4fbf5ba-b0f1-bac5-a5b7-d4d0c0cac942", "Select totalizer calculation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
@@ -300,10 +317,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33310),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_Control_3_GlobalDep), new string[] {
                     nameof(TIC_Channel_3),
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new RefreshParametersAttribute(new string[] {
                     nameof(TIC_Control_3),
                     nameof(TIC_Value_3)
@@ -330,10 +349,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute(-32000f, 32000f),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_OverflowValue_3_GlobalDep), new string[] {
                     nameof(TIC_Channel_3),
                     nameof(STD_LockingState_1)
                     }),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_3", "1c05f3e7-e1e7-9dde-c9c9-cf85c1b6d3de", "Totalizer overflow 3", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
                 new ConstantHelpAttribute("DeviceModelResources", "TotalizerOverflowX_TT", "3c0808d6-d1d9-dac9-bbac-a3d0aed9cecd", "Shows the current totalizer overflow", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
                 new UserLevelAttribute(1, 3)
@@ -355,7 +376,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(33310),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_InternalControl_3_GlobalDep)),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InternalTotalizerControl", "2c886046-5233-35be-d2d8-dabebb92c8d5", "Internal totalizer control", "Interner Mapping Parameter von 'Control'. Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),
                 new UserLevelValidityAttribute(1)

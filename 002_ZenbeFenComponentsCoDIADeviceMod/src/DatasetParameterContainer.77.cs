@@ -31,7 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)33122),
                 new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_Channel_3_GlobalDep), "STD_LockingState_1"),
+#endif
                 new RefreshParametersAttribute("TIC_TotUnit_3"),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", "AssignProcessVariable", "e606f6dd-bab3-bea6-c3c7-dfb2612f7076", "Assign process variable", "no description available"),
@@ -64,7 +66,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
                 new DynamicUnitAttribute(@"DeviceModelResources", "_unit", "8aa0877b-3246-1c0f-061f-4d18f8fac805", "unit", "UNIT"),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(TIC_Value_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1", "TIC_TotUnit_3"),
+#endif
                 new ConstantLabelAttribute(@"DeviceModelResources", "TotalizerValueX_3", "f60de289-c3a6-5c70-505e-736058644d73", "Totalizer value 3", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "TotalizerValueX_TT", "eff6a9b8-b1ec-6c50-5050-7e675c536387", "Shows the current totalizer counter value", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
                 new UserLevelAttribute(1, 3)
@@ -91,7 +95,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute(@"DeviceModelResources", "Second_s", "5ea0926c-849c-5d5b-3711-7f6a0601040a", "s", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_TrendInterval_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", "LoggingInterval", "e2e9f3bb-d806-c8cf-d1a6-a061347d627b", "Logging interval", "interval for trend logging"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "LoggingInterval_TT", "cc08dbcd-ef05-cbd1-987d-de97c9686b73", "Define the logging interval tlog for data logging. This value defines the time interval between the individual data points in the memory", "interval for trend logging"),
@@ -118,7 +124,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstantUnitAttribute(@"DeviceModelResources", "Second_s", "8399627c-8487-7058-474e-7f206276fc0f", "s", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_LoggingDuration_1_GlobalDep), "HB_LoggingMode_1"),
+#endif
                 new ConstantLabelAttribute(@"DeviceModelResources", "EntireLoggingDuration", "5c7966a7-c601-b5d7-c1c3-d8a586dca3ef", "Entire logging duration", "no description available"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "EntireLoggingDuration_TT", "5c7a2710-3ff1-d3c1-b5b5-c395d4a9dfec", "Shows the total logging duration of the data logging", "no description available"),
                 new UserLevelValidityAttribute(1)
@@ -141,7 +149,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_MaxTrendEntries_1_GlobalDep), @"STD_SWOptionActiveOverview_1"),
+#endif
                 new UserLevelValidityAttribute(1)
             };
         }
@@ -186,7 +196,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(HistoRomInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_InputSelector4_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1", "CurrentOutput_ActInstance", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", "AssignChannelX_4", "f2ecf1ad-d2e3-cfd9-c686-ba92704b798e", "Assign channel 4", "Input selector trend channel 4"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "AssignChannelX_TT", "cf06cdc7-cd0c-d5c6-7897-b09f977f7e83", "Assign a process variable to logging channel", "Input selector trend channel 4"),
@@ -210,7 +222,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(HistoRomInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_InputSelector3_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1", "CurrentOutput_ActInstance", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", "AssignChannelX_3", "f2ecf1ad-d2e3-cfd9-c685-ba926f4b798e", "Assign channel 3", "Input selector trend channel 3"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "AssignChannelX_TT", "cf06cdc7-cd0c-d5c6-7797-b09f977f7e83", "Assign a process variable to logging channel", "Input selector trend channel 3"),
@@ -234,7 +248,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute((ushort)0, (ushort)999),
                 new ConstantUnitAttribute(@"DeviceModelResources", "Hour_h", "74637d6f-1226-fbee-d7df-20e6f808f61f", "h", "UNIT"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_Delay_1_GlobalDep), "HB_LoggingMode_1", "STD_LockingState_1"),
+#endif
                 new ConstantLabelAttribute(@"DeviceModelResources", "LoggingDelay", "8e914f5d-518e-5463-5854-6a463d6d6380", "Logging delay", "no description available"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "LoggingDelay_TT", "c8b77d46-7890-5f58-4647-644c6569707e", "Enter time delay for data logging", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -257,7 +273,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(HistoRomInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_InputSelector2_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1", "CurrentOutput_ActInstance", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", "AssignChannelX_2", "f2ecf1ad-d2e3-cfd9-c684-ba926e4b798e", "Assign channel 2", "Input selector trend channel 2"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "AssignChannelX_TT", "cf06cdc7-cd0c-d5c6-7697-b09f977f7e83", "Assign a process variable to logging channel", "Input selector trend channel 2"),
@@ -281,7 +299,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_TrendStorageTime_1_GlobalDep), "STD_SWOptionActiveOverview_1"),
+#endif
                 new ConstantLabelAttribute(@"DeviceModelResources", "TrendStorageTime", "ebea01d1-caf4-c3d3-a4b6-d5bbb0acbf68", "Trend storage time", "Storagetime for the latest trendbuffer input"),
                 new UserLevelValidityAttribute(1)
             };
@@ -303,7 +323,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(HistoRomInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_InputSelector1_1_GlobalDep), "MID_CoatingMode_1", "MID_ConductivityEnable_1", "CurrentOutput_ActInstance", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", "AssignChannelX_1", "f2ecf1ad-d2e3-cfd9-c683-ba926d4b798e", "Assign channel 1", "Input selector trend channel 1"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "AssignChannelX_TT", "cf06cdc7-cd0c-d5c6-7597-b09f977f7e83", "Assign a process variable to logging channel", "Input selector trend channel 1"),
@@ -331,7 +353,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)2452),
                 new ConstantEDDEnumeratedListAttribute(typeof(TrendControl_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_Control_1_GlobalDep), "HB_LoggingMode_1", "STD_LockingState_1"),
+#endif
                 new RefreshParametersAttribute("HB_Status_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", "DataLoggingControl", "eee4f9cb-aaf0-a0c9-6347-4f713e726d88", "Data logging control", "no description available"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "DataLoggingControl_TT", "c70eeb9f-dadc-c5c2-8d80-8f4d6a73787f", "Select option for data logging", "no description available"),
@@ -359,7 +383,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute((ushort)32823),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeleteData_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(HB_TrendClear_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
+#endif
                 new RefreshParametersAttribute(3000, "HB_TrendClear_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", "ClearLoggingData", "e0dcf3d1-cdd5-ada1-af29-6f6749804783", "Clear logging data", "Clears the trend buffer"),
                 new ConstantHelpAttribute(@"DeviceModelResources", "ClearLoggingData_TT", "bf08f1c2-bfe9-9daf-7aa0-d958784d7371", "Clear the entire logging data", "Clears the trend buffer"),

@@ -5,7 +5,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -94,11 +93,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(2458),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(TrendStatus_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(HB_Status_1_GlobalDep),
 				  parameters: new String[]
 					{
 						"HB_LoggingMode_1",
 					}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "DataLoggingStatus", "dd1adea3-d9d6-4e70-5032-72694e796581", "Data logging status", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "DataLoggingStatus_TT", "fcf2c3ce-c0e9-c0a4-244f-875d716b716e", "Shows the status of the data logging", "no description available"),
 				new UserLevelValidityAttribute(1)
@@ -135,12 +136,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(2459),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(TrendLoggingmode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(HB_LoggingMode_1_GlobalDep),
 				  parameters: new String[]
 					{
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new RefreshParametersAttribute("HB_Status_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasuredDataLogging", "e305c9ac-e8e4-9eca-87ac-b9d5a87e727f", "Data logging", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "DataLogging_TT", "ea03d9d0-cce2-ab20-3724-8163644f6c76", "Select method of data logging", "no description available"),
@@ -179,6 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(3124),  // for HostApp usage mandatory, always ushort!
 				new DynamicEDDEnumeratedListAttribute(typeof(WLANMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_Mode_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -189,6 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new RefreshParametersAttribute("WLAN_SecurityMode_1"),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "WLANMode", "79977d2f-6476-393d-3d42-7c4847fae215", "WLAN mode", "Specifies if Device shall operate as a WLAN station (STA) or a WLAN access point (AP)"),
@@ -228,12 +233,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(32887),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_EnableBroadcastSSID_1_GlobalDep),
 				  parameters: new String[]
 					{
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_EnableBroadcastSSID", "88cca275-35b7-6b36-2530-242b32f5fb2d", "Enable Broadcast SSID", "no description available"),
 				new UserLevelAttribute(1, 2)
             };
@@ -267,6 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(32),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_Name_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -276,6 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new ConstantLabelAttribute("DeviceModelResources", "SSIDName", "82977d2f-6472-4045-3343-6e5147fae307", "SSID name", "SSID of WLAN Network the device should attempt join in STA mode"),
 				new ConstantHelpAttribute(
@@ -316,6 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(32),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_UserName_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -326,6 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "Username", "dfa46c5f-7284-4c2d-4e4a-804954694c86", "User name", "Username of Device for WLAN Netwok in STA mode"),
 				new ConstantHelpAttribute("DeviceModelResources", "UserName_TT", "e6d4d367-6e88-294e-3c5d-676341527670", "Enter user name", "Username of Device for WLAN Netwok in STA mode"),
 				new UserLevelAttribute(1, 2)
@@ -358,6 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(2079),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(AntennaSelect_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_AntennaSelect_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -366,6 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "SelectAntenna", "f5fcefe0-a7e0-c6cd-c2c6-e243135a2a79", "Select antenna", "no description available"),
 				new ConstantHelpAttribute(
@@ -406,6 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(32823),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(OKCancel_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_ApplyChanges_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -414,6 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "ApplyChanges", "f118daa9-ceee-c2c8-c768-6c15413c4786", "Apply changes", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "ApplyChanges_TT", "faeec9c3-d8fe-c4c7-b99d-8750344d7682", "Use changed WLAN settings", "no description available"),
 				new UserLevelAttribute(1, 2)
@@ -449,6 +464,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(2178),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(SSIDSource_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_SSIDSource_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -459,6 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new RefreshParametersAttribute("WLAN_SSIDLabel_1"),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignSSIDName", "ccc9c4b6-bedf-b1ce-b326-6c25556e5260", "Assign SSID name", "no description available"),
@@ -505,6 +522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(32),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_SSIDLabel_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -516,6 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "SSIDName", "cbdb6a5f-6784-595b-2054-60372b3f375a", "SSID name", "User defined SSID name when WLAN mode = access point"),
 				new ConstantHelpAttribute(
@@ -556,6 +575,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU8DefaultAttribute(6),  // for HostApp usage
 				new ConstantRangeAttribute((byte)1, (byte)11),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_OperatingChannel_1_GlobalDep),
 				  parameters: new String[]
 					{
@@ -566,6 +586,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Recorder State
 						"STD_LockingState_1",
 					}),
+#endif
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "2400MHzWLANChannel", "483c20a2-9eda-9cb9-aea2-bca08acfa5b5", "2.4 GHz WLAN channel", "no description available"),
 				new ConstantHelpAttribute(
@@ -611,12 +632,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantU16DefaultAttribute(947),  // for HostApp usage mandatory, always ushort!
 				new ConstantEDDEnumeratedListAttribute(typeof(LowMediumHigh_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_ReceivedSignalStrength_1_GlobalDep),
 				  parameters: new String[]
 					{
 						// Has AP
 						"WLAN_IsConnectedToAP_1",
 					}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "ReceivedSignalStrength", "50666a3e-3608-142a-2135-3b2e14d4bec3", "Received signal strength", "Received Signal Strength is obtained from the CC3100 radio chip"),
 				new ConstantHelpAttribute(
 					"DeviceModelResources",
@@ -659,12 +682,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,15}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(15),
+#if MISSING_RULES
 				new DependencyAttribute(typeof(WLAN_IPGateway_1_GlobalDep),
 				  parameters: new String[]
 					{
 						// Has AP
 						"WLAN_IsConnectedToAP_1",
 					}),
+#endif
 				new ConstantLabelAttribute("DeviceModelResources", "GatewayIPAddress", "d5dce2a4-e0e4-d8c0-93c7-544556605657", "Gateway IP address", "no description available"),
 				new ConstantHelpAttribute(
 					"DeviceModelResources",

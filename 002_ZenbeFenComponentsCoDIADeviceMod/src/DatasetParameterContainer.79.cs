@@ -36,7 +36,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute( "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,15}$"),
                 new ConstraintAttribute( typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute( 15),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_SubNetID_1_GlobalDep), new String[] {"WLAN_EnableWLAN_1", "WLAN_IsConnectedToAP_1", "WLAN_Mode_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute( 3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "WLANSubnetMask", "e5e5f7bf-afd6-b72d-4e4c-5925304e5e7d", "WLAN subnet mask", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "WLANSubnetMask_TT", "c80cdfa4-c0f3-88a2-9236-433f46646d76", "Enter subnet mask of the WLAN interface of the device", "no description available"),
@@ -65,7 +67,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute( "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
                 new ConstraintAttribute( typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute( 32),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_SecurityPassphrase_1_GlobalDep), new String[] {"STD_LockingState_1", "WLAN_WLANPassphraseVisibile_1"}),
+#endif
                 new ConstantLabelAttribute( "DeviceModelResources", "WLANPassphrase", "3dd8efbe-c5d9-8bad-c3db-f0bcbccebde3", "WLAN passphrase", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "WLANPassphrase_TT", "1b5833ba-c3c7-a9c3-cdcd-dacbc6c3d3cd", "Enter the network key (8 to 32 characters)", "no description available"),
                 new UserLevelAttribute( 1, 2),
@@ -88,7 +92,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute( 2177),
                 new DynamicEDDEnumeratedListAttribute(typeof(WLANSecurityMode_ENUM16)),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_SecurityMode_1_GlobalDep), new String[] {"WLAN_AvailableSecurityFiles_1", "WLAN_EnableWLAN_1", "WLAN_Mode_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute( 3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "NetworkSecurity", "ef1703d2-ccfd-9de0-c5c3-e08e41494e7f", "Network security", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "SecurityType_TT", "fc0efbe7-d6ef-d7b8-ab9d-875046545e7e", "Select the security type of the WLAN network", "no description available"),
@@ -114,7 +120,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute( "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
                 new ConstraintAttribute( typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute( 32),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_Password_1_GlobalDep), new String[] {"WLAN_EnableWLAN_1", "WLAN_Mode_1", "WLAN_SecurityMode_1", "STD_LockingState_1"}),
+#endif
                 new ConstantLabelAttribute( "DeviceModelResources", "WLANPassword", "fb1d05df-db83-4c2d-4e4c-5925304b477a", "WLAN password", "Password of the device for WLAN Netwok in STA mode"),
                 new ConstantHelpAttribute( "DeviceModelResources", "WLANPassword_TT", "001900d0-ccdc-7d4e-3e36-433f434d6a8c", "Enter WLAN password", "Password of the device for WLAN Netwok in STA mode"),
                 new UserLevelAttribute( 1, 2),
@@ -178,7 +186,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute( "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,15}$"),
                 new ConstraintAttribute( typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute( 15),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_IPAddress_1_GlobalDep), new String[] {"WLAN_EnableWLAN_1", "WLAN_IsConnectedToAP_1", "WLAN_Mode_1", "STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute( 1, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "WLANIPAddress", "97fae6e2-cf06-d35b-2054-643023492846", "WLAN IP address", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "WLANIPAddress_TT", "ddfa03c4-ef10-b674-9a41-4e32412e3628", "Enter IP address of the WLAN interface of the device", "no description available"),
@@ -221,7 +231,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute( 33474),
                 new ConstantEDDEnumeratedListAttribute(typeof(InterfaceState_ENUM16)),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_IsConnectedToAP_1_GlobalDep), new String[] {"WLAN_EnableWLAN_1", "WLAN_Mode_1"}),
+#endif
                 new ConstantLabelAttribute( "DeviceModelResources", "ConnectionState", "9b11fada-cfe5-d5ca-c2b7-cf9993ce7578", "Connection state", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "ConnectionState_TT", "480ffac4-cf12-c6c2-a9ac-b7a2c67bc780", "Shows the current connection state", "no description available"),
                 new UserLevelValidityAttribute( 1),
@@ -245,7 +257,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute( 0),
                 new ConstantEDDBitEnumeratedListAttribute(typeof(WLANSecurityFiles_BIT_ENUM16)),
                 new ConstraintAttribute( typeof(EDDBitEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_AvailableSecurityFiles_1_GlobalDep), new String[] {"WLAN_EnableWLAN_1", "WLAN_Mode_1"}),
+#endif
                 new ConstantLabelAttribute( "DeviceModelResources", "SecurityIdentification", "446d5e47-3023-1b06-1b30-613823e3c9ab", "Security identification", "'Inidicates whether the follwing security files are available on the device or not: - Root Certificate - Device Certificate - Device Private Key'"),
                 new ConstantHelpAttribute( "DeviceModelResources", "SecurityIdentification_TT", "50726725-0d57-021b-223e-56323b24efd4", "Select security settings and download these settings via menu Data management > Security > WLAN", "'Inidicates whether the follwing security files are available on the device or not: - Root Certificate - Device Certificate - Device Private Key'"),
                 new UserLevelValidityAttribute( 1),
@@ -266,7 +280,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute( 32887),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_EnableWLAN_1_GlobalDep), new String[] {"STD_LockingState_1"}),
+#endif
                 new DatasetAffinityAttribute( 3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "WLAN", "76948a63-5c6b-2e4a-4e26-6c3b2e3c2914", "WLAN", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "WLAN_TT", "cb9e8351-556a-464e-1849-593d342f635b", "Activate or deactivate WLAN", "no description available"),
@@ -291,7 +307,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantStringValidationRegexAttribute( "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,15}$"),
                 new ConstraintAttribute( typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute( 15),
+#if MISSING_RULES
                 new DependencyAttribute( typeof( WLAN_IPDomainNameServer_1_GlobalDep), new String[] {"WLAN_IsConnectedToAP_1"}),
+#endif
                 new ConstantLabelAttribute( "DeviceModelResources", "IPAddressDomainNameServer", "2241390a-2c34-f227-4136-392f98e0b1c9", "IP address domain name server ", "no description available"),
                 new ConstantHelpAttribute( "DeviceModelResources", "IPAddressDomainNameServer_TT", "244d2a21-1e2f-2341-2816-4d072d0cb9b2", "Enter the IP address of the domain name server", "no description available"),
                 new UserLevelValidityAttribute( 1),

@@ -29,8 +29,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantHelpLinkAttribute(""),
 						new ConstantRangeAttribute((ushort)0, (ushort)65535),
 						new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CDIIP_DomainNameLength_1_GlobalDep), new string[] {
 										"STD_LockingState_1"}),
+#endif
 						new UserLevelAttribute(1, 2) };
             return myAttrs;
         }
@@ -44,9 +46,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,15}$"),
 						new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 						new EDDStringSizeAttribute(15),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CDIIP_DeviceStandardGateway_1_GlobalDep), new string[] {
 										"CDIIP_DHCPClientOnOff_1",
 										"STD_LockingState_1"}),
+#endif
 						new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 						new ConstantLabelAttribute("DeviceModelResources", "DefaultGateway", "5485603c-43a3-c0a1-c2ab-c7d3ada79dbf", "Default gateway", "no description available"),
 						new ConstantHelpAttribute("DeviceModelResources", "DefaultGateway_TT", "68745c38-ec51-f1c2-9da4-f1bc9fa3afe4", "Enter IP address for the default gateway of the measuring device", "no description available"),
@@ -67,8 +71,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantU16DefaultAttribute(2278),
 						new ConstantEDDEnumeratedListAttribute(typeof(WebserverLoginPage_ENUM16)),
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CDIIP_WebserverLoginPage_1_GlobalDep), new string[] {
 										"STD_LockingState_1"}),
+#endif
 						new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 						new ConstantLabelAttribute("DeviceModelResources", "LoginPage", "dff3c2c2-c305-b9d7-a9a0-cdbcb03c5664", "Login page", "Login page with or without process values (header)"),
 						new ConstantHelpAttribute("DeviceModelResources", "LoginPage_TT", "d6d6e2b8-eef5-d3a9-92aa-dabf93b0a870", "Select format of login page", "Login page with or without process values (header)"),
@@ -85,9 +91,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,15}$"),
 						new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 						new EDDStringSizeAttribute(15),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CDIIP_DeviceIPAddress_1_GlobalDep), new string[] {
 										"CDIIP_DHCPClientOnOff_1",
 										"STD_LockingState_1"}),
+#endif
 						new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 						new ConstantLabelAttribute("DeviceModelResources", "IPAddress", "d9f1d7a2-cecc-afa2-c6b8-7751505f541b", "IP address", "no description available"),
 						new ConstantHelpAttribute("DeviceModelResources", "IPAddress_TT", "d4ebc2c3-b6eb-9ec6-aab3-c3b3575a0b6a", "Enter the IP address of the measuring device", "no description available"),
@@ -133,10 +141,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantU16DefaultAttribute(32888),
 						new DynamicEDDEnumeratedListAttribute(typeof(LanguageSelector_ENUM16)),
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CDIIP_WebserverLanguage_1_GlobalDep), new string[] {
 										"STD_LanguagesSupported_1",
 										"STD_LockingState_1",
 										"CDIIP_WebserverAccess_1"}),
+#endif
 						new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 						new ConstantLabelAttribute("DeviceModelResources", "WebserverLanguage", "4f275820-dcf7-c5d3-adb8-d8c59eaecac9", "Web server language", "no description available"),
 						new ConstantHelpAttribute("DeviceModelResources", "Language_WebServer_TT", "1b7b3540-4d4a-349c-9bb5-d0b8aac4a5cf", "Set web server language", "no description available"),
@@ -158,8 +168,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new CommunicationConfigCDIReadWriteAttribute(true, 11, 8, 0),
 						new ConstantHelpLinkAttribute(""),
 						new ConstraintAttribute(typeof(U8MinMaxRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CO_OutStatus_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance"}),
+#endif
 						new ConstantLabelAttribute("DeviceModelResources", "Status", "89939273-787e-1e5b-4255-717658840af8", "Status", "Status of most recent output current (OutValue)"),
 						new ConstantHelpAttribute("DeviceModelResources", "OutStatus_TT", "d5fae76d-685a-573e-4861-73666a845e8d", "Shows the status of the last output current (OutValue)", "Status of most recent output current (OutValue)"),
 						new UserLevelValidityAttribute(3) };
@@ -216,6 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantU16DefaultAttribute(33122),
 						new DynamicEDDEnumeratedListAttribute(typeof(CurrentInputSelector_ENUM16)),
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CO_InputSelector_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance",
 										"MID_CoatingMode_1",
@@ -226,6 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 										"STD_SWOptionEnabledOverview_1",
 										"MID_TemperatureMode_1",
 										"MID_TemperatureSensorType_1"}),
+#endif
 						new RefreshParametersAttribute(new string[] {
 										"CO_Input04mA_1",
 										"CO_Input20mA_1"}),
@@ -253,6 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 						new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 						new DynamicUnitAttribute("DeviceModelResources", "_unit", "56914f66-8794-6563-f82c-513828ebe913", "unit", "UNIT"),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CO_Input04mA_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance",
 										"SU_Conductivity_1",
@@ -264,6 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 										"SU_Temperature_1",
 										"SU_VolumeFlow_1",
 										"CO_ZoomMode_1"}),
+#endif
 						new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 						new ConstantLabelAttribute("DeviceModelResources", "LowerRangeValueOutputX", "f0c7a8cc-b2f3-83aa-b0c4-f7dcc3b46789", "Lower range value output", "Input value that yields either 0mA (4-wire only) or 4mA output current"),
 						new ConstantHelpAttribute("DeviceModelResources", "LowerRangeValueOutput_TT", "aabceca7-ddbf-a6b0-b6d4-fad2b3c1cd81", "Enter lower range value for the measured value range", "Input value that yields either 0mA (4-wire only) or 4mA output current"),
@@ -286,10 +302,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantU16DefaultAttribute(33006),
 						new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CO_ZoomMode_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance",
 										"CO_OperatingMode_1",
 										"STD_LockingState_1"}),
+#endif
 						new RefreshParametersAttribute(new string[] {
 										"CO_Input04mA_1",
 										"CO_Input20mA_1"}),
@@ -311,10 +329,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantU16DefaultAttribute(33004),
 						new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CO_SimulationMode_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance",
 										"CO_AdjustMode_1",
 										"STD_LockingState_1"}),
+#endif
 						new RefreshParametersAttribute(new string[] {
 										"CO_SimulationValue_1"}),
 						new ConstantLabelAttribute("DeviceModelResources", "SimulationCurrentOutputX_1", "6b706950-365c-d9ae-c8b8-e198b4ccbbfd", "Current output 1 simulation", "(Off) if simulation is off, (On) if simulation is active."),
@@ -342,11 +362,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 						new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "769e936c-5a8f-5b20-325a-61f6060503fb", "mA", "UNIT"),
 						new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
 						new DependencyAttribute(typeof(CO_TrimValueHi_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance",
 										"CO_AdjustMode_1",
 										"CO_SimulationMode_1",
 										"STD_LockingState_1"}),
+#endif
 						new ConstantLabelAttribute("DeviceModelResources", "20mATrimValue", "d401e0d4-d6dc-bb5b-2040-4232554f5385", "20mA trim value", "Upper trim value for adjustment (around 20mA)"),
 						new ConstantHelpAttribute("DeviceModelResources", "TrimValueHigh_TT", "eb04dbc8-b8fa-b674-8641-9260735b6468", "Enter upper measured value for trim (around 20 mA)", "Upper trim value for adjustment (around 20mA)"),
 						new UserLevelAttribute(3) };

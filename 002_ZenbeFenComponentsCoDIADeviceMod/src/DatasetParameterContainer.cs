@@ -77,10 +77,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -98,10 +100,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -118,10 +122,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -137,10 +143,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -157,10 +165,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -176,10 +186,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -196,10 +208,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -215,10 +229,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -235,10 +251,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(NotCategorized_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -254,10 +272,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -274,10 +294,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -294,10 +316,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -313,10 +337,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -332,10 +358,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -352,10 +380,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -371,10 +401,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

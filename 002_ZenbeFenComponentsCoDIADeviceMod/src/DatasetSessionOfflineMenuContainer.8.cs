@@ -20,6 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   #region MenuItemsLists from CDI ConfigurationEditor Generator
 
+#if false
   #region MenuItemsList class for PulseFrequencyState_Menu_Instance_2
 
   /// <summary>
@@ -342,6 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   } // class MenuItemsList
 
   #endregion // Standard_Menu_Instance_1
+#endif
   #region MenuItemsList class for MIDSensor_Menu_Instance_1
 
   /// <summary>

@@ -166,12 +166,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                                                 true,
                                                                 true,
                                                             }),
+#if MISSING_RULES
                        new DependencyAttribute(typeof (Offline_Setup_3525481_0_1_MenuItemsList_GlobalDep),
                                                new String[]
                                                {
                                                    "Parameters.CurrentOutput_ActInstance",
                                                    "Parameters.PulseFrequencyState_ActInstance",
                                                }),
+#endif
                        new ConstantLabelAttribute("DeviceModelResources",
                                                   "SetupX",
                                                   "8382947f-497b-2a5b-6a7e-9f5d04f6f1fb",

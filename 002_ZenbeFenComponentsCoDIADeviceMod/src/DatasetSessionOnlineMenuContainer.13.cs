@@ -1,12 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
+	using CoDIA = global::CoDIA;
 	using System;
-	using CoDIA.Extension.Services.Inspection;
-	using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using CoDIA.Extension.Interfaces;
-	using CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.Services.Inspection;
+	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::CoDIA.Extension.Interfaces;
+	using global::CoDIA.BasicDataTypes;
 	using System.Security.Cryptography;
-	using CoDIA.Extension.Services.DataObjects;
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Services.DataObjects;
+	using global::CoDIA.Extension.EDDDataTypes;
 	
 	public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase {
 		/// <summary>

@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_TotalInventoryCounter_653486412_1773614324_3_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_653486412_1773614324_3_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","TotalizerX_3","3d3a364f-0520-f8fb-d2b7-a89fc4ceedcb","Totalizer 3","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -89,7 +89,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_HeartbeatMonitoringResultExpert_665175086_845866969_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatMonitoringResultExpert_665175086_845866969_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","MonitoringStatus","60a5a29f-9a71-2b4a-365b-8b3df70e02f4","Monitoring results","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -104,7 +104,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_OutputValuesExpertPage1_665956567_1723231612_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_OutputValuesExpertPage1_665956567_1723231612_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","OutputX_1","4f73255d-1511-ecd3-70b6-d4978eb8b9b1","Output 1","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -118,7 +118,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ProcessValuesExpert_667785756_1846806775_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValuesExpert_667785756_1846806775_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","ProcessVariables","07442b15-0f12-03fa-10ea-7ebcc3f0dcb8","Process variables","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -133,7 +133,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_CustodyTransferLogBookStartExpert_685468586_2018921293_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_CustodyTransferLogBookStartExpert_685468586_2018921293_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","CustodyTransferLogbook","619f9490-7b78-775a-8393-e790a6b74d1e","Custody transfer logbook","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -148,7 +148,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_SimulationPage3_699212472_316408004_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage3_699212472_316408004_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","SimulationDiagnosticEvent","dd283328-1549-0d3b-3749-1833fb0f1da8","Diagnostic event simulation","Tooling Page #103.1"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -164,7 +164,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_PFSOutputPageExpert_738508960_1273095547_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_PFSOutputPageExpert_738508960_1273095547_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","Settings","123348cf-a795-8c98-9287-0bbfb6c9d1a8","Settings","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -179,7 +179,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_PFSOutputPageExpert_738508960_1273095547_2_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_PFSOutputPageExpert_738508960_1273095547_2_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","Settings","123348cf-a795-8c98-9287-0bbfb6c9d1a8","Settings","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -193,7 +193,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_SensorAdjustmentExpert_747770550_1084656871_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_SensorAdjustmentExpert_747770550_1084656871_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","SensorAdjustment","4d7f3d2f-de1e-081c-0f1b-470dd34ec7ce","Sensor adjustment","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -210,8 +210,8 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new DynamicEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ModuleDisplay_752839411_1006060825_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
-new DependencyAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ModuleDisplay_752839411_1006060825_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_4"}),
+new DynamicEDDMenuValueListAttribute(typeof(Online_ModuleDisplay_752839411_1006060825_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
+new DependencyAttribute(typeof(Online_ModuleDisplay_752839411_1006060825_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_4"}),
 new ConstantLabelAttribute("DeviceModelResources","ModuleDisplay","fa3ca3c5-d5c9-d1c1-e7d6-c97082b59aa8","Display module ","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -225,7 +225,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_Output3Page_754802349_18673021_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_Output3Page_754802349_18673021_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","OutputX_3","d1e8d5eb-d4e8-cfb3-8976-69331e423c32","Output 3","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -240,8 +240,8 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new DynamicEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MediumTemperature_754919057_975716585_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
-new DependencyAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MediumTemperature_754919057_975716585_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MID_TemperatureSensorType_1"}),
+new DynamicEDDMenuValueListAttribute(typeof(Online_MediumTemperature_754919057_975716585_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
+new DependencyAttribute(typeof(Online_MediumTemperature_754919057_975716585_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MID_TemperatureSensorType_1"}),
 new ConstantLabelAttribute("DeviceModelResources","MediumTemperature","153a1835-0729-0640-0de4-0dd7c3ce8796","Medium temperature","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -256,7 +256,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_CDIEthernetConfig_762562808_1020780169_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_CDIEthernetConfig_762562808_1020780169_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","WebServer","0930c9d1-a1a2-a078-c7d0-fec799a5827c","Web server","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -270,7 +270,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_SystemUnitsPage_764631329_1779372825_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsPage_764631329_1779372825_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","SystemUnits","0a3db4cd-9eb5-c89f-d3e5-0dc08da2aea7","System units","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -284,7 +284,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_PageDiagnosticList_779529700_2085541891_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_PageDiagnosticList_779529700_2085541891_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","DiagnosticsList","e43b2d27-19f8-0b1d-08cd-c3cec0d9ca97","Diagnostic list","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -298,7 +298,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_OperationPage_806832437_446572410_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_OperationPage_806832437_446572410_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","OperationX","92cac6f5-c0cc-bcd5-bfde-d09f8f9a3235","Operation","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -312,7 +312,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.OverviewOrUser),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_EmptyPipeDetPage_818499045_192637215_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_EmptyPipeDetPage_818499045_192637215_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","EmptyPipeDetection","f00e422f-fcf9-2425-25dc-0fda90a4af9c","Empty pipe detection","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -327,7 +327,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_EventHandling_820759765_1276278829_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Online_EventHandling_820759765_1276278829_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","DiagnosticHandling","0b14253b-302b-30cb-c7d8-d3a18cb2907e","Diagnostic handling","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -347,9 +347,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultSequentialTaskWizardView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new SequenceDependencyAttribute("Sequence_ChangeLoginCode_836281133_1569624998_1_Container", typeof(DatasetSessionOnlineMenuContainer.Online_ChangeLoginCode_836281133_1569624998_1_SequenceDep), new string[]{"Parameters.STD_ChangeLoginPasswordState_1"}),
-new DependencyAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ChangeLoginCode_836281133_1569624998_1_PrintableDep), new string[]{"Parameters.STD_ChangeLoginPasswordState_1"}),
-new DynamicEDDMenuValueListAttribute("Sequence_ChangeLoginCode_836281133_1569624998_1_Container", typeof(DatasetSessionOnlineMenuContainer.Online_ChangeLoginCode_836281133_1569624998_1_MenuItemsList)),
+new SequenceDependencyAttribute("Sequence_ChangeLoginCode_836281133_1569624998_1_Container", typeof(Online_ChangeLoginCode_836281133_1569624998_1_SequenceDep), new string[]{"Parameters.STD_ChangeLoginPasswordState_1"}),
+new DependencyAttribute(typeof(Online_ChangeLoginCode_836281133_1569624998_1_PrintableDep), new string[]{"Parameters.STD_ChangeLoginPasswordState_1"}),
+new DynamicEDDMenuValueListAttribute("Sequence_ChangeLoginCode_836281133_1569624998_1_Container", typeof(Online_ChangeLoginCode_836281133_1569624998_1_MenuItemsList)),
 new ConstantLabelAttribute("DeviceModelResources","DefineAccessCode","00302113-1312-2983-cdd5-02c9757b909b","Define access code","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }
@@ -367,8 +367,8 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidi
 new EDDMenuConstraintAttribute(),
 new ConstantEDDMenuStyleAttribute(edddt.EnumMenuStyle.DefaultExpertView),
 new ConstantEDDMenuAccessAttribute(edddt.EnumMenuMethodAccess.InReadAndUpload),
-new DynamicEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_HeartbeatExpert_845866969_1006060825_1_MenuItemsList), new bool[]{false,false,false,true,false}, new bool[]{false,false,false,true,false}),
-new DependencyAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_HeartbeatExpert_845866969_1006060825_1_MenuItemsList_GlobalDep), new string[]{"Parameters.STD_SWOptionActiveOverview_1","Parameters.STD_SWOptionEnabledOverview_1","Parameters.MID_CoatingMode_1","Parameters.MID_ConductivityEnable_1"}),
+new DynamicEDDMenuValueListAttribute(typeof(Online_HeartbeatExpert_845866969_1006060825_1_MenuItemsList), new bool[]{false,false,false,true,false}, new bool[]{false,false,false,true,false}),
+new DependencyAttribute(typeof(Online_HeartbeatExpert_845866969_1006060825_1_MenuItemsList_GlobalDep), new string[]{"Parameters.STD_SWOptionActiveOverview_1","Parameters.STD_SWOptionEnabledOverview_1","Parameters.MID_CoatingMode_1","Parameters.MID_ConductivityEnable_1"}),
 new ConstantLabelAttribute("DeviceModelResources","HeartbeatTechnology","f5232629-18f5-3a24-2b58-1acf779788ad","Heartbeat Technology","no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 /* ParameterUserLevel*/, _String_Parameters_LocalUserLevel)            };
 }

@@ -2,7 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {

@@ -67,7 +67,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // data-attributes
                 , new DynamicEDDImagePathAttribute("ImageResources", @"FMCS_failure_gray.gif")
                                                         // dependencies
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep), new string[]{"$.Parameters.SPV_DiagItem1EventCategory_1","$.Parameters.SPV_DiagItem2EventCategory_1","$.Parameters.SPV_DiagItem3EventCategory_1","$.Parameters.SPV_DiagItem4EventCategory_1","$.Parameters.SPV_DiagItem5EventCategory_1"})
+#endif
             };
             return retValue;
         }
@@ -89,7 +91,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // data-attributes
                 , new DynamicEDDImagePathAttribute("ImageResources", @"FMCS_maintenance_gray.gif")
                                                         // dependencies
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep), new string[]{"$.Parameters.SPV_DiagItem1EventCategory_1","$.Parameters.SPV_DiagItem2EventCategory_1","$.Parameters.SPV_DiagItem3EventCategory_1","$.Parameters.SPV_DiagItem4EventCategory_1","$.Parameters.SPV_DiagItem5EventCategory_1"})
+#endif
             };
             return retValue;
         }
@@ -111,7 +115,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // data-attributes
                 , new DynamicEDDImagePathAttribute("ImageResources", @"FMCS_check.gif")
                                                         // dependencies
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(FMCS_Check_DiagnosticImage_DiagnosisDep), new string[]{"$.Parameters.SPV_DiagItem1EventCategory_1","$.Parameters.SPV_DiagItem2EventCategory_1","$.Parameters.SPV_DiagItem3EventCategory_1","$.Parameters.SPV_DiagItem4EventCategory_1","$.Parameters.SPV_DiagItem5EventCategory_1"})
+#endif
             };
             return retValue;
         }
@@ -133,7 +139,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // data-attributes
                 , new DynamicEDDImagePathAttribute("ImageResources", @"FMCS_outofspec_gray.gif")
                                                         // dependencies
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), new string[]{"$.Parameters.SPV_DiagItem1EventCategory_1","$.Parameters.SPV_DiagItem2EventCategory_1","$.Parameters.SPV_DiagItem3EventCategory_1","$.Parameters.SPV_DiagItem4EventCategory_1","$.Parameters.SPV_DiagItem5EventCategory_1"})
+#endif
             };
             return retValue;
         }
@@ -202,7 +210,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 , new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE)
                 , new DynamicEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList), new bool[]{true,true,true,true,true,true,true}, new bool[]{true,true,true,true,true,true,true})
                 // dependencies
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(Root_DiagnosticPage_MenuItemsList_DiagnosisDep), new string[]{"$.Parameters.SPV_DiagItem1EventCategory_1","$.Parameters.SPV_DiagItem2EventCategory_1","$.Parameters.SPV_DiagItem3EventCategory_1","$.Parameters.SPV_DiagItem4EventCategory_1","$.Parameters.SPV_DiagItem5EventCategory_1","Parameters.SPV_DiagItem1Timestamp_1","Parameters.SPV_DiagItem2Timestamp_1","Parameters.SPV_DiagItem3Timestamp_1","Parameters.SPV_DiagItem4Timestamp_1","Parameters.SPV_DiagItem5Timestamp_1","Parameters.SPV_DiagnoseListeItemsNeedUpdate_1"})
+#endif
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiagnosticsX",@"fc9ac9d6-93cb-9392-5e98-9699cb5e9b9a",@"Diagnostics @1",@"Failure")
             };
             return retValue;
@@ -480,7 +490,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 , new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW)
                 , new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE)
                 , new DynamicEDDMenuValueListAttribute(typeof(Online_Setup_3525481_0_1_MenuItemsList), new bool[]{true,true,true,false,false,false,true,true,true}, new bool[]{true,true,true,false,false,false,true,true,true})
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(Online_Setup_3525481_0_1_MenuItemsList_GlobalDep), new string[]{"Parameters.CurrentOutput_ActInstance","Parameters.PulseFrequencyState_ActInstance"})
+#endif
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SetupX",@"6d845d86-5671-6a71-6963-33fbee020a06",@"Setup",@"no description available")
                 , new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)
             };
@@ -547,7 +559,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 , new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW)
                 , new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE)
                 , new DynamicEDDMenuValueListAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList), new bool[]{false,false,false}, new bool[]{false,false,false})
+#if MISSING_RULES
                 , new DependencyAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList_GlobalDep), new string[]{"Parameters.CurrentOutput_ActInstance","Parameters.PulseFrequencyState_ActInstance"})
+#endif
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","OutputValue",@"a9cbe2d7-e4f5-cbe4-cc96-cb9c99ae3e36",@"Output values",@"no description available")
                 , new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)
             };

@@ -173,10 +173,12 @@ public class MB_ScanListRegister_1_Array : DataObjectContainerBase {
                 65535
             ),
             new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
             new DependencyAttribute(
                 typeof(MB_ScanListRegister_1_GlobalDep),
                 "$.Parameters.STD_LockingState_1"
             ),
+#endif
 			new DatasetAffinityAttribute(
 				3,
 				_String_UpDownloadDatasetParameter
@@ -236,10 +238,12 @@ public class MB_MappedSlot_1_Array : DataObjectContainerBase {
                 65535
             ),
             new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
             new DependencyAttribute(
                 typeof(MB_MappedSlot_1_GlobalDep),
                 "$.Parameters.STD_LockingState_1"
             ),
+#endif
 			new DatasetAffinityAttribute(
 				3,
 				_String_UpDownloadDatasetParameter

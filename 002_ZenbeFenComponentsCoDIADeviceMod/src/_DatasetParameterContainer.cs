@@ -3,26 +3,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using ZenbeFen.Components.CoDIA.DeviceModel;
     using System;
     using System.Xml.Serialization;
-    using CoDIA.Infrastructure;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.BasicDataTypes.Enumerations;
-    using CoDIA.BasicDataTypes.TypeConverters;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Enumerations;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.Enumerations;
+    using global::CoDIA.BasicDataTypes.TypeConverters;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enumerations;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
     /// <summary>
     /// DatasetParameterContainer
@@ -94,7 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(497),
                 new ConstantEDDEnumeratedListAttribute(typeof(ECCPolarity_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_ECCPolarity_1_GlobalDep), @"MID_ECCOffOn_1", @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "ECCPolarity", "d103fcc8-eb02-6175-4e1c-692c36242958", "ECC polarity", @"Selector for the polarity of ECC-Impulse (electrode cleaning circuitry)"),
                 new ConstantHelpAttribute("DeviceModelResources", "ECCPolarity_TT", "e511e8e0-ebfc-c5a2-0e46-4a451c2f4862", "Select the polarity of the electrode cleaning circuit", @"Selector for the polarity of ECC-Impulse (electrode cleaning circuitry)"),
                 new UserLevelAttribute(1, 4),
@@ -116,7 +118,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_CoatingType2_1_GlobalDep), @"MID_CoatingMode_1", @"MID_ConductivityEnable_1", @"STD_SWOptionEnabledOverview_1"),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "BuildUpTypeX_E2", "edf0fcb9-d209-c2b9-808f-6d4635546e73", "Build-up type E2", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "TestPointValue_TT", "ed0af3c2-d8fa-c996-a177-b8aa3c7e6b6a", "Parameter value is used by R&D for troubleshooting", @"no description available"),
                 new UserLevelValidityAttribute(3),
@@ -140,7 +144,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(32995),
                 new ConstantEDDEnumeratedListAttribute(typeof(StateMachineStates_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_EPDAdjustState_1_GlobalDep), @"FLOW_MeasVarMonitoringSelector_1"),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "Progress", "c5fdfad8-eb07-4070-505f-6f462440365c", "Progress", @"no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "Progress_TT", "e00ff8e0-f0db-c0a4-514c-6433383c4c56", "Shows the progress of the process", @"no description available"),
                 new UserLevelValidityAttribute(1),
@@ -205,7 +211,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "a8bb9280-7157-5b64-4470-ad2818001b34", "unit", @"UNIT"),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_FixedDensity_1_GlobalDep), @"SU_Density_1", @"FLOW_DensityForcing_1", @"STD_LockingState_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FixedDensity", "dedac7d1-e6fb-cae9-684a-3b46394b7783", "Fixed density", @"fixed density is used to calculate mass flow when no external input density is used"),
                 new ConstantHelpAttribute("DeviceModelResources", "FixedDensity_TT", "bddbf1db-e507-e5c7-906c-6448437d736f", "Enter fixed value for medium density", @"fixed density is used to calculate mass flow when no external input density is used"),
@@ -228,7 +236,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "9a98aa76-8985-2d4e-576d-a16d23282b33", "unit", @"UNIT"),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_RawVolumeFlow_1_GlobalDep), @"SU_VolumeFlow_1"),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "RawVolumeFlow", "c111f6e8-dfe9-79d4-cdd9-691852405894", "Raw volume flow", @"Volume flow befor MID-Sensorblock system filters (0...15)"),
                 new ConstantHelpAttribute("DeviceModelResources", "RawVolumeFlow_TT", "f30b09d4-d3b5-d0cd-cba5-8ab5385e8452", "Shows the raw value of the volume flow", @"Volume flow befor MID-Sensorblock system filters (0...15)"),
                 new UserLevelValidityAttribute(3),
@@ -248,7 +258,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_ZeroPoint_1_GlobalDep), @"STD_LockingState_1"),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "ZeroPoint", "f2f68d67-7393-4c2d-4e45-6f5962466a81", "Zero point", @"Sensor Zeropoint in PIPO."),
                 new ConstantHelpAttribute("DeviceModelResources", "ZeroPoint_TT", "d901dbbc-7d88-294e-374c-77713e707183", "Shows the zero point correction value for the sensor", @"Sensor Zeropoint in PIPO."),
                 new UserLevelAttribute(1, 3),
@@ -311,7 +323,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute(@"6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Second_s", "8aa47f7b-7b95-6a4e-0e46-7802d8ded8e9", "s", @"UNIT"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_ECCDuration_1_GlobalDep), @"MID_ECCOffOn_1", @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "ECCDuration", "cb0905c8-e8f6-5c6a-4e1c-692c36241d5e", "ECC duration", @"duration of a single ECC-Event (Electrode Cleaning Circuitry)"),
                 new ConstantHelpAttribute("DeviceModelResources", "ECCDuration_TT", "eb19e8dd-e0f7-baa2-0e46-4a451c234e5c", "Enter the duration of the electrode cleaning cycle", @"duration of a single ECC-Event (Electrode Cleaning Circuitry)"),
@@ -333,7 +347,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU16DefaultAttribute(732),
                 new ConstantEDDEnumeratedListAttribute(typeof(DensityMode_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_DensityMode_1_GlobalDep), @"STD_LockingState_1"),
+#endif
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "DensitySource", "fc15e5e6-c701-b4c6-4e1c-692b584e6e7d", "Density source", @"switch to choose external or fixed density for measurement"),
                 new ConstantHelpAttribute("DeviceModelResources", "DensitySource_TT", "f7f907bc-eaf0-c2ad-629a-496746746d8d", "Select source of the density for the density compensation", @"switch to choose external or fixed density for measurement"),
@@ -357,7 +373,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "8aa48775-7976-6161-4656-69611260648c", "ms", @"UNIT"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+#if MISSING_RULES
                 new DependencyAttribute(typeof(MID_MeasuringPeriod_1_GlobalDep), @"STD_LockingState_1"),
+#endif
                 new ConstantLabelAttribute("DeviceModelResources", "MeasuringPeriod", "ed0904dc-e5ef-abc8-b1b9-ebb4c17e5a54", "Measuring period", @"Measuring period"),
                 new ConstantHelpAttribute("DeviceModelResources", "MeasuringPeriod_TT", "eb18fcda-d9e7-c4b1-abc8-d2d076bf98d2", "Shows the time of a full measuring period", @"Measuring period"),
                 new UserLevelAttribute(1, 3),

@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -59,8 +60,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new EDDStringSizeAttribute(16)
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleSerialNumber_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3", "STD_LockingState_1")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "bdfdd6b6-dcfa-b7c9-a9ae-e7bbbac07769", "Serial number", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleSerialNumber_TT", "434a5323-4553-beae-90c9-e0c5b2cbcebb", "Shows the serial number of the module", "no description available")
@@ -91,8 +94,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U16MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "46765619-2773-201b-2701-52fcd4b6bfe3", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleBuildNumberSoftware_TT", "c5d07f6b-6363-0515-0f0a-20532b540251", "Shows the build number of the module firmware", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.")
@@ -125,8 +130,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U32MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "FirmwareVersion", "66815b13-11f0-a0dc-c2ca-e19fcac4c4e2", "Firmware version", "Main *10000 + Major *100 + Minor")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "FirmwareVersion_Module_TT", "646f3306-3a2a-4827-322b-2339111fd2f6", "Displays the firmware version of the module.", "Main *10000 + Major *100 + Minor")
@@ -162,8 +169,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new EDDStringSizeAttribute(16)
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleName_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "d800f0b1-668c-525b-234a-525b575e716f", "Module name", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleName_TT", "e205d1ba-cae2-5723-3c2f-796656775f69", "Shows the name of the module", "no description available")
@@ -194,8 +203,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U8MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleAvailable_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "ef12f2b4-ede3-bba9-c6ae-dabdb37fd0c1", "Resource available", "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system.")
                     ,
                     new UserLevelValidityAttribute(UserLevel.Operator)
@@ -227,8 +238,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new EDDStringSizeAttribute(16)
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "HardwareVersion", "66815b15-09f0-99d4-c2c1-e19fcac4c4e2", "Hardware version", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "HardwareVersion_Module_TT", "646f35fd-3a23-4027-292b-2339111fd2f6", "Displays the hardware version of the module.", "no description available")
@@ -257,8 +270,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U32MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "59843f15-5957-0931-102a-d8c5d1aacbe4", "Bootloader revision", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleBootloaderRevision_TT", "bdc13f39-3c37-36fd-1321-4e5402224e53", "Shows the bootloader revision of the module firmware", "no description available")
@@ -294,8 +309,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new EDDStringSizeAttribute(16)
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleSerialNumber_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "befdd6b6-dcfa-b7c9-a9ae-e7bbbac07769", "Serial number", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleSerialNumber_TT", "434a5323-4553-beae-90c9-e0c5b2cbcebc", "Shows the serial number of the module", "no description available")
@@ -323,8 +340,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U16MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "46765619-2773-201c-2701-52fcd4b6bfe3", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleBuildNumberSoftware_TT", "c5d07f6b-6363-0615-0f0a-20532b540251", "Shows the build number of the module firmware", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.")
@@ -353,8 +372,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U32MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "FirmwareVersion", "66815b13-12f0-a0dc-c2ca-e19fcac4c4e2", "Firmware version", "Main *10000 + Major *100 + Minor")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "FirmwareVersion_Module_TT", "646f3307-3a2a-4827-322b-2339111fd2f6", "Displays the firmware version of the module.", "Main *10000 + Major *100 + Minor")
@@ -387,8 +408,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new EDDStringSizeAttribute(16)
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleName_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "d800f0b1-668c-525b-244a-525b575e716f", "Module name", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "ModuleName_TT", "e205d1ba-cae2-5724-3c2f-796656775f69", "Shows the name of the module", "no description available")
@@ -417,8 +440,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new ConstraintAttribute(typeof(U8MinMaxRule))
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleAvailable_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "ef12f2b4-ede3-bba9-c6ae-dabdb380d0c1", "Resource available", "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system.")
                     ,
                     new UserLevelValidityAttribute(UserLevel.Operator)
@@ -449,8 +474,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ,
                     new EDDStringSizeAttribute(16)
                     ,
+#if MISSING_RULES
                     new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1")
                     ,
+#endif
                     new ConstantLabelAttribute("DeviceModelResources", "HardwareVersion", "66815b15-0af0-99d4-c2c1-e19fcac4c4e2", "Hardware version", "no description available")
                     ,
                     new ConstantHelpAttribute("DeviceModelResources", "HardwareVersion_Module_TT", "646f35fe-3a23-4027-292b-2339111fd2f6", "Displays the hardware version of the module.", "no description available")
