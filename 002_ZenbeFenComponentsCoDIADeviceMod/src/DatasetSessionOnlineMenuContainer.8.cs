@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Windows.Forms;
 
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;

@@ -71,7 +71,7 @@ public class OfflineDeviceModelDatasetSession : global::ZenbeFen.Components.CoDI
 		///<summary>
 		///Base Menu Composition for offline dataset session
 		///</summary>
-		public DatasetParameterContainer(AttributesProvider myAttributes)
+		public DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider myAttributes)
 				: base(myAttributes) {
 		}
 

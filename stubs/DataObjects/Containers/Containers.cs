@@ -10,17 +10,21 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase
+{
+    /// <summary>A data object's builder: returns its decorators, a new array on every call.</summary>
+    public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
+}
+
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-    public partial class DataObjectBase
+    public abstract partial class DataObjectItemBase
     {
-        /// <summary>A data object's builder: returns its decorators, a new array on every call.</summary>
-        public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
-
         private readonly List<DataObjectDecoratorAttributeBase> decorators = new List<DataObjectDecoratorAttributeBase>();
 
         /// <summary>The decorators of this data object, in the order they were given.</summary>
@@ -44,12 +48,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// builder named after it (<c>&lt;field&gt;_Attrs</c>) and of its own C# attributes. A builder
     /// with no field makes a data object held by name, its type following the decorators.
     /// </summary>
-    public class DataObjectContainerBase : DataObjectBase
+    public class DataObjectContainerBase : DataObjectItemBase
     {
         private const string BuilderSuffix = "_Attrs";
         private const BindingFlags BuilderFlags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-        private readonly Dictionary<string, DataObjectBase> dataObjects = new Dictionary<string, DataObjectBase>(StringComparer.Ordinal);
+        private readonly Dictionary<string, DataObjectItemBase> dataObjects = new Dictionary<string, DataObjectItemBase>(StringComparer.Ordinal);
 
         public DataObjectContainerBase() : this(null) { }
 
@@ -61,10 +65,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         }
 
         /// <summary>This container's data objects and child containers by name (array elements as name[i]).</summary>
-        public IReadOnlyDictionary<string, DataObjectBase> DataObjects => dataObjects;
+        public IReadOnlyDictionary<string, DataObjectItemBase> DataObjects => dataObjects;
 
         /// <summary>The data object or child container of this name, or null.</summary>
-        public DataObjectBase this[string name] => name != null && dataObjects.TryGetValue(name, out DataObjectBase found) ? found : null;
+        public DataObjectItemBase this[string name] => name != null && dataObjects.TryGetValue(name, out DataObjectItemBase found) ? found : null;
 
         private void CreateDataObjects()
         {
@@ -79,7 +83,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     if (value == null) continue;
                     field.SetValue(this, value);
                 }
-                if (value is DataObjectBase dataObject)
+                if (value is DataObjectItemBase dataObject)
                 {
                     Add(field.Name, dataObject);
                 }
@@ -87,7 +91,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 {
                     for (int i = 0; i < array.Length; i++)
                     {
-                        if (array.GetValue(i) is DataObjectBase element) Add(field.Name + "[" + i + "]", element);
+                        if (array.GetValue(i) is DataObjectItemBase element) Add(field.Name + "[" + i + "]", element);
                     }
                 }
                 builders.Remove(field.Name);
@@ -98,13 +102,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 DataObjectDecoratorAttributeBase[] decorators = Build(builder.Value);
                 Type type = TypeFor(decorators);
                 if (type == null) continue;
-                var dataObject = (DataObjectBase)Activator.CreateInstance(type);
+                var dataObject = (DataObjectItemBase)Activator.CreateInstance(type);
                 dataObject.AddDecorators(decorators);
                 Add(builder.Key, dataObject);
             }
         }
 
-        private void Add(string name, DataObjectBase dataObject)
+        private void Add(string name, DataObjectItemBase dataObject)
         {
             if (string.IsNullOrEmpty(dataObject.Tag)) dataObject.Tag = name;
             dataObjects[name] = dataObject;
@@ -136,13 +140,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             {
                 var arrayAttribute = field.GetCustomAttribute<DataObjectContainerArrayAttribute>();
                 Type elementType = type.GetElementType();
-                if (arrayAttribute == null || !typeof(DataObjectBase).IsAssignableFrom(elementType)) return null;
+                if (arrayAttribute == null || !typeof(DataObjectItemBase).IsAssignableFrom(elementType)) return null;
                 Array array = Array.CreateInstance(elementType, arrayAttribute.Count);
                 for (int i = 0; i < array.Length; i++) array.SetValue(Activator.CreateInstance(elementType), i);
                 return array;
             }
-            if (!typeof(DataObjectBase).IsAssignableFrom(type) || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
-            var dataObject = (DataObjectBase)Activator.CreateInstance(type);
+            if (!typeof(DataObjectItemBase).IsAssignableFrom(type) || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
+            var dataObject = (DataObjectItemBase)Activator.CreateInstance(type);
             if (builder != null) dataObject.AddDecorators(Build(builder));
             dataObject.AddDecorators(field.GetCustomAttributes<DataObjectDecoratorAttributeBase>());
             return dataObject;
@@ -184,7 +188,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
     public static class CommonContainerAttrProviders
     {
         /// <summary>A builder that gives no decorators.</summary>
-        public static readonly DataObjectBase.AttributesProvider NoAttribute = () => new DataObjectDecoratorAttributeBase[0];
+        public static readonly AttributesProvider NoAttribute = () => new DataObjectDecoratorAttributeBase[0];
     }
 
     /// <summary>A dataset: the root container of its offline device model.</summary>
@@ -240,7 +244,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(AttributesProvider attributes) { AddDecorators(attributes); }
     }
 
-    public class EDDImageDataObject : DataObjectBase, EDDDataObject
+    public class EDDImageDataObject : DataObjectItemBase, EDDDataObject
     {
         public EDDImageDataObject() { }
 
@@ -254,12 +258,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDU16DataObject(AttributesProvider attributes) { AddDecorators(attributes); }
     }
 
-    public class EDDI32DataObject : DataObjectBase, EDDDataObject
+    public class EDDI32DataObject : DataObjectItemBase, EDDDataObject
     {
         public int Value { get; set; }
     }
 
-    public class EDDEnumerated8DataObject : DataObjectBase, EDDDataObject
+    public class EDDEnumerated8DataObject : DataObjectItemBase, EDDDataObject
     {
         public byte Value { get; set; }
     }
