@@ -8,9 +8,12 @@ using System.Linq;
 using System.Reflection;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -152,7 +155,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return dataObject;
         }
 
-        /// <summary>The data-object type the decorators describe, or null where they describe none.</summary>
+        /// <summary>The data-object type the decorators describe (its list, menu or image, the
+        /// type of its default or range, or the type its validation rule checks), or null.</summary>
         private static Type TypeFor(DataObjectDecoratorAttributeBase[] decorators)
         {
             Type list = decorators.OfType<EDDEnumeratedListAttributeBase>().Select(d => d.ListType).FirstOrDefault(t => t != null);
@@ -166,12 +170,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             }
             if (decorators.Any(d => d is EDDMenuConstraintAttribute || d is ConstantEDDMenuStyleAttribute)) return typeof(EDDMenuDataObject);
             if (decorators.Any(d => d is ConstantEDDImagePathAttribute || d is DynamicEDDImagePathAttribute)) return typeof(EDDImageDataObject);
-            if (decorators.Any(d => d is EDDStringSizeAttribute || d is ConstantStringDefaultAttribute)) return typeof(EDDStringASCIIDataObject);
-            if (decorators.Any(d => d is ConstantFloatDefaultAttribute || d is DynamicFloatDefaultAttribute || d is ConstantRangeAttribute || d is DynamicRangeAttribute))
+            Type[] rules = decorators.OfType<ConstraintAttribute>().Select(d => d.RuleType).ToArray();
+            if (decorators.Any(d => d is EDDStringSizeAttribute || d is ConstantStringDefaultAttribute) || rules.Contains(typeof(StringRegexValidationMatchRule)))
+                return typeof(EDDStringASCIIDataObject);
+            if (decorators.Any(d => d is ConstantFloatDefaultAttribute || d is DynamicFloatDefaultAttribute || d is ConstantRangeAttribute || d is DynamicRangeAttribute)
+                || rules.Contains(typeof(FloatMinMaxRule)))
                 return typeof(EDDFloatDataObject);
-            if (decorators.Any(d => d is ConstantU8DefaultAttribute)) return typeof(EDDU8DataObject);
-            if (decorators.Any(d => d is ConstantU16DefaultAttribute || d is DynamicU16DefaultAttribute)) return typeof(EDDU16DataObject);
-            if (decorators.Any(d => d is ConstantU32DefaultAttribute)) return typeof(EDDU32DataObject);
+            if (decorators.Any(d => d is ConstantU8DefaultAttribute) || rules.Contains(typeof(U8MinMaxRule))) return typeof(EDDU8DataObject);
+            if (decorators.Any(d => d is ConstantU16DefaultAttribute || d is DynamicU16DefaultAttribute) || rules.Contains(typeof(U16MinMaxRule))) return typeof(EDDU16DataObject);
+            if (decorators.Any(d => d is ConstantU32DefaultAttribute) || rules.Contains(typeof(U32MinMaxRule))) return typeof(EDDU32DataObject);
             if (decorators.Any(d => d is ConstantI32DefaultAttribute)) return typeof(EDDI32DataObject);
             return null;
         }
