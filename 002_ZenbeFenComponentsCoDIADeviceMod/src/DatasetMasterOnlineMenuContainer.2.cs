@@ -40,9 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Navigation),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoAccess),
                     new DynamicEDDMenuValueListAttribute(typeof(Online_ProcessParameters_24353219_1084656871_1_MenuItemsList), new bool[]{true,true,true,false,false}, new bool[]{true,true,true,false,false}),
-#if MISSING_RULES
                     new DependencyAttribute(typeof(Online_ProcessParameters_24353219_1084656871_1_MenuItemsList_GlobalDep), new string[]{ "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1", "Parameters.MID_EPDElectrodeAvailable_1", "Parameters.MID_ConductivityEnable_1" }),
-#endif
                     
                     new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "ea2e490e-081c-0300-3043-0bddc2d3a997", "Process parameters", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
