@@ -27,11 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_ProcessParameters_24353219_1084656871_1_MenuItemsList),
                     new bool [] { true, true, true, false, false },
                     new bool [] { true, true, true, false, false }),
-#if MISSING_RULES
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                     typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_ProcessParameters_24353219_1084656871_1_MenuItemsList_GlobalDep),
                     new string [] {"Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1", "Parameters.MID_EPDElectrodeAvailable_1", "Parameters.MID_ConductivityEnable_1"}),
-#endif
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "ea2e490e-081c-0300-3043-0bddc2d3a997", "Process parameters", @"no description available"),
                 new UserLevelValidityAttribute((ushort)1u, _String_Parameters_LocalUserLevel)};
         }
