@@ -2,13 +2,13 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     
     
     /// <summary>
@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every menu's UserLevelValidityAttribute passes this one field as its second argument, so
         /// changing or renaming it affects the visibility check of every menu below that has one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Attribute set for the "Pulse/frequency/switch output 1" button list. The entries are

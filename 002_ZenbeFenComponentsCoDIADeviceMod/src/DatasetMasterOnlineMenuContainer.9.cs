@@ -12,6 +12,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Objects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -21,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every page below passes this same name to UserLevelValidityAttribute, so changing it
         /// changes which value decides access for all of them at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Output 1 and output 2 differ only in item list type, resource key and label GUID. The

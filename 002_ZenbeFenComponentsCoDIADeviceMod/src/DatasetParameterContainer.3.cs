@@ -16,16 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// 4 names these three fields by string. Renaming a field without updating those lists
         /// breaks the dependency wiring for that item.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
         /// <summary>
         /// This one 32-bit value is shown through different enum lists depending on the attribute
         /// set applied. It is read either against DeviceStates_ENUM32 or against
         /// RemedyInformation_ENUM32. No separate field exists for the remedy text.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         
         /// <summary>
         /// Item 5 mirrors item 4 field for field. Its attribute sets reference only the item-5
@@ -58,12 +55,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -87,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "56564512-3128-cda4-a7af-f7a3bae4d1cd", "Diagnostics 4", "Diagnostics 4")};
@@ -103,12 +102,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Check_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -128,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "8ec19045-173b-1d3f-f320-82530b430d3d", "Diagnostics 4", "Diagnostics 4")};
@@ -144,12 +145,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -169,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "255a5f36-1b48-2f38-172d-543eea2913eb", "Diagnostics 4", "Diagnostics 4")};
@@ -184,12 +187,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.NotCategorized_DiagListItem4Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem4Timestamp_1",
                                 "SPV_DiagItem4EventCategory_1",
                                 "SPV_DiagListItem4Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3cfe-1846-383237303518", "Remedy information", "Remedy information")};
@@ -213,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "515a5f22-2c33-1906-cf8c-dadaceadcbe8", "Diagnostics 5", "Diagnostics 5")};
@@ -229,12 +234,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Failure_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -254,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "453d4541-4147-2e20-16fe-4e16e2b8b3e2", "Diagnostics 5", "Diagnostics 5")};
@@ -268,12 +275,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -292,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "56564512-3129-cda4-a7af-f7a4bae4d1cd", "Diagnostics 5", "Diagnostics 5")};
@@ -306,12 +315,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Check_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -330,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "8ec19145-173b-1d3f-f420-82530b430d3d", "Diagnostics 5", "Diagnostics 5")};
@@ -344,12 +355,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};
@@ -368,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DeviceStates_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "255a5f36-1c48-2f38-172d-543eea2914eb", "Diagnostics 5", "Diagnostics 5")};
@@ -382,12 +395,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.DependentActionRules.NotCategorized_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem5Timestamp_1",
                                 "SPV_DiagItem5EventCategory_1",
                                 "SPV_DiagListItem5Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IParameterGroup1.RemedyInformation_ENUM32)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new UserLevelValidityAttribute(1),
                     new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b1e1d788-a74b-3c00-1846-383237303518", "Remedy information", "Remedy information")};

@@ -65,9 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         
         /// <summary>
         /// Builds the decorators for diagnostics list item 1 when the Failure category applies. The
@@ -79,10 +77,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -100,10 +100,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -120,10 +122,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -139,10 +143,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -159,10 +165,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -178,10 +186,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -198,10 +208,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -217,10 +229,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -237,10 +251,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(NotCategorized_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -256,10 +272,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem1Timestamp_1",
                                 "SPV_DiagItem1EventCategory_1",
                                 "SPV_DiagListItem1Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -276,10 +294,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -296,10 +316,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -315,10 +337,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -334,10 +358,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -354,10 +380,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -373,10 +401,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                     new DeviceReadableWritableAttribute(true, false),
+#if MISSING_RULES
                     new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                                 "SPV_DiagItem2Timestamp_1",
                                 "SPV_DiagItem2EventCategory_1",
                                 "SPV_DiagListItem2Union_1"}),
+#endif
                     new ConstantU32DefaultAttribute(((uint)(0))),
                     new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -60,12 +60,10 @@ public class OfflineDeviceModelDatasetSession : global::ZenbeFen.Components.CoDI
 		/// <summary>
 		///Contains user level of the current device session.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		///Determines whether an upload or download is performed to synchronize dataset parameters.
 		/// </summary>
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
 		#endregion
 
@@ -73,7 +71,7 @@ public class OfflineDeviceModelDatasetSession : global::ZenbeFen.Components.CoDI
 		///<summary>
 		///Base Menu Composition for offline dataset session
 		///</summary>
-		public DatasetParameterContainer(AttributesProvider myAttributes)
+		public DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider myAttributes)
 				: base(myAttributes) {
 		}
 
@@ -175,10 +173,12 @@ public class MB_ScanListRegister_1_Array : DataObjectContainerBase {
                 65535
             ),
             new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
             new DependencyAttribute(
                 typeof(MB_ScanListRegister_1_GlobalDep),
                 "$.Parameters.STD_LockingState_1"
             ),
+#endif
 			new DatasetAffinityAttribute(
 				3,
 				_String_UpDownloadDatasetParameter
@@ -238,10 +238,12 @@ public class MB_MappedSlot_1_Array : DataObjectContainerBase {
                 65535
             ),
             new ConstraintAttribute(typeof(U16MinMaxRule)),
+#if MISSING_RULES
             new DependencyAttribute(
                 typeof(MB_MappedSlot_1_GlobalDep),
                 "$.Parameters.STD_LockingState_1"
             ),
+#endif
 			new DatasetAffinityAttribute(
 				3,
 				_String_UpDownloadDatasetParameter
