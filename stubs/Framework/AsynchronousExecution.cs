@@ -55,7 +55,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public enum SequenceExecutionState
         {
             Started, Running, Finished, SYNC_DEFAULT, EXECUTION_POSITION_0_SYNC_TRUE, Executing,
-            ExecutingSynchronous, ExecutingSubSequence, Executed, Suspended
+            ExecutingSynchronous, ExecutingSubSequence, Executed, Suspended, Sequence_Succeeded
         }
 
         private static int lastIdentifier;
