@@ -1,6 +1,7 @@
 // Stand-in for the framework's data objects: the parameters, selectors and menus of a device model.
 // Each holds its value and the attributes that dependency rules set (unit, range, visibility,
 // printability, write access, item validity); a container attaches the enumeration list and tag.
+// A change of value is reported to the rules that take the data object as an argument.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,13 +33,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>The state every data object shares.</summary>
     public abstract partial class DataObjectItemBase : IDataObjectBase
     {
+        /// <summary>Raised after the value changed.</summary>
+        public event Action<DataObjectItemBase> ValueChanged;
+
         public string Tag { get; set; }
+        public LocalizedString Unit { get; set; }
         public bool IsVisible { get; set; } = true;
         public bool IsPrintable { get; set; } = true;
         public bool IsDeviceWritable { get; set; } = true;
         public bool IsNotApplicable { get; set; }
         public bool IsDeviceParameter { get; set; }
         public bool IsOnline { get; set; }
+
+        /// <summary>Stores a new value and reports it when it differs from the old one.</summary>
+        protected void SetValue<T>(ref T field, T value)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            field = value;
+            ValueChanged?.Invoke(this);
+        }
     }
 }
 
@@ -46,12 +59,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
     public partial class U16DataObject : DataObjectItemBase
     {
-        public ushort Value { get; set; }
+        private ushort value;
+
+        public ushort Value { get => value; set => SetValue(ref this.value, value); }
     }
 
     public partial class U32DataObject : DataObjectItemBase
     {
-        public uint Value { get; set; }
+        private uint value;
+
+        public uint Value { get => value; set => SetValue(ref this.value, value); }
     }
 }
 
@@ -68,14 +85,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public partial class EDDEnumerated16DataObject : U16DataObject, EDDDataObject
     {
-        /// <summary>The list of the enumeration provider the container names for this object.</summary>
-        public EnumItemsList List { get; set; }
-
         /// <summary>Validity of the list's items by index; an index not set here is valid.</summary>
         public IDictionary<int, bool> ItemValidity { get; } = new Dictionary<int, bool>();
 
         public EnumListItem GetCurrentItem() =>
-            List?.Items.OfType<EnumListItem>().FirstOrDefault(item => item.Value == Value);
+            EnumerationItems.OfType<EnumListItem>().FirstOrDefault(item => item.Value == Value);
 
         public void SetItemValidity(int index, bool valid) => ItemValidity[index] = valid;
     }
@@ -94,22 +108,27 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public partial class EDDU8DataObject : DataObjectItemBase, EDDDataObject
     {
-        public byte Value { get; set; }
-        public byte Min { get; set; }
-        public byte Max { get; set; }
+        private byte value;
+
+        public byte Value { get => value; set => SetValue(ref this.value, value); }
+        public byte Min { get; set; } = byte.MinValue;
+        public byte Max { get; set; } = byte.MaxValue;
     }
 
     public partial class EDDFloatDataObject : DataObjectItemBase, EDDDataObject
     {
-        public float Value { get; set; }
-        public float Min { get; set; }
-        public float Max { get; set; }
-        public LocalizedString Unit { get; set; }
+        private float value;
+
+        public float Value { get => value; set => SetValue(ref this.value, value); }
+        public float Min { get; set; } = float.MinValue;
+        public float Max { get; set; } = float.MaxValue;
     }
 
     public partial class EDDStringASCIIDataObject : DataObjectItemBase, EDDDataObject
     {
-        public string Value { get; set; }
+        private string value = "";
+
+        public string Value { get => value; set => SetValue(ref this.value, value); }
     }
 
     public partial class EDDMenuDataObject : DataObjectItemBase, EDDDataObject

@@ -259,11 +259,16 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
     }
 
-    public partial interface IEnumListItem
+    /// <summary>What every item of an enumeration or bit-enumeration list has.</summary>
+    public partial interface IEnumerationListItem
     {
         int Index { get; }
         uint Value { get; }
         LocalizedString Description { get; }
+    }
+
+    public partial interface IEnumListItem : IEnumerationListItem
+    {
     }
 
     /// <summary>One choice of an enumeration: its position in the list, its device code and its text.</summary>
@@ -301,11 +306,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public LocalizedImage Image { get; }
     }
 
-    public partial interface IBitEnumListItem
+    public partial interface IBitEnumListItem : IEnumerationListItem
     {
-        int Index { get; }
-        uint Value { get; }
-        LocalizedString Description { get; }
     }
 
     /// <summary>One bit of a bit enumeration: its position in the list, its bit mask and its text.</summary>

@@ -109,20 +109,28 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public void SetItemValidity(int index, bool valid) => ItemValidity[index] = valid;
 
+        /// <summary>How many jumps the rule made so far.</summary>
+        internal int Jumps { get; private set; }
+
         public void JumpTo(int page)
         {
             int oldPage = CurrentPage;
             CurrentPage = page;
+            Jumps++;
             OnCurrentPageChanged(oldPage, page);
         }
 
-        /// <summary>Goes to the next page that is not marked invalid.</summary>
+        /// <summary>The number of pages; the framework sets it from the wizard's item list.</summary>
+        internal int PageCount { get; set; } = int.MaxValue;
+
+        /// <summary>Goes to the next page that is not marked invalid; stays where there is none.</summary>
         public void JumpToNext()
         {
             int page = CurrentPage + 1;
-            while (ItemValidity.TryGetValue(page, out bool valid) && !valid)
+            while (page < PageCount && ItemValidity.TryGetValue(page, out bool valid) && !valid)
                 page++;
-            JumpTo(page);
+            if (page < PageCount)
+                JumpTo(page);
         }
 
         /// <summary>Goes to the nearest earlier page that is not marked invalid; stays on the first page.</summary>

@@ -10,6 +10,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ObjectModel;
+using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
@@ -35,6 +36,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public string Guid { get; set; }
         public string DefaultText { get; set; }
         public string Description { get; set; }
+
+        /// <summary>The text as the data object shows it.</summary>
+        public LocalizedString Text => new LocalizedString(DictionaryFileName, Key, Guid, DefaultText, Description);
 
         protected void SetText(string dictionaryFileName, string key, string guid, string defaultText, string description)
         {
@@ -656,14 +660,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     }
 
     /// <summary>An item list whose items' validity changes at run time: the list type, the items'
-    /// first validity and which are headlines; for a wizard, also its sequence container.</summary>
+    /// first validity and printability; for a wizard, also its sequence container.</summary>
     public class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
     {
         public DynamicEDDMenuValueListAttribute(Type mOwner, bool[] constMenuItemsEnableFlags = null, bool[] constMenuItemsHeadLineFlags = null)
         {
             MenuItemsListType = mOwner;
             EnableFlags = constMenuItemsEnableFlags;
-            HeadLineFlags = constMenuItemsHeadLineFlags;
+            PrintableFlags = constMenuItemsHeadLineFlags;
         }
 
         public DynamicEDDMenuValueListAttribute(Type mOwner, params bool[] constMenuItemsEnableFlags) : this(mOwner, constMenuItemsEnableFlags, null) { }
@@ -678,7 +682,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// <summary>Null where the caller gave none.</summary>
         public bool[] EnableFlags { get; }
 
-        public bool[] HeadLineFlags { get; }
+        /// <summary>The items' first printability; null where the caller gave none.</summary>
+        public bool[] PrintableFlags { get; }
         public string SequenceContainerName { get; }
     }
 
