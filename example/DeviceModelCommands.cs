@@ -28,6 +28,7 @@ namespace Example
         };
 
         private SequenceBinding wizard;
+        private bool wentOnline;
 
         /// <summary>Part 002's port.</summary>
         public ComponentModule DeviceModel { get; private set; }
@@ -77,27 +78,29 @@ namespace Example
             DeviceModel.Dispose();
         }
 
-        private void RunOnlineSequence(bool online)
+        private void RunOnlineSequence(bool isOnline)
         {
             var context = new SequenceContext();
             FDAPort port = DeviceModel.Port<FDAPort>();
-            if (online) port.ActivateOnlinePort(context);
+            if (isOnline) port.ActivateOnlinePort(context);
             else port.DeactivateOnlinePort(context);
             OnlineState = context.ExecutionState;
+            wentOnline = isOnline;
         }
 
         [Command("fda", "fda [online|offline]")]
         private string Fda(string[] args)
         {
             if (args.Length > 0) RunOnlineSequence(args[0] == "online" ? true : args[0] == "offline" ? false : throw new ArgumentException(args[0]));
-            return $"FDAPort: active={DeviceModel.Port<FDAPort>().IsActive} last online sequence: {OnlineState}";
+            return $"FDAPort: active={DeviceModel.Port<FDAPort>().IsActive}, {(wentOnline ? "online" : "offline")} sequence: {OnlineState}";
         }
 
         [Command("param", "param [dataset|session|online] NAME [VALUE]")]
         private string Param(string[] args)
         {
             DataObjectContainerBase root = Scope(ref args);
-            DataObjectItemBase parameter = root.Resolve("Parameters." + args[0]) ?? throw new ArgumentException(args[0]);
+            DataObjectItemBase parameter = root.Resolve("Parameters." + args[0]);
+            if (parameter == null) return "no parameter " + args[0];
             if (args.Length == 1) return Describe(parameter);
             string refused = parameter.Write(args[1]);
             if (refused != null) return $"refused: {parameter.Tag}: {refused}";
@@ -110,29 +113,31 @@ namespace Example
         private string Enumeration(string[] args)
         {
             DataObjectContainerBase root = Scope(ref args);
-            DataObjectItemBase parameter = root.Resolve("Parameters." + args[0]) ?? throw new ArgumentException(args[0]);
+            DataObjectItemBase parameter = root.Resolve("Parameters." + args[0]);
+            if (parameter == null) return "no parameter " + args[0];
             var validity = (parameter as EDDEnumerated16DataObject)?.ItemValidity;
             IEnumerable<string> items = parameter.EnumerationItems.Select(item =>
                 (IsCurrent(parameter, item) ? "  * " : "    ") + item.Value + " " + item.Description
                 + (validity != null && validity.TryGetValue(item.Index, out bool valid) && !valid ? " (not valid)" : ""));
-            return string.Join(Environment.NewLine, items.Prepend($"{parameter.Tag}{(parameter.Label == null ? "" : $" \"{parameter.Label}\"")} = {parameter.CurrentValue}"));
+            return string.Join(Environment.NewLine, items.Prepend($"{Named(parameter)} = {parameter.CurrentValue}"));
         }
 
         [Command("menu", "menu [dataset|session|updownload|online|online-session] NAME")]
         private string Menu(string[] args)
         {
             DataObjectContainerBase root = Scope(ref args);
-            var menu = root.Resolve(args[0]) as EDDMenuDataObject ?? throw new ArgumentException(args[0]);
+            if (root.Resolve(args[0]) is not EDDMenuDataObject menu) return "no menu " + args[0];
             IEnumerable<string> items = menu.Items.Select((item, index) =>
                 $"  {index} {(menu.ItemValidity.TryGetValue(index, out bool valid) && !valid ? "not valid" : "valid    ")} {DescribeItem(root, item)}");
-            return string.Join(Environment.NewLine, items.Prepend($"{menu.Tag} \"{menu.Label}\": {menu.Items.Length} items"));
+            return string.Join(Environment.NewLine, items.Prepend($"{Named(menu)}: {menu.Items.Length} items"));
         }
 
         [Command("wizard", "wizard NAME")]
         private string Wizard(string[] args)
         {
-            var menu = OnlineModel.Resolve(args[0]) as EDDMenuDataObject ?? throw new ArgumentException(args[0]);
-            wizard = menu.Rules.OfType<SequenceBinding>().FirstOrDefault() ?? throw new ArgumentException(args[0] + " is no wizard");
+            SequenceBinding found = (OnlineModel.Resolve(args[0]) as EDDMenuDataObject)?.Rules.OfType<SequenceBinding>().FirstOrDefault();
+            if (found == null) return "no wizard " + args[0];
+            wizard = found;
             wizard.Open();
             return DescribeWizard();
         }
@@ -198,6 +203,10 @@ namespace Example
         private static IEnumerable<DataObjectItemBase> DataObjectsBelow(DataObjectContainerBase container) =>
             container.DataObjects.Values.SelectMany(d => d is DataObjectContainerBase inner ? DataObjectsBelow(inner).Prepend(d) : new[] { d });
 
+        private static string Named(DataObjectItemBase dataObject) => dataObject.Tag + Label(dataObject);
+
+        private static string Label(DataObjectItemBase dataObject) => dataObject?.Label == null ? "" : $" \"{dataObject.Label}\"";
+
         /// <summary>The item is the value, or for a bit enumeration one of the bits set in it.</summary>
         private static bool IsCurrent(DataObjectItemBase parameter, IEnumerationListItem item)
         {
@@ -209,7 +218,7 @@ namespace Example
         private static string DescribeItem(DataObjectContainerBase root, MenuListItem item)
         {
             string Named(string kind, string reference) =>
-                $"{kind} {reference} \"{(root.Resolve(reference) ?? root.Resolve("Parameters." + reference))?.Label}\"";
+                $"{kind} {reference}{Label(root.Resolve(reference) ?? root.Resolve("Parameters." + reference))}";
             return item switch
             {
                 ParameterMenuListItem parameter => Named("parameter", parameter.Reference),
@@ -232,7 +241,7 @@ namespace Example
             string item = string.Join(", ", dataObject.EnumerationItems.Where(i => IsCurrent(dataObject, i)).Select(i => i.Description));
             string range = dataObject.Range is (double minimum, double maximum) ? FormattableString.Invariant($" range {minimum:G7} to {maximum:G7};") : "";
             string rules = string.Join(", ", dataObject.Rules.Select(r => r.Rule.GetType().Name + (r.Skipped ? " (skipped)" : "")));
-            return FormattableString.Invariant($"{dataObject.Tag}{(dataObject.Label == null ? "" : $" \"{dataObject.Label}\"")} = {value}")
+            return FormattableString.Invariant($"{Named(dataObject)} = {value}")
                 + (item.Length == 0 ? "" : $" ({item})") + (dataObject.Unit == null ? "" : $" {dataObject.Unit}")
                 + $";{range} visible={dataObject.IsVisible} applicable={!dataObject.IsNotApplicable} writable={dataObject.IsDeviceWritable}"
                 + (dataObject.RequiredUserLevel == null ? "" : $" user level {dataObject.RequiredUserLevel}")
