@@ -15,13 +15,13 @@ using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase
@@ -46,7 +46,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public DataObjectContainerBase Parent { get; internal set; }
 
         public LocalizedString Label { get; private set; }
-        public LocalizedString Help { get; private set; }
 
         /// <summary>The first user level the decorators give, or null.</summary>
         public long? RequiredUserLevel { get; private set; }
@@ -109,14 +108,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return null;
         }
 
-        /// <summary>Takes over what a decorator gives: texts, default value, range, visibility,
+        /// <summary>Takes over what a decorator gives: label, unit, default value, range, visibility,
         /// write access, user level, CDI address and a menu's first item validity.</summary>
         private void Apply(DataObjectDecoratorAttributeBase decorator)
         {
             switch (decorator)
             {
                 case ConstantLabelAttribute or DynamicLabelAttribute: Label = ((LocalizedTextAttributeBase)decorator).Text; break;
-                case ConstantHelpAttribute help: Help = help.Text; break;
                 case ConstantUnitAttribute or DynamicUnitAttribute: Unit = ((LocalizedTextAttributeBase)decorator).Text; break;
                 case ConstantFloatDefaultAttribute value: SetDefault(value.Value); break;
                 case DynamicFloatDefaultAttribute value: SetDefault(value.Value); break;
