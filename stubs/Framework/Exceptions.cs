@@ -37,12 +37,10 @@ namespace CoDIA.Services.Implementation.ServiceData.Application.Communication
         {
             Type = type;
             ErrorCode = errorCode;
-            Descriptor = descriptor;
         }
 
         public string Type { get; }
         public int ErrorCode { get; }
-        public string Descriptor { get; }
     }
 
     public class CommunicationUnknownException : CommunicationExceptionBase

@@ -38,13 +38,8 @@ namespace CoDIA.Services.Implementation.Clients.Extension.Fdt.Communication.Tran
 {
     public class FdtTransactionRequestParameters : TransactionRequestBase
     {
-        public FdtTransactionRequestParameters(string transactionId, string xmlDocument)
-        {
-            TransactionId = transactionId;
-            XmlDocument = xmlDocument;
-        }
+        public FdtTransactionRequestParameters(string transactionId, string xmlDocument) { XmlDocument = xmlDocument; }
 
-        public string TransactionId { get; }
         public string XmlDocument { get; }
     }
 }

@@ -127,9 +127,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
     public abstract class DynamicPortBase : ComponentPortBase
     {
-        protected DynamicPortBase(bool autoActivate) { AutoActivate = autoActivate; }
-
-        public bool AutoActivate { get; }
+        protected DynamicPortBase(bool autoActivate) { }
 
         public MainPortBase MainPort { get; internal set; }
 
