@@ -7,6 +7,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
@@ -51,9 +52,9 @@ namespace Example
 
         partial void LoadDeviceModel()
         {
-            // part 002's port; its required ExtendedCommunication service joins here once it has a provider
+            // part 002's port requires ExtendedCommunication: the transaction server part 001 hands out
             DeviceModel = ComponentModule.Load(typeof(FDAPort).Assembly);
-            DeviceModel.InitializeServices(new Dictionary<string, IAbstractServer>());
+            DeviceModel.InitializeServices(new Dictionary<string, IAbstractServer> { [ExtendedCommunicationPortBase.ExtendedCommunicationAlias] = Server });
             DeviceModel.Activate();
 
             Type datasetType = typeof(FDAPort).Assembly.GetTypes().Single(t => t.IsDefined(typeof(DatasetAttribute)));
