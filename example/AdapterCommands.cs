@@ -142,10 +142,11 @@ namespace Example
         }
 
         /// <summary>Sends one request to the adapter under a new id; returns what its client got
-        /// for that id, or a null code when nothing came back.</summary>
+        /// for that id, or a null code when nothing came back. The ids count down from -1, apart
+        /// from the sequences' request ids, which the same client answers.</summary>
         private (CoDIAException Code, object Data) AskAdapter(Action<int> request)
         {
-            int requestId = ++lastRequestId;
+            int requestId = --lastRequestId;
             request(requestId);
             var answer = AdapterClient.Answers.LastOrDefault(a => a.RequestId == requestId);
             return (answer.Code, answer.Data);
