@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	#region Class DatasetMasterOnlineMenuContainer
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Name of the parameter holding the local user level. Both UserLevelValidityAttribute
-		/// entries compare against it, so renaming it changes the gating of the monitoring tab and
-		/// of the save plugin together.
-		/// </summary>
 
 		/// <summary>
 		/// Attribute set for the monitoring results tab. Unlike the parameter submenus it uses an

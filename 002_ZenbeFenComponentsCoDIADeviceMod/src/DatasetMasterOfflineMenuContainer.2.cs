@@ -28,10 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Shared by every menu below as the second argument of UserLevelValidityAttribute, so all
-        /// these menus check their required level against this same field.
-        /// </summary>
 
         /// <summary>
         /// Top-level Expert page shown in offline mode. Level 1 is the lowest level used in this

@@ -2,11 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase
 {
-/// <summary>
-/// Shared by every page below as the second argument of UserLevelValidityAttribute, so all pages
-/// gate visibility against this one parameter. It is static readonly and has no initializer in the
-/// lines shown, so whatever value it holds must be set before the first attribute array is built.
-/// </summary>
 
 /// <summary>
 /// Every *_Attrs method in this class returns a new array on each call, with the same ordered set

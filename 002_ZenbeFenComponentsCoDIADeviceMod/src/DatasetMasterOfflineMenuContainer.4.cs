@@ -22,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         : CDIOfflineDeviceModelBase
     {
         /// <summary>
-        /// One user-level value list id shared by every page below that carries a
-        /// UserLevelValidityAttribute. Changing it changes which list all those pages are checked
-        /// against at once.
-        /// </summary>
-        /// <summary>
         /// Builds the decorator set for the pulse/frequency/switch page that holds the settings
         /// common to every PFS mode. Its label key has no numeric suffix, unlike the per-output
         /// pages PulseFrequencySwitchOutput_1 and _2 further down.

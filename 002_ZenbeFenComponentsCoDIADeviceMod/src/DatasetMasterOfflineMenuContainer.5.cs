@@ -15,10 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </remarks>
 	public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// Shared by every UserLevelValidityAttribute in this container as the name of the user
-		/// level parameter each page is checked against.
-		/// </summary>
 
 
 

@@ -22,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this part of the class reads this one field, so
-        /// whatever it holds sets the service-level visibility of all these pages together.
-        /// Changing it moves every page at once, not just one.
-        /// </summary>
 
         /// <summary>
         /// Attribute set for the Display page. Its entry list is dynamic: it is rebuilt through the

@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         
         /// <summary>
-        /// Assigned once when the type initializes and read only by the user-level rule of the
-        /// print plug-in below. The plug-in's visibility depends on whatever this holds when that
-        /// attribute array is built.
-        /// </summary>
-        
-        /// <summary>
         /// Each menu factory returns a new array on every call, so the attribute instances are not
         /// shared between menus. Every factory in this group uses the same four attributes in the
         /// same order. Only the item-list type differs from one factory to the next.

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 	{
-		//GLOBAL STATIC MEMBER
 
 		#region "Valuelist Attributes"
 		/// <summary>

@@ -16,10 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every menu's UserLevelValidityAttribute passes this one field as its second argument, so
-        /// changing or renaming it affects the visibility check of every menu below that has one.
-        /// </summary>
         
         /// <summary>
         /// Attribute set for the "Pulse/frequency/switch output 1" button list. The entries are

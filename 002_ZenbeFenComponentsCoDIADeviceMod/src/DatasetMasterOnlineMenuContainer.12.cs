@@ -17,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
-        /// <summary>
-        /// Every menu's user-level check is built from this one shared field, so changing it
-        /// changes the access rule for all menus in this class at once.
-        /// </summary>
         
         /// <summary>
         /// new bool[3] gives three all-false flags in each array, so no position is marked. The

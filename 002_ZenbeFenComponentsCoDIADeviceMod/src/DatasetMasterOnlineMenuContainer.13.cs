@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>String_Parameters_LocalUserLevel</summary>
 
         /// <summary>
         /// Gets an array of the EDD attributes required to represent the Low flow cut off TopLevelMenu.

@@ -21,6 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This value is shared by every entry in this file. Each UserLevelValidityAttribute
         /// receives it, so changing it affects all of these menus at once.
         /// </summary>
+        private static readonly string _String_Parameters_LocalUserLevel = "";
         #endregion
         /// <summary>
         /// Navigation menu whose visible items are worked out at runtime, not fixed. Each flag

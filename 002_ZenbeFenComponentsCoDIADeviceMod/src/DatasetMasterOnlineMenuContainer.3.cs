@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
         
-        /// <summary>
-        /// Every menu's UserLevelValidityAttribute receives this same string as its second
-        /// argument, so changing it affects the access check of all menus in the container at once.
-        /// </summary>
-        
         private static DataObjectDecoratorAttributeBase[] Online_Totalizers_174169524_574974572_1_Attrs() {
             // Six slots match the six assignments below. A constant item list needs no dependency,
             // so no seventh slot.

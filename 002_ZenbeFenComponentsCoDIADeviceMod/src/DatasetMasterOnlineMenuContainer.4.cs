@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        // this is used in the attribute to configure the user level on Parameters
 
         /// <summary>
         /// Builds the decorator set for one deactivation-wizard step. The three

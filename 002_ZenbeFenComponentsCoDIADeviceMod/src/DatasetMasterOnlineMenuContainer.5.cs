@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class is passed this field as the user-level
-        /// parameter to check against. The integer argument is the minimum level: 1, 2 or 3 in the
-        /// menus shown.
-        /// </summary>
 
         /// <summary>
         /// This is the only menu whose dependency is on "Parameters.MDI_ModuleAvailable_4". Both

@@ -26,11 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         
-        /// <summary>
-        /// This is the user level parameter name that every UserLevelValidityAttribute in this
-        /// class receives together with its required level.
-        /// </summary>
-        
         
         /// <summary>
         /// Builds the attributes of the third totalizer page. Like most pages here, it has a

@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this field as its second argument,
-        /// next to the level that menu requires. Changing how the field is set therefore changes
-        /// the visibility check for every menu at once.
-        /// </summary>
-        
-        /// <summary>
         /// The custody transfer activation and deactivation menus are the only ones here with
         /// window style. Both require the Expert level.
         /// </summary>

@@ -440,10 +440,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         #endregion
 
-        /// <summary>
-        /// Parameter name passed as the second argument to every UserLevelValidityAttribute in this
-        /// file. All user-level checks therefore read the same source, and changing it changes the
-        /// gate on every page at once.
-        /// </summary>
     }
 }

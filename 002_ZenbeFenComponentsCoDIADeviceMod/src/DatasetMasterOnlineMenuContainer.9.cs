@@ -18,10 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every page below passes this same name to UserLevelValidityAttribute, so changing it
-        /// changes which value decides access for all of them at once.
-        /// </summary>
 
         /// <summary>
         /// Output 1 and output 2 differ only in item list type, resource key and label GUID. The

@@ -32,13 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Passed to every UserLevelValidityAttribute below as the parameter the minimum level is
-        /// checked against. The thresholds are 1 for Setup and Output values, 2 for Verification
-        /// report, and 3 for Event logbook and Inventory counter.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
     	#region Device Attribute Declarations
         
     	#region NoConstraintsAttribute

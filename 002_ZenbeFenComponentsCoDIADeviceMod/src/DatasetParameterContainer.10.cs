@@ -21,10 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public EDDFloatDataObject          FLOW_LowFlowLimit_1;
     public EDDEnumerated16DataObject   FLOW_FlowMonitoringSelector_1;
-    /// <summary>
-    /// Every writable parameter in this file lists STD_LockingState_1 as a dependency. Only the two
-    /// read-only measured values (Out7Value and Out8Value) leave it out.
-    /// </summary>
 
     /// <summary>
     /// Reference density starts at 0.99782 and is shown as "6.4f", so the default displays as

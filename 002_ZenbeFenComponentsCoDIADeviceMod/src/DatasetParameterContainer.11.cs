@@ -26,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         
         
-        /// <summary>
-        /// Every writable parameter below lists STD_LockingState_1 as a dependency. This one field
-        /// therefore drives the global dependency of all of them, and is the only bit-enumerated
-        /// field here.
-        /// </summary>
-        
         
         
         

@@ -29,10 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// field name must stay identical to the text used there.
         /// </summary>
         public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        /// <summary>
-        /// Every editable parameter in this class lists this object as a dependency, so a change to
-        /// it reaches all of them.
-        /// </summary>
 
         /// <summary>
         /// Each *_Attrs method returns the full decoration of one parameter; the parameter's name

@@ -30,20 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_1;
 
 	/// <summary>
-	/// Referenced by name from the dependency list of MIDHBTR_InputOutputSlot2Data1MinLimit_1. That
-	/// string must stay in step with this field name.
-	/// </summary>
-
-	/// <summary>
 	/// Referenced by name from the dependency list of MIDHBTR_InputOutputSlot1Data1MaxLimit_1. The
 	/// compiler cannot check that string, so a rename has to update it by hand.
 	/// </summary>
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1;
-
-	/// <summary>
-	/// Named as a trigger in the dependency of FLOW_Out6Scale_1. The string and the field name must
-	/// match exactly.
-	/// </summary>
 
 	/// <summary>
 	/// One of four triggers for the dependency of FLOW_SimulationSelector_1, listed there by name.
@@ -53,17 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// One of four triggers for the dependency of FLOW_SimulationSelector_1, listed there by name.
 	/// </summary>
-
-	/// <summary>
-	/// One of four triggers for the dependency of FLOW_SimulationSelector_1, listed there by name.
-	/// </summary>
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-
-	/// <summary>
-	/// Every writable parameter in this region that has a dependency lists this one as a trigger:
-	/// Out6Scale, ReferenceDensity and SimulationSelector. Renaming it touches all three string
-	/// arrays.
-	/// </summary>
 
 	/// <summary>
 	/// Named as a trigger in the dependency of FLOW_ReferenceDensity_1. The string must match the

@@ -49,11 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
         }
         /// <summary>
-        /// These five type fields are referenced by name, as strings, in the DependencyAttribute
-        /// entries below. Renaming one without updating those strings breaks the link between a
-        /// slot's type and its value or limit.
-        /// </summary>
-        /// <summary>
         /// The two external reference entries name this flags field as their dependency, so it must
         /// keep this exact name.
         /// </summary>

@@ -220,6 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject MIDHBTR_CoatingQuality_1;
 
         /// <summary>Label: SW Option enabled Overview; Info: Overview of the available SW-options; DynIndex: e8d5b3b4-8116-8293-c80c-a30840f2d4e9</summary>
+        /// <remarks>This parameters shows the customer ordered software options.</remarks>
         [DeviceReadableWritable(read: true, write: false),
         CommunicationConfigCDIReadWrite(slot: 141, index: 0, defaultSubIndex: 0),
         ConstantHelpLink(),

@@ -21,19 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Referenced by name from the ExternalDeviceInfo dependency, so this field name must stay
-		/// in step with that string.
-		/// </summary>
-
-		/// <summary>
-		/// Referenced by name from the InputOutputSlot1Data1MinLimit dependency.
-		/// </summary>
-
-		/// <summary>
-		/// Referenced by name from the ConductivityActual dependency, together with
-		/// SU_Conductivity_1.
-		/// </summary>
 
 		/// <summary>
 		/// Referenced by name from the VolumeFlowActual dependency, which derives the dynamic unit.

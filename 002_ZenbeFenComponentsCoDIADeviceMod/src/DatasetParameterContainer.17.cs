@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             #region EDD variable definitions
             /// <summary>
-            /// Each field's name is referenced by string in DependencyAttribute lists below, so
-            /// renaming a field means updating every list that names it; nothing in the code links
-            /// the two.
-            /// </summary>
-            /// <summary>
             /// The electronics and process temperature readings list this in their dependencies and
             /// take their unit from DynamicUnitAttribute, so the displayed unit follows this
             /// selection rather than a fixed unit.

@@ -4,12 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
-        /// The Slot 1 data 2 limit attributes name this field by the string
-        /// "MIDHBTR_InputOutputSlot1Data2Type_2". A rename has to be copied into that string by
-        /// hand.
-        /// </summary>
-        
-        /// <summary>
         /// MIDHBTR_InputOutputSlot3Data1Value_2_Attrs names this field by string as its dependency.
         /// Renaming it needs the same change there.
         /// </summary>
@@ -21,16 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// strings, so renaming this field still compiles and only breaks at run time.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
-        
-        /// <summary>
-        /// MIDHBTR_InputOutputSlot2Data1Value_2_Attrs names this field by string as its dependency.
-        /// Renaming it needs the same change there.
-        /// </summary>
-        
-        /// <summary>
-        /// MIDHBTR_InputOutputSlot1Data1Value_2_Attrs names this field by string as its dependency.
-        /// Renaming it needs the same change there.
-        /// </summary>
         
         /// <summary>
         /// Float limit for slot 1, data 2, read at 0x008d / 0x38. It has no fixed unit: it takes a

@@ -14,30 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// Dependencies name this field as the string "MIDHBTR_ExternVerificationFlags_7", so
-        /// renaming it breaks MIDHBTR_ExternalDeviceInfo_7_GlobalDep without a compile error.
-        /// </summary>
-        /// <summary>
         /// Named by string in the dependency of MIDHBTR_InputOutputSlot1Data1MinLimit_7, so keep
         /// the field name and that string in step.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_7;
-        /// <summary>
-        /// Named by string in the TemperatureActual dependency list, so a rename must also update
-        /// that string.
-        /// </summary>
-        /// <summary>
-        /// Named by string in the TemperatureActual dependency list, together with SU_Temperature_1
-        /// and MID_TemperatureSensorType_1.
-        /// </summary>
-        /// <summary>
-        /// Named by string by the VolumeFlowActual dependency, which supplies that value's dynamic
-        /// unit.
-        /// </summary>
-        /// <summary>
-        /// Two dependencies name this field as a string: ElectronicTemperatureActual and
-        /// TemperatureActual.
-        /// </summary>
 
 		/// <summary>
 		/// This entry has a fixed percent unit, a "6.2f" display and user level validity 1. It has

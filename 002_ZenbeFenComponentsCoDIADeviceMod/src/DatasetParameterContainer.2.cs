@@ -20,16 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Selector value of diagnostic entry 4. Which attribute set describes it depends on the
         /// category, through the dependency types named in the Failure and Maintenance item 4 sets.
+        /// This one 32-bit value is shown through different enum lists depending on the attribute
+        /// set applied. It is read either against DeviceStates_ENUM32 or against
+        /// RemedyInformation_ENUM32. No separate field exists for the remedy text.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        /// <summary>
-        /// Timestamp of diagnostic entry 3. It is listed first in each item 3 dependency, ahead of
-        /// the category and the selector.
-        /// </summary>
-        /// <summary>
-        /// Category of diagnostic entry 3. Item 3 has sets for Failure, Maintenance, Check,
-        /// Out_Of_Specification and NotCategorized.
-        /// </summary>
         /// <summary>
         /// Selector value of diagnostic entry 3. Its name, "SPV_DiagListItem3Union_1", is also the
         /// stem of the help page "SPV_DiagListItem3Union_1_1.html" used by every item 3 set.

@@ -12,31 +12,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Referenced by name in the dependency of the slot 3 minimum limit, so renaming this field
-        /// breaks that dependency string.
-        /// </summary>
 
         /// <summary>
         /// Referenced by name in the dependency of the slot 2 maximum limit, so renaming this field
         /// breaks that dependency string.
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_2;
-
-        /// <summary>
-        /// Named in the conductivity value's dependency list together with SU_Conductivity_1. A
-        /// change to either one re-runs that dependency.
-        /// </summary>
-
-        /// <summary>
-        /// Named in the build-up value's dependency list. The field name must stay in step with
-        /// that string.
-        /// </summary>
-
-        /// <summary>
-        /// Bit-enumerated, so several options can be set at once. The build-up value's dependency
-        /// reads it by this exact name.
-        /// </summary>
 
         /// <summary>
         /// Second source for the conductivity value's dependency. Renaming it breaks that string

@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		/// <summary>
-		/// This field and the one below are referenced by name as strings in the
-		/// DependencyAttribute entries of the limit parameters, so renaming either one breaks those
-		/// dependencies without a compile error.
-		/// </summary>
-		/// <summary>
 		/// Builds the attribute set for the coil current deviation, a float shown in percent with
 		/// the "6.4f" edit format. All parameters in this class share 141 as the first
 		/// communication value, and each uses its own second value. Reusing a second value would

@@ -16,10 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// name as their dependency, and their dynamic unit and default follow it.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_3;
-        /// <summary>
-        /// Type selector for I/O slot 1. The slot 1 value entry lists this field by name as its
-        /// dependency.
-        /// </summary>
 
 
   						/// <summary>

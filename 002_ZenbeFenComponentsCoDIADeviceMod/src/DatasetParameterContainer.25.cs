@@ -22,9 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Slot data type read by the dependency of MIDHBTR_InputOutputSlot3Data1MinLimit_3.
-		/// </summary>
-		/// <summary>
 		/// Each *_Attrs method returns the decorator set for the field of the same name without the
 		/// suffix; the array is built fresh on every call, so callers never share attribute
 		/// instances between objects.
@@ -48,15 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(1)
 			};
 		}
-		/// <summary>
-		/// Conductivity availability flag read by the dependency of MIDHBTR_ConductivityActual_3.
-		/// </summary>
-		/// <summary>
-		/// Electrode availability flag read by the dependency of MIDHBTR_CoatingQuality_3.
-		/// </summary>
-		/// <summary>
-		/// Bit-enumerated option overview, also read by the dependency of MIDHBTR_CoatingQuality_3.
-		/// </summary>
 		/// <summary>
 		/// All records here use CDI read/write address group 141 with a per-field index and the
 		/// same final byte 2; two fields with the same index would map to the same device value.
@@ -131,9 +119,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(1)
 			};
 		}
-		/// <summary>
-		/// Conductivity unit selection read by the dependency of MIDHBTR_ConductivityActual_3.
-		/// </summary>
 		/// <summary>
 		/// Slot data type default 32989 must be a member of InputOutputVerifiedDataType_ENUM16, or
 		/// the enum validation rule fails on the default itself.

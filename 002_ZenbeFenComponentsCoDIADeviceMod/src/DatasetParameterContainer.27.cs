@@ -13,16 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Field names are referenced as plain strings by DependencyAttribute in
-        /// MIDHBTR_InputOutputSlot1Data2MinLimit_3_Attrs. Renaming this field without updating that
-        /// string breaks the dependency, and the compiler will not catch it.
-        /// </summary>
-
-        /// <summary>
-        /// MIDHBTR_InputOutputSlot1Data1MaxLimit_4_Attrs names this field in a DependencyAttribute
-        /// string. The field name and that string must stay identical.
-        /// </summary>
 
         // MIDHBTR_InputOutputSlot3Data1Result_3
         static DataObjectDecoratorAttributeBase[] MIDHBTR_InputOutputSlot3Data1Result_3_Attrs()

@@ -33,25 +33,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Slot type selectors are referenced by name from the dependency attributes of the slot
-        /// value and limit entries. Their current value decides which unit those entries display.
-        /// </summary>
-
-        /// <summary>
-        /// The flags are bit-enumerated over 32 bits, and the external reference result depends on
-        /// them by name. Keep this field name unchanged or update the DependencyAttribute string
-        /// that refers to it.
-        /// </summary>
 
         /// <summary>
         /// Referenced by name from the slot 2 limit dependency, so a rename must be mirrored there.
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_4;
-
-        /// <summary>
-        /// Referenced by name from the slot 1 value dependency, so a rename must be mirrored there.
-        /// </summary>
 
         /// <summary>
         /// Index 113 holds the 30 V supply reading. The device only allows reading, so edits in the

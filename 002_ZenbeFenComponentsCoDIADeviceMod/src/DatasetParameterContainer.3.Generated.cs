@@ -42,13 +42,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// STD_LockingState_1 is the dependency source of the serial number, reset code and
 			/// event class parameters. A rename has to be repeated in each of those
 			/// DependencyAttribute strings.
+			/// Locking state
+			/// This actuel locking state is shown in bit enumeration.
+			///  [0] Operation locked via client
+			///  [1] Reserved
+			///  [2] Reserved
+			///  [3] Operation locked due to warning
+			///  [4] Operation locked due to error
+			///  [5] Reset locked due to protection switch
 			/// </summary>
 			public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 			public EDDU16DataObject STD_AccessCode_1 = null;
-			/// <summary>
-			/// These two fields are the targets of the RefreshParametersAttribute on
-			/// SPV_DiagItem2Timestamp_1 and are matched by name.
-			/// </summary>
 		/// <summary>
 		/// The locking state is a 16-bit bit-enumeration. Its default of 0 and every value must be
 		/// valid under LockingStates_BIT_ENUM16 for EDDBitEnumValidationRule to accept it. Several

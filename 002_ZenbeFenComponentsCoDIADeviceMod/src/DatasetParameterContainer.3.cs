@@ -11,17 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer
         : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Category, timestamp and union value for diagnostic item 4. Every attribute set for item
-        /// 4 names these three fields by string. Renaming a field without updating those lists
-        /// breaks the dependency wiring for that item.
-        /// </summary>
-        
-        /// <summary>
-        /// This one 32-bit value is shown through different enum lists depending on the attribute
-        /// set applied. It is read either against DeviceStates_ENUM32 or against
-        /// RemedyInformation_ENUM32. No separate field exists for the remedy text.
-        /// </summary>
         
         
         /// <summary>

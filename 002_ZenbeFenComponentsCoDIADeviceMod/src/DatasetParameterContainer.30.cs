@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        // MID_ConductivityAvailable_1
-        // MID_EPDElectrodeAvailable_1
-        // STD_SWOptionEnabledOverview_1
-        // SU_VolumeFlow_1
-        // SU_Conductivity_1
 
 
         /// <summary>

@@ -10,29 +10,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The dependency attributes below name this field by its string name,
-        /// "MIDHBTR_InputOutputSlot3Data1Type_4". Renaming the field without changing that string
-        /// breaks the link, and the compiler does not report it.
-        /// </summary>
-        /// <summary>
-        /// The dependency of MIDHBTR_ExternalDeviceInfo_4 names this field as a string. Keep the
-        /// field name and that string identical.
-        /// </summary>
-        /// <summary>
         /// The dependency of MIDHBTR_InputOutputSlot1Data1MinLimit_4 names this field as a string.
         /// A rename must update that string too.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4;
-        /// <summary>
-        /// MIDHBTR_TemperatureActual_4 lists this field by name as one of its three dependencies.
-        /// </summary>
-        /// <summary>
-        /// MIDHBTR_TemperatureActual_4 lists this field by name as one of its three dependencies.
-        /// </summary>
-        /// <summary>
-        /// Both temperature readings depend on this field by its string name. One of them is
-        /// MIDHBTR_ElectronicTemperatureActual_4 and the other is MIDHBTR_TemperatureActual_4.
-        /// </summary>
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MIDHBTR_CoilResistanceResult_4_Attrs()
         {

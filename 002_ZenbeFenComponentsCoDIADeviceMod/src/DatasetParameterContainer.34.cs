@@ -15,17 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Conductivity available 
-        /// </summary>
-
-        /// <summary>
-        /// SU value for flow unit 
-        /// </summary>
-
-        /// <summary>
-        /// SU value for conductivity unit 
-        /// </summary>
 
         /// <summary>
         /// E2 electrode impedance    no description available

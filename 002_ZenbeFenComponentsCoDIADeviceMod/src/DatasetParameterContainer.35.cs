@@ -21,19 +21,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 	/// a field means updating those strings, because the names are matched as text and the compiler
 	/// will not flag a mismatch.
 	/// </summary>
-	/// <summary>
-	/// The external device information entry names this flags object as its dependency. Its
-	/// visibility or value may therefore follow these bit flags.
-	/// </summary>
 	public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5 = null;
-	/// <summary>
-	/// This field and MID_TemperatureMode_1 are inputs to the process temperature dependency. Only
-	/// that entry lists all three temperature objects.
-	/// </summary>
-	/// <summary>
-	/// Both the electronics temperature and the process temperature entries depend on this object.
-	/// Changing its name or type affects both of them.
-	/// </summary>
 
 
     /// <summary>

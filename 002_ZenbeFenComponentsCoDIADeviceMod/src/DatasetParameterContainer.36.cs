@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data2Type_6;
         /// <summary>
-        /// Referenced by name from MIDHBTR_InputOutputSlot2Data1MinLimit_6, whose unit and default
-        /// follow this type.
-        /// </summary>
-        /// <summary>
         /// Referenced by name from MIDHBTR_InputOutputSlot1Data1MaxLimit_6, whose unit and default
         /// follow this type.
         /// </summary>

@@ -287,11 +287,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     }
 
     /// <summary>
-    /// This 32-bit bit-enumerated object is read by the coating quality dependency together with
-    /// the EPD electrode availability.
-    /// </summary>
-
-    /// <summary>
     /// Data descriptor for 'data property MIDHBTR_InputOutputSlot2Data1Type_6'
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] MIDHBTR_InputOutputSlot2Data1Type_6_Attrs()

@@ -4,11 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are matched by name to the strings given to the DependencyAttribute entries
-		/// below. Renaming one without changing those strings breaks the link, and the compiler
-		/// will not catch it.
-		/// </summary>
 
 		/// <summary>
 		/// Generate Attribs for MIDHBTR_ConductivityActual_6

@@ -16,10 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These five fields are named by string in the DependencyAttribute lists below, so
-		/// renaming one means changing those strings too. The compiler will not catch a mismatch.
-		/// </summary>
 
 		/// <summary>
 		/// The unit here is dynamic, not constant. It is resolved through the dependency on

@@ -26,21 +26,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 
-        /// <summary>
-        /// Type selector for slot 1 data 2; the unit and value of
-        /// MIDHBTR_InputOutputSlot1Data2MaxLimit_7 depend on it through its DependencyAttribute, so
-        /// renaming this field requires updating the dependency string there.
-        /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_7;
         /// <summary>
         /// Bit-enumerated flags that drive the dependencies of both external reference entries;
         /// those entries name this field by string, so the name must stay in step with them.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
-        /// <summary>
-        /// Type selector for slot 1 data 1; MIDHBTR_InputOutputSlot1Data1Value_7 lists this name as
-        /// its dependency source.
-        /// </summary>
 
 #line 259 ".\\DeviceModel\\DatasetParameter.csdata"
 		

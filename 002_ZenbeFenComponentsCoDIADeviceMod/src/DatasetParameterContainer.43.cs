@@ -20,26 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// 2 limit would stop following the data type.
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7;
-        /// <summary>
-        /// Named by string in the dependency of the slot 3 minimum limit. Keep the field name and
-        /// that string identical.
-        /// </summary>
-        /// <summary>
-        /// The conductivity verification value uses this field by name, together with
-        /// SU_Conductivity_1, to work out its unit, default and visibility.
-        /// </summary>
-        /// <summary>
-        /// One of the two inputs that the build-up measured value depends on. It is referenced by
-        /// string name.
-        /// </summary>
-        /// <summary>
-        /// This is a 32-bit bit enumeration, not a 16-bit list like its neighbours. The build-up
-        /// dependency reads it by name alongside MID_EPDElectrodeAvailable_1.
-        /// </summary>
-        /// <summary>
-        /// The conductivity verification value takes its dynamic unit from this field, which it
-        /// references by name.
-        /// </summary>
 
         /// <summary>
         /// The unit and default of this limit are dynamic.

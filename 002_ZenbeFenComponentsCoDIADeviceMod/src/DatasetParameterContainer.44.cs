@@ -33,16 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// MIDHBTR_InputOutputSlot1Data2MinLimit_7_Attrs refers to this field by name as a string.
-		/// Keep the two names identical when renaming.
-		/// </summary>
-		/// <summary>
-		/// The string "MIDHBTR_InputOutputSlot3Data1Type_7" in the DependencyAttribute of
-		/// MIDHBTR_InputOutputSlot3Data1MaxLimit_7_Attrs names this field by text. Renaming the
-		/// field without changing that string silently cuts the dependency, and the limit's unit
-		/// and default stop following it.
-		/// </summary>
 		#region Attribute creation functions
 		/// <summary>
 		/// Each parameter in this file reads from its own second CDI index, here 83. Reusing an

@@ -38,9 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_8;
 		/// <summary>
-		/// Data type definition for inputs or outputs. - resides on slot 1 data1
-		/// </summary>
-		/// <summary>
 		/// Builds the decorators for the shot control circuit value. The device may read it and the
 		/// tool may never write it back. Unlike most result values here it carries no
 		/// NotPersistentAttribute, so it takes part in persistence.

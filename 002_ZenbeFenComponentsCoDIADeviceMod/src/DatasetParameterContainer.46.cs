@@ -29,20 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
 
         /// <summary>
-        ///     InputOutputSlot2Data1Type
-        /// </summary>
-        /// <remarks>
-        ///     Name:    MIDHBTR_InputOutputSlot2Data1Type_8
-        /// </remarks>
-
-        /// <summary>
-        ///     InputOutputSlot1Data1Type
-        /// </summary>
-        /// <remarks>
-        ///     Name:    MIDHBTR_InputOutputSlot1Data1Type_8
-        /// </remarks>
-
-        /// <summary>
         /// Attribute set for the external reference actual value. It shares its source with
         /// MIDHBTR_ExternalReferenceResult_8: both are hidden by NotVisibleAttribute and both
         /// depend on MIDHBTR_ExternVerificationFlags_8. Keep the two in step when the flags field

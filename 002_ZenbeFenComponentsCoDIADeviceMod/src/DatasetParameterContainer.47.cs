@@ -15,32 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The values of this field select the enumeration the device reports for slot 3, and the
-        /// unit of MIDHBTR_InputOutputSlot3Data1MaxLimit_8 is derived from it through its
-        /// dependency; changing its meaning changes how that limit is shown.
-        /// </summary>
-        /// <summary>
-        /// MIDHBTR_ExternalDeviceInfo_8 names this flag set as its dependency source, so the
-        /// external device text is recomputed whenever these bits change.
-        /// </summary>
-        /// <summary>
         /// The dependency of MIDHBTR_InputOutputSlot1Data1MinLimit_8 names this field, so its unit
         /// follows the data type selected for slot 1.
         /// </summary>
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_8;
-        /// <summary>
-        /// Listed together with MID_TemperatureMode_1 and SU_Temperature_1 as inputs of the process
-        /// temperature dependency; all three are read by name, so renaming any of them breaks that
-        /// link.
-        /// </summary>
-        /// <summary>
-        /// The volume flow verification value takes its unit from this field through
-        /// MIDHBTR_VolumeFlowActual_8_GlobalDep.
-        /// </summary>
-        /// <summary>
-        /// Shared unit source for both the electronics temperature and the process temperature
-        /// verification values.
-        /// </summary>
 
         /// <summary>
         /// Internal voltages result, read-only from the device (readable true, writable false) at

@@ -13,15 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_VerificationStatus_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_PerformVerification_1;
-        /// <summary>
-        /// This and the next field share one type but are listed separately. HBT_SetValueOut_1
-        /// depends on the Active overview, while HBT_CoatingQuality_1 depends on the Enabled
-        /// overview, so the two must not be swapped.
-        /// </summary>
-        /// <summary>
-        /// Every editable limit parameter below lists this field as its only dependency, so
-        /// changing its type or name touches nine attribute sets at once.
-        /// </summary>
 
         /// <summary>
         /// Builds the attributes of the build-up index value. The parameter is not persistent and

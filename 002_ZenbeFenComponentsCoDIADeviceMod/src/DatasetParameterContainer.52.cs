@@ -29,6 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// The names of these fields are also used as plain strings in the DependencyAttribute
             /// and RefreshParametersAttribute entries below. Renaming a field means updating those
             /// strings too, because the compiler does not check them.
+            /// LocalUserLevel contains the user level of the current device session.
             /// </summary>
             public EDDI32DataObject LocalUserLevel;
             public EDDFloatDataObject IC_Value_1;

@@ -24,10 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
         
-        // Variable definition   LocalUserLevel
-        
-        // Variable definition   FLOW_MeasVarMonitoringSelector_1
-        
         // Variable definition   MID_EPDAdjustControl_1
 		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
         
@@ -37,20 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         // Variable definition   MID_EPDEmptyAdjustValue_1
 		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
         
-        // Variable definition   MID_ConductivityEnable_1
-        
-        // Variable definition   MID_ECCOffOn_1
-        
         // Variable definition   MID_EPDAdjustState_1
 		public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        
-        // Variable definition   MID_CoatingMode_1
-        
-        // Variable definition   STD_SWOptionActiveOverview_1
-        
-        // Variable definition   STD_SWOptionEnabledOverview_1
-        
-        // Variable definition   STD_LockingState_1
         
         // Variable definition   MID_ECCRepetitionTime_1_Attrs()
 		private static DataObjectDecoratorAttributeBase[] MID_ECCRepetitionTime_1_Attrs() {

@@ -20,22 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
       
       
-      /// <summary>
-      /// Fields below are referenced by name in dependency string arrays of the attribute builders,
-      /// so a rename must also update those strings.
-      /// </summary>
       
-      
-      
-      /// <summary>
-      /// Software option bits; coating parameters depend on this, so option changes reevaluate
-      /// them.
-      /// </summary>
-      
-      /// <summary>
-      /// Locking state is a dependency of most writable parameters here; changing it triggers
-      /// reevaluation of their dependency classes.
-      /// </summary>
       
       
 

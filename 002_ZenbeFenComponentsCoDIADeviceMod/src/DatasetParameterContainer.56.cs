@@ -23,10 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    //Container and attribute definitions for dataset Parameter 
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
-      /// <summary>
-      /// The enumerations declared as fields in this class are named in dependency lists by their
-      /// exact field names; keep the names in step when renaming.
-      /// </summary>
 
       private static DataObjectDecoratorAttributeBase[] MID_CurrentPipeGNDPotential_1_Attrs()
       {
@@ -203,11 +199,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new UserLevelAttribute(1, 4)
          };
       }
-
-      /// <summary>
-      /// The software option overview is a 32-bit bit enumeration and the locking state a 16-bit
-      /// one; dependencies read single bits from them.
-      /// </summary>
 
       private static DataObjectDecoratorAttributeBase[] MID_CoatingDamping_1_Attrs()
       {

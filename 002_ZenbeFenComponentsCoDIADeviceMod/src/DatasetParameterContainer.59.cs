@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// Fields are listed only for the parameters that other entries name in their dependency or
-        /// refresh lists. The string names in those lists must match these field names exactly.
-        /// </summary>
-        /// <summary>
         /// Kept in this list as a refresh target of MB_ByteOrder_1.
         /// </summary>
         public EDDEnumerated16DataObject MB_FloatByteOrder_1;
@@ -46,10 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// its access level must stay at Operator.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_1;
-        /// <summary>
-        /// Bit-enumerated locking state. Most writable bus settings depend on it, so a change to it
-        /// re-evaluates all of them.
-        /// </summary>
 
         /// <summary>
         /// Creates the attributes for MB_FieldbusWriteLock_1

@@ -297,8 +297,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateSimulationValue_2;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateSimulationMode_2;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
-        /// <summary>
-        /// The lock state is a bit-enumerated object, so several lock bits can be set at once.
-        /// </summary>
     }
 }

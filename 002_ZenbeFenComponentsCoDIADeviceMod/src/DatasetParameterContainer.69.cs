@@ -18,10 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Backing value named by STD_SWOptionActiveOverview_1 and STD_SWOptionEnabledOverview_1 in
-		/// their DependencyAttribute, so renaming this field means updating those name strings too.
-		/// </summary>
-		/// <summary>
 		/// Enter new access code (retype)
 		/// Enter the new access code a second time to confirm
 		/// 
@@ -46,27 +42,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
-		/// SW option enabled overview
-		/// This parameters shows the customer ordered software options.
-		/// 
-		/// </summary>
-		/// <summary>
 		/// Define access code
 		/// Enter a code (max. 16-digit) to restrict write-access to parameters. Define an access code if you wish to restrict write-access to parameters and protect the configuration of the device against unintentional changes ( If no access code has been defined, parameter settings can always be changed ) .
 		/// 
 		/// </summary>
 		public EDDStringASCIIDataObject STD_ChangeLoginPasswordFirst_1;
-		/// <summary>
-		/// Locking state
-		/// This actuel locking state is shown in bit enumeration.
-		///  [0] Operation locked via client
-		///  [1] Reserved
-		///  [2] Reserved
-		///  [3] Operation locked due to warning
-		///  [4] Operation locked due to error
-		///  [5] Reset locked due to protection switch
-		/// 
-		/// </summary>
 		
 		/// <summary>
 		/// Extended order code 3

@@ -30,10 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject		DISP_MainMeasDesignation_1;
 		public EDDFloatDataObject		MID_ZeroPoint_1;
 		public EDDFloatDataObject		MID_CalibrationFactor_1;
-		/// <summary>
-		/// Almost every dependency below lists STD_LockingState_1, so a change in locking state
-		/// re-evaluates those parameters.
-		/// </summary>
 		public EDDFloatDataObject		TIC_Value_2;
 		public EDDFloatDataObject		TIC_Value_3;
 

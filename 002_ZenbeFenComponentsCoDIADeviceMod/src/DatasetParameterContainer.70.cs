@@ -22,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local;
         public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local_MI;
         /// <summary>
-        /// Every severity, alarm delay, event class and simulation entry below names this field as
-        /// a string in its DependencyAttribute. The field name and those strings must stay
-        /// identical.
-        /// </summary>
-        /// <summary>
         /// The timestamp fields are listed by name in the refresh list of
         /// SPV_DiagnoseListeItemsNeedUpdate_1_Attrs. SPV_DiagItem3Timestamp_1 also drives its own
         /// refresh of SPV_DiagItem3EventCategory_1 and SPV_DiagListItem3Union_1, which are declared

@@ -72,11 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		#endregion
 
-		/// <summary>
-		/// Computed once and passed to every DatasetAffinityAttribute, so all parameters tagged
-		/// with it use the same dataset ID string. If one site spelled the ID differently, that
-		/// parameter would land in a different dataset.
-		/// </summary>
 		#region Attribute generator methods
 
 		/// <summary>

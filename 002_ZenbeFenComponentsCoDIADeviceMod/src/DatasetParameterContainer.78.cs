@@ -19,13 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// <br>Device Parameter LocalUserLevel</br>
-        /// </summary>
-
-        /// <summary>
-        /// <br>Device Parameter STD_LockingState_1</br>
-        /// </summary>
 
         /// <summary>
         /// <br>Device Parameter HB_Status_1</br>
@@ -51,18 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <br>Device Parameter WLAN_SSIDLabel_1</br>
         /// </summary>
         public EDDStringASCIIDataObject WLAN_SSIDLabel_1;
-
-        /// <summary>
-        /// <br>Device Parameter WLAN_SecurityMode_1</br>
-        /// </summary>
-
-        /// <summary>
-        /// <br>Device Parameter WLAN_IsConnectedToAP_1</br>
-        /// </summary>
-
-        /// <summary>
-        /// <br>Device Parameter WLAN_EnableWLAN_1</br>
-        /// </summary>
 
         /// <summary>
         /// Array of data object attributes 

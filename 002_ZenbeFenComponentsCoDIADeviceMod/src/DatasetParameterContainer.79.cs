@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
         /// <summary>
         /// These fields are typed data objects that dependency classes can read directly.
-        /// STD_LockingState_1 and WLAN_AvailableSecurityFiles_1 are bit enumerations; the others
+        /// WLAN_AvailableSecurityFiles_1 is a bit enumeration; the others
         /// are plain 16-bit enumerations.
         /// </summary>
         public EDDEnumerated16DataObject WLAN_SecurityMode_1;

@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The Type fields are named as strings in the DependencyAttribute entries below. Renaming
-        /// a field means updating every string that names it, because the compiler does not check
-        /// those strings.
-        /// </summary>
 
 
 

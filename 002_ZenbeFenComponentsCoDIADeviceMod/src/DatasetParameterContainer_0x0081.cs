@@ -14,10 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// This field is named as a string in the dependency on line 23 and must keep exactly this
-		/// name.
-		/// </summary>
-		/// <summary>
 		/// The unit and default of this limit are dynamic and come from
 		/// MIDHBTR_InputOutputSlot3Data1MinLimit_8_GlobalDep. That dependency is tied to
 		/// MIDHBTR_InputOutputSlot3Data1Type_8 by the string name, so renaming that field breaks
@@ -31,11 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// UserLevelValidityAttribute.
 			return new DataObjectDecoratorAttributeBase[]{new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),new CommunicationConfigCDIReadWriteAttribute(0x8D, 0x40, 0x07),new ConstantHelpLinkAttribute(""),new DynamicFloatDefaultAttribute(0),new ConstantEDDEditDisplayFormatAttribute("6.4f"),new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f) /*range*/,new DynamicUnitAttribute("DeviceModelResources","_unit","f13120c3-f2f4-a881-92db-0fed595894a8","unit","UNIT"),new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot3Data1MinLimit_8_GlobalDep), "MIDHBTR_InputOutputSlot3Data1Type_8"),new ConstantLabelAttribute("DeviceModelResources","IOModuleXTestY_3_1","3a686e30-4b29-fe47-3700-3d2e0c331204","I/O module 3 test 1","no description available"),new UserLevelValidityAttribute(1)};
 		}
-		/// <summary>
-		/// This field and the three below are named as strings in the dependencies of the
-		/// coating-quality and conductivity parameters. Renaming any of them silently detaches
-		/// those dependencies.
-		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_CurrentDifferencePotential_8_Attrs()
 		{
 			// In every parameter here, the first and third bytes of the CDI address are shared and

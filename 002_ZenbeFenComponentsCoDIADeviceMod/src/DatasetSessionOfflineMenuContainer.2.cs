@@ -9,12 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase {
-        /// <summary>
-        /// Every menu in this part passes this one field to UserLevelValidityAttribute, so all of
-        /// them check their required level against the same parameter. It is static readonly and
-        /// gets no value in this part of the partial class. Anything that assigns it has to run
-        /// before these attribute builders are first called.
-        /// </summary>
 
 
         /// <summary>

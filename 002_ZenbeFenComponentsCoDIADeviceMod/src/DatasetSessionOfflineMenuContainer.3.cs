@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase 
   {
-    /// <summary>
-    /// Passed as the second argument to every UserLevelValidityAttribute below, so each page's
-    /// level check uses this one value. The class body shown here never assigns it, so any value it
-    /// has must be set elsewhere in this partial class.
-    /// </summary>
 
     #region Menu_1_Offline attribute definitions
 

@@ -35,10 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer
         : CDIOfflineSessionBase {
-        /// <summary>
-        /// Key passed as the second argument of every UserLevelValidityAttribute in this class, so
-        /// renaming it changes the user-level source for all of these menus at once.
-        /// </summary>
 
         //functions for attributes
         private static DataObjectDecoratorAttributeBase[] Offline_CommonPFSPageExpert_943215686_1273095547_2_Attrs()

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
 	{
-		/// <summary>
-		/// Every page below passes this field to UserLevelValidityAttribute together with the level
-		/// 1, so all pages here are checked against the same local user level source.
-		/// </summary>
 
         /// <summary>
         /// Each method returns a fresh array of decorator attributes for one offline menu page.

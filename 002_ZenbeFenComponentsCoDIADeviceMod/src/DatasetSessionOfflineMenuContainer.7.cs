@@ -4,12 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
     {
         /// <summary>
-        /// Shared by every UserLevelValidityAttribute below as its second argument. The first
-        /// argument sets each menu's own level: 1 for most pages, 2 for both heartbeat base
-        /// settings menus, and 3 for the coating test points page. Renaming or re-typing this field
-        /// affects every page at once.
-        /// </summary>
-        /// <summary>
         /// Offline pages in this class share one attribute order: menu constraint, style, access,
         /// static item list, label, then user level. This page is a read-only Wizard at user level
         /// 1. Its label passes the resource set, the resource key, an identifier, a fallback text

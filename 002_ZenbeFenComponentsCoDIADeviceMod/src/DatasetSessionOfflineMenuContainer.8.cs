@@ -383,11 +383,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     #region Parameter validities from CDI ConfigurationEditor Generator
 
-    /// <summary>
-    /// Key of the parameter that the user-level check on the print plugin is evaluated against;
-    /// kept in one field so every validity attribute refers to the same name.
-    /// </summary>
-
     #endregion // Parameter validities
 
 

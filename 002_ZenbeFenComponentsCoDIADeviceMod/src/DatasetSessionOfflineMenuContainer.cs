@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region STATIC FIELDS
 
-        /// <summary>
-        /// User-level reference handed to every UserLevelValidityAttribute below. Each submenu is
-        /// gated on level 1 against this same value, so changing it here changes who can see every
-        /// gated entry at once.
-        /// </summary>
-
         #endregion
 
 

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
         /// <summary>
-        /// Read by every UserLevelValidityAttribute below as the source of the current user level;
-        /// it is never assigned in this file, so whatever value it holds when the attribute arrays
-        /// are built is what each page is checked against.
-        /// </summary>
-        /// <summary>
         /// Output 1 and output 2 differ only in their types, resource key, label text and GUID.
         /// Their entry list is dynamic and is recomputed through the global dependency whenever
         /// Parameters.PulseFrequencyState_ActInstance changes. The two one-element bool arrays pair

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
-        /// <summary>
-        /// This single static field is passed as the second argument to every
-        /// UserLevelValidityAttribute in this class. Whatever it holds is shared by all menu pages
-        /// defined here, so changing it affects every page at once.
-        /// </summary>
 
         /// <summary>
         /// Heartbeat base settings page. Unlike most pages here, it is gated at user level 2, as

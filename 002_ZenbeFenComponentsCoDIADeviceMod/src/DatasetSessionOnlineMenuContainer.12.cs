@@ -60,9 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// configuration for: Device
 		/// </summary>
-		/// <summary>
-		/// configuration for: Device
-		/// </summary>
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Output_1698246420_1378864913_1_Attrs()
 		{
 			// This entry has a dynamic item list, so it carries a DependencyAttribute whose string

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	
 	public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase {
 		/// <summary>
-		/// Every menu's user-level check is given this field as its second argument. As a static
-		/// readonly field it can only be set by a static initializer or static constructor of this
-		/// class, so every menu in the container shares that one value.
-		/// </summary>
-		/// <summary>
 		/// Menu 'Low flow cut off'
 		/// </summary>
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_LowFlowCutoff_1863413268_24353219_1_Attrs() {

@@ -12,10 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase
     {
         /// <summary>
-        /// Every page below passes this same field to its UserLevelValidityAttribute, so changing
-        /// it changes the level check for all of them at once.
-        /// </summary>
-        /// <summary>
         /// Process parameters is a plain menu whose entries are chosen at runtime. It has the
         /// largest dynamic list here: five flags per array and four parameters in its dependency.
         /// </summary>

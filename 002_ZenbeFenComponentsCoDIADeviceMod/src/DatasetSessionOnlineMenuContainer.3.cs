@@ -12,11 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
 	{
-		/// <summary>
-		/// Passed as the second argument to every UserLevelValidityAttribute in this file, next to
-		/// each page's minimum level, so every page's visibility is checked against the same
-		/// parameter.
-		/// </summary>
 
 		/// <summary>
 		/// Each *_Attrs method returns a new array on every call, in the same order: constraint,

@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
 	{
-        /// <summary>
-        /// Passed unchanged as the second argument of every UserLevelValidityAttribute in this
-        /// class, so each menu's required user level is checked against the same source. It is
-        /// static readonly and is never assigned in the code shown here.
-        /// </summary>
         #region 'Display' with contents of type 'Container'
 		/// <summary>
 		/// Display menu with two optional items. It is the only menu here whose visible items

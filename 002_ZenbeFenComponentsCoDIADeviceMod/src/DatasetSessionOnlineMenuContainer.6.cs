@@ -59,6 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// numeric level, which is 1 or 2 in this file. Renaming this string changes which value
         /// all of these pages are gated on.
         /// </summary>
+        private static readonly string _String_Parameters_LocalUserLevel = @"localUserLevel";
 
 #endregion
 

@@ -21,11 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class  DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase 
     {
-        /// <summary>
-        /// Every page below passes this same field as the second argument of its
-        /// UserLevelValidityAttribute, paired with that page's own level. Give a new page the same
-        /// field so its level is judged against the same source as the others.
-        /// </summary>
         
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share one

@@ -46,11 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
 	{
 		/// <summary>
-		/// Every page below except the extended order code record passes this field as the second
-		/// argument of its UserLevelValidityAttribute, so all of them are checked against the same
-		/// user level parameter.
-		/// </summary>
-		/// <summary>
 		/// Each Attrs method builds a new array on every call, so callers never share one instance.
 		/// The entries are the menu constraint, the layout style, read-only access, the item list
 		/// type, the translated label and the minimum user level.

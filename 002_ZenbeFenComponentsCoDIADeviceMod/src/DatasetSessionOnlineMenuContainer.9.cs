@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase
 	{
 		        /// <summary>
-		        /// Every menu entry below passes this one shared field as the second argument of
-		        /// its UserLevelValidityAttribute. The shown code never assigns it, so every entry
-		        /// reads the same value, whatever it holds at that point.
-		        /// </summary>
-		        /// <summary>
 		        /// Builds the attributes for the first pulse/frequency/switch output container. It
 		        /// differs from the _2 variant only in its item list type, resource key and GUID;
 		        /// the two GUIDs differ in one digit.

@@ -23,11 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		CDIOnlineSessionBase
 	{
 
-        /// <summary>
-        /// userlevel
-        /// </summary>
-        static private readonly string _String_Parameters_LocalUserLevel;
-
 		#region Lokale Attribute-Methoden
        
         /// <summary>

@@ -57,14 +57,6 @@ public class OfflineDeviceModelDatasetSession : global::ZenbeFen.Components.CoDI
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		#region Parameters Container-> Declaration
 
-		/// <summary>
-		///Contains user level of the current device session.
-		/// </summary>
-
-		/// <summary>
-		///Determines whether an upload or download is performed to synchronize dataset parameters.
-		/// </summary>
-
 		#endregion
 
 

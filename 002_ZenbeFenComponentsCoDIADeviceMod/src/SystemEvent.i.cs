@@ -26,6 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(36)
 			};
 		}
+		/// <summary>
+		///Determines whether an upload or download is performed to synchronize dataset parameters.
+		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		/// <summary>
 		/// The dependency list mixes plain sibling names, such as STD_UserLevel_1 and
@@ -320,10 +323,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
 			};
 		}
-		/// <summary>
-		/// STD_UserLevel_1, STD_LockingState_1 and STD_AccessCode_1 are referenced by name from
-		/// dependency lists in this class. Renaming any of them breaks those string links.
-		/// </summary>
 		/// <summary>
 		/// The regex allows 0 to 48 characters, matching EDDStringSizeAttribute(48), so an empty
 		/// domain name is accepted. The default "0" is a one-character string, not an empty value.

@@ -33,48 +33,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Generated Data Objects
 
         /// <summary>
-        /// The name string "FLOW_DensityForcing_1" in the fixed-density dependency must match this
-        /// field name exactly, so renaming the field means changing that string too.
-        /// </summary>
-
-        /// <summary>
         /// Referenced by name from the EPD adjust-state dependency. Keep the field name and that
         /// string the same.
         /// </summary>
         public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        /// <summary>
-        /// Referenced by name from the build-up type E2 dependency, together with the coating mode
-        /// and the enabled-options overview.
-        /// </summary>
-
-        /// <summary>
-        /// The ECC polarity and ECC duration dependencies both list this field. A rename has to be
-        /// made in both places.
-        /// </summary>
-
-        /// <summary>
-        /// Referenced by name from the build-up type E2 dependency.
-        /// </summary>
-
-        /// <summary>
-        /// The active-options overview drives both ECC dependencies. The enabled-options overview
-        /// below is a separate field, used only by build-up type E2.
-        /// </summary>
-
-
-        /// <summary>
-        /// The locking state appears in every user-editable dependency in this part: ECC polarity,
-        /// ECC duration, fixed density, density mode, zero point and measuring period.
-        /// </summary>
-
-        /// <summary>
-        /// Referenced by name from the raw volume flow dependency, which uses a dynamic unit.
-        /// </summary>
-
-        /// <summary>
-        /// Referenced by name from the fixed-density dependency, which uses a dynamic unit.
-        /// </summary>
 
         #endregion
 

@@ -27,10 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU8DataObject MDI_ModuleAvailable_5;
-        /// <summary>
-        /// Only the string entries (name, hardware revision, serial number) list this as a
-        /// dependency input. The numeric revisions and the build number do not.
-        /// </summary>
         
         /// <summary>
         /// Serial number for slot 3. The third CDI argument is 2 here, and in every entry of this
