@@ -439,9 +439,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)(5)),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0)),
 		new DynamicEDDMenuValueListAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList), new bool[3], new bool[3]),
-#if MISSING_RULES
-		new DependencyAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList_GlobalDep), new string[] { "Parameters"+"."+"CurrentOutput_ActInstance", "Parameters"+"."+"PulseFrequencyState_ActInstance" }),
-#endif
+		new DependencyAttribute(typeof(Online_OutputValuesExpert_1723231612_1846806775_1_MenuItemsList_GlobalDep), new string[] { "Parameters"+"."+"CurrentOutput_ActInstance", "Parameters"+"."+"PulseFrequencyState_ActInstance" }),
 				new ConstantLabelAttribute("DeviceModelResources","OutputValue","a9cbe2d7-e4f5-cbe4-cc96-cb9c99ae3e36","Output values","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};

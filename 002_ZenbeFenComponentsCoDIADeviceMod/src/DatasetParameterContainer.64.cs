@@ -238,9 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "04f6bec9-d3ed-5d67-2656-79734f73697a", "Hz", "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-#if MISSING_RULES
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_FrequencyMaxFrequency_2_GlobalDep), new string[] {"$.Parameters.PulseFrequencyState_ActInstance","PFS_FrequencyInputSelector_2","PFS_OperatingMode_2","STD_LockingState_1"}),
-#endif
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(PFS_FrequencyMinFrequency_2_GlobalDep), new string[] {"$.Parameters.PulseFrequencyState_ActInstance","PFS_FrequencyInputSelector_2","PFS_OperatingMode_2","STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumValueFrequencyRange", "4f675504-395b-0144-341b-412a29203fee", "Maximum frequency value", @"Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "MaximumFrequencyValue_TT", "69652236-2639-3e46-f82b-3b0ec1d8daef", "Enter maximum frequency", @"Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),

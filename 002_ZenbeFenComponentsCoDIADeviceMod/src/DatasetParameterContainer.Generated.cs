@@ -267,8 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 						new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 						new DynamicUnitAttribute("DeviceModelResources", "_unit", "56914f66-8794-6563-f82c-513828ebe913", "unit", "UNIT"),
-#if MISSING_RULES
-						new DependencyAttribute(typeof(CO_Input04mA_1_GlobalDep), new string[] {
+						new DependencyAttribute(typeof(CO_Input20mA_1_GlobalDep), new string[] {
 										"$.Parameters.CurrentOutput_ActInstance",
 										"SU_Conductivity_1",
 										"SU_CorrVolumeFlow_1",
@@ -279,7 +278,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 										"SU_Temperature_1",
 										"SU_VolumeFlow_1",
 										"CO_ZoomMode_1"}),
-#endif
 						new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 						new ConstantLabelAttribute("DeviceModelResources", "LowerRangeValueOutputX", "f0c7a8cc-b2f3-83aa-b0c4-f7dcc3b46789", "Lower range value output", "Input value that yields either 0mA (4-wire only) or 4mA output current"),
 						new ConstantHelpAttribute("DeviceModelResources", "LowerRangeValueOutput_TT", "aabceca7-ddbf-a6b0-b6d4-fad2b3c1cd81", "Enter lower range value for the measured value range", "Input value that yields either 0mA (4-wire only) or 4mA output current"),

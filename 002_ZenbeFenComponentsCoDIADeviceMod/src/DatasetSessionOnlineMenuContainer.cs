@@ -554,9 +554,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 , new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW)
                 , new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE)
                 , new DynamicEDDMenuValueListAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList), new bool[]{false,false,false}, new bool[]{false,false,false})
-#if MISSING_RULES
-                , new DependencyAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList_GlobalDep), new string[]{"Parameters.CurrentOutput_ActInstance","Parameters.PulseFrequencyState_ActInstance"})
-#endif
+                , new DependencyAttribute(typeof(Online_OutputValuesExpert_1723231612_1846806775_1_MenuItemsList_GlobalDep), new string[]{"Parameters.CurrentOutput_ActInstance","Parameters.PulseFrequencyState_ActInstance"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","OutputValue",@"a9cbe2d7-e4f5-cbe4-cc96-cb9c99ae3e36",@"Output values",@"no description available")
                 , new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)
             };
