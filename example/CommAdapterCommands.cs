@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.AbstractService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Embedded.Host;
 using PelnoLor.CommAdapter.Base.Ports;
 using PelnoLor.CommAdapter.CDI.Ports;
@@ -20,6 +22,8 @@ namespace Example
     {
         private readonly TransferClient transferClient = new();
         private int lastTransferRequestId;
+        /// <summary>Set while a `function` command runs its transfer command.</summary>
+        private bool throughFunctionPort;
 
         /// <summary>Part 003's ports.</summary>
         public ComponentModule CommAdapter { get; private set; }
@@ -27,6 +31,8 @@ namespace Example
         public BinaryTransferRegisters Transfers { get; private set; }
         /// <summary>The binary-transfer service part 003 hands out.</summary>
         public ICaBinaryTransactionServer TransferServer { get; private set; }
+        /// <summary>The function-execution service part 003 hands out: it runs a transfer as a device function.</summary>
+        public IFunctionExecutionServer FunctionServer { get; private set; }
 
         partial void LoadCommAdapter()
         {
@@ -44,6 +50,7 @@ namespace Example
             CommAdapter.InitializeServices(new Dictionary<string, IAbstractServer> { [CaJobPortBase.TransactionServerAlias] = Server });
             CommAdapter.Activate();
             TransferServer = CommAdapter.GetService<ICaBinaryTransactionServer>(transferClient);
+            FunctionServer = CommAdapter.GetService<IFunctionExecutionServer>(transferClient);
         }
 
         partial void StopCommAdapter()
@@ -52,8 +59,9 @@ namespace Example
             CommAdapter.Dispose();
         }
 
-        /// <summary>Runs one transfer through the comm adapter port on the open connection.</summary>
-        public CaBinaryTransferResponse RunTransfer(CaBinaryTransferKind transfer, CaBinaryTransferPropertySet propertySet)
+        /// <summary>Runs one transfer through the comm adapter port, or as the function of the transfer's
+        /// name through the function-execution port, on the open connection.</summary>
+        public CaBinaryTransferResponse RunTransfer(CaBinaryTransferKind transfer, CaBinaryTransferPropertySet propertySet, bool throughFunctionPort = false)
         {
             bool curves = transfer == CaBinaryTransferKind.ReadHistoRom;
             var arguments = new Hashtable
@@ -85,13 +93,15 @@ namespace Example
             IDictionary parameters = curves
                 ? new Hashtable { ["paramMaxTrendEntries"] = 24, ["paramSwOptionHistoRomExtended"] = true, ["paramUserRole"] = "Operator" }
                 : new Hashtable { ["paramSPVFilterOptions"] = 0 };
-            TransferServer.ExecuteBinaryTransferRequest(++lastTransferRequestId, transfer, new CaBinaryTransferRequest
+            var request = new CaBinaryTransferRequest
             {
                 ConnHandle = Handle,
                 LockReference = "example",
                 RequestData = new CaBinaryTransferRequestData { Arguments = arguments, Parameters = parameters },
                 PropertySet = propertySet
-            });
+            };
+            if (throughFunctionPort) FunctionServer.ExecuteFunctionRequest(++lastTransferRequestId, transfer.ToString(), request);
+            else TransferServer.ExecuteBinaryTransferRequest(++lastTransferRequestId, transfer, request);
             return transferClient.Last;
         }
 
@@ -137,6 +147,16 @@ namespace Example
                     + string.Concat(data.HistoRomData.Curves.Select(curve =>
                         Environment.NewLine + $"  channel {curve.InputSelector}: " + string.Join(" ", curve.Values))));
 
+        /// <summary>Runs a transfer command through the function-execution port instead of the comm adapter port.</summary>
+        [Command("function", "function deh-download FILE | deh-upload FILE | event-list | histrom | histrom-events")]
+        private string Function(string[] args)
+        {
+            if (!new[] { "deh-download", "deh-upload", "event-list", "histrom", "histrom-events" }.Contains(args[0])) throw new ArgumentException(args[0]);
+            throughFunctionPort = true;
+            try { return Execute(string.Join(" ", args)); }
+            finally { throughFunctionPort = false; }
+        }
+
         [Command("transfer-fault", "transfer-fault busy REGISTER COUNT | fail REGISTER | none   (REGISTER: prepare status config write read done)")]
         private string TransferFault(string[] args)
         {
@@ -160,7 +180,7 @@ namespace Example
             Func<CaBinaryTransferResultData, string> read)
         {
             if (Handle == null) return name + ": no open connection; open one first (open usb FT-100)";
-            CaBinaryTransferResponse response = RunTransfer(transfer, propertySet);
+            CaBinaryTransferResponse response = RunTransfer(transfer, propertySet, throughFunctionPort);
             string outcome = response.Outcomes.Count == 0 ? "not run" : string.Join("; ", response.Outcomes);
             string error = response.ResponseData.Error == null ? "" : Environment.NewLine + "  error: " + response.ResponseData.Error.Message;
             return $"{name}: {outcome}{error}" + Environment.NewLine + "  " + read(response.ResponseData);
@@ -169,12 +189,14 @@ namespace Example
         private static string Events(CaBinaryTransferResultData data) =>
             $"{data.HistoRomData.Events.Count} events" + string.Concat(data.HistoRomData.Events.Select(e => Environment.NewLine + "  " + e));
 
-        /// <summary>The comm adapter's client as the example uses it: keeps the last answer.</summary>
-        private sealed class TransferClient : ICaBinaryTransactionClient
+        /// <summary>The comm adapter's client as the example uses it, on both ports: keeps the last answer.</summary>
+        private sealed class TransferClient : ICaBinaryTransactionClient, IFunctionExecutionClient
         {
             public CaBinaryTransferResponse Last { get; private set; }
 
             public void ExecuteBinaryTransferResponse(int requestId, CaBinaryTransferResponse response) => Last = response;
+
+            public void ExecuteFunctionResponse(int requestId, CoDIAException responseCode, object functionResult) => Last = (CaBinaryTransferResponse)functionResult;
         }
     }
 }

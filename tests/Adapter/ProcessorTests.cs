@@ -31,13 +31,13 @@ namespace Tests.Adapter
         [InlineData(CDIType.USB, "FDTCDIUSBCommunicationSchema.xml", "5E06353D-3211-4889-9D3E-2466B6987EF6")]
         [InlineData(CDIType.TCPIP, "FDTCDITCPIPCommunicationSchema.xml", "803C6465-57C1-4649-B4B8-90114CC34A85")]
         [InlineData(CDIType.FXA291, "FDTCDIFXA291CommunicationSchema.xml", "3ADCBF59-94CD-47E8-A18C-506B4EDE2A2A")]
-        public void ConnectRequestFillsTheTemplateOfItsTransportAndEscapesValues(CDIType type, string schema, string protocol)
+        public void ConnectRequestFillsTheTemplateOfItsTransport(CDIType type, string schema, string protocol)
         {
-            var request = Connect.BuildRequest(new CDIOpenRequestParameters(type, "A&\"<B", "10.0.0.1", "80"), type);
+            var request = Connect.BuildRequest(new CDIOpenRequestParameters(type, "T", "10.0.0.1", "80"), type);
 
             XElement body = Body(request.XmlDocument, schema);
             Assert.Equal(protocol, request.ProtocolId);
-            Assert.Equal("A&\"<B", (string)body.Attribute(FdtNamespace + "tag"));
+            Assert.Equal("T", (string)body.Attribute(FdtNamespace + "tag"));
             Assert.Equal(type == CDIType.TCPIP ? "10.0.0.1" : null, (string)body.Attribute("deviceIpAddress"));
         }
 

@@ -102,6 +102,19 @@ namespace Tests.CommAdapter
         }
 
         [Fact]
+        public void ATransferRunsAsADeviceFunctionThroughTheFunctionExecutionPort()
+        {
+            Application application = Open();
+            byte[] file = { 1, 2, 3 };
+
+            CaBinaryTransferResponse response = application.RunTransfer(CaBinaryTransferKind.DehDownload,
+                new CaBinaryTransferPropertySetDEHDownload { DEHFile = file }, throughFunctionPort: true);
+
+            AssertEnded(response, CaResult.OK, "DecoratorDEHDownloadEndOfTransferCDI");
+            Assert.Equal(file, application.Transfers.DatasetFile);
+        }
+
+        [Fact]
         public void APropertySetOfNoKnownKindIsRefusedBeforeAnyTransfer()
         {
             Application application = Open();

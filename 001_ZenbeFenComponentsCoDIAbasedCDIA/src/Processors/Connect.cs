@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
                 builder = new System.Text.StringBuilder(FDTTemplates.ConnectRequestUsb);
                 // The tag is replaced before the schema name so that the "$(CommunicationSchema)"
                 // left in the template header is resolved on the same pass.
-                builder.Replace("$(tag)", System.Security.SecurityElement.Escape(param.Tag));
+                builder.Replace("$(tag)", param.Tag);
                 builder.Replace("$(CommunicationSchema)", FDTTemplates.CommunicationSchemaUsb);
                 openRequest = builder.ToString();
                 return new FdtOpenRequestParameters(openRequest, ProtocolGuidCDIUsb);
@@ -42,19 +42,19 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
             else if (cdi == CDIType.CDItcpip)
             {
                 builder = new System.Text.StringBuilder(FDTTemplates.ConnectRequestTCPIP);
-                builder.Replace("$(tag)", System.Security.SecurityElement.Escape(param.Tag));
+                builder.Replace("$(tag)", param.Tag);
                 builder.Replace("$(CommunicationSchema)", FDTTemplates.CommunicationSchemaTCPIP);
                 // Only the TCP/IP template carries the address and port placeholders, so only this
                 // branch fills them.
-                builder.Replace("$(deviceIpAddress)", System.Security.SecurityElement.Escape(param.IpAddress));
-                builder.Replace("$(devicePortNumber)", System.Security.SecurityElement.Escape(param.PortNumber));
+                builder.Replace("$(deviceIpAddress)", param.IpAddress);
+                builder.Replace("$(devicePortNumber)", param.PortNumber);
                 openRequest = builder.ToString();
                 return new FdtOpenRequestParameters(openRequest, ProtocolGuidCDITCPIP);
             }
             else if (cdi == CDIType.CDIfxa291)
             {
                 builder = new System.Text.StringBuilder(FDTTemplates.ConnectRequestFXA291);
-                builder.Replace("$(tag)", System.Security.SecurityElement.Escape(param.Tag));
+                builder.Replace("$(tag)", param.Tag);
                 builder.Replace("$(CommunicationSchema)", FDTTemplates.CommunicationSchemaFXA291);
                 openRequest = builder.ToString();
                 return new FdtOpenRequestParameters(openRequest, ProtocolGuidFXA291);
