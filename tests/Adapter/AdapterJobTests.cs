@@ -1,5 +1,5 @@
+using System;
 using System.Linq;
-using System.Xml.Linq;
 using CoDIA.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CDI;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Services.Application.Communication;
@@ -26,22 +26,21 @@ namespace Tests.Adapter
             ((TransactionResponseBase[])application.AdapterClient.Last.Data).Cast<CDITransactionResponse>().ToArray();
 
         [Theory]
-        [InlineData("usb", "", 1)]
-        [InlineData("tcpip", " 127.0.0.1 8000", 2)]
-        [InlineData("fxa291", "", 3)]
-        public void OpenTriesUsbThenTcpipThenFxa291AndKeepsTheAcceptedConnection(string transport, string address, int attempts)
+        [InlineData("usb", "", typeof(CDIUSBOpenResponseParameters))]
+        [InlineData("tcpip", " 127.0.0.1 8000", typeof(CDITCPIPOpenResponseParameters))]
+        [InlineData("fxa291", "", typeof(CDIFXA291OpenResponseParameters))]
+        public void OpenFallsBackToTheDevicesTransportAndKeepsTheAcceptedConnection(string transport, string address, Type expected)
         {
             application.Execute($"device {transport} FT-9{address}");
 
             application.Execute($"open {transport} FT-9{address}");
 
             var (handle, parameters) = LastOpen;
-            var response = Assert.IsAssignableFrom<CDIOpenResponseParameters>(parameters);
+            Assert.IsType(expected, parameters);
+            var response = (CDIOpenResponseParameters)parameters;
             Assert.True(application.AdapterClient.Last.Code.IsSuccess());
             Assert.NotNull(handle);
-            Assert.Equal(application.Device.CommunicationReference, response.CommunicationReference);
-            Assert.Equal(new[] { "USB", "TCPIP", "FXA291" }.Take(attempts),
-                application.Host.Requests.Select(r => XDocument.Parse(r).Root.Name.NamespaceName.Replace("x-schema:FDTCDI", "").Replace("CommunicationSchema.xml", "")));
+            Assert.Equal(("FT-9", application.Device.CommunicationReference), (response.Tag, response.CommunicationReference));
             application.Execute("read 1 0 12 0");
             Assert.True(application.AdapterClient.Last.Code.IsSuccess());
         }
@@ -184,7 +183,7 @@ namespace Tests.Adapter
         }
 
         [Fact]
-        public void PortsStartAndStopThroughTheModuleBuilder()
+        public void PortsStopAndStartAgainThroughTheModuleBuilder()
         {
             var adapter = Assert.IsType<CDIToFDTAdapter>(application.Server);
             Assert.IsType<FDTCommunicationTranslator>(application.Host.Translator);
@@ -196,6 +195,12 @@ namespace Tests.Adapter
 
             Assert.All(application.Adapter.Ports, p => Assert.False(p.IsActive));
             Assert.False(adapter.IsNotificationRegistered);
+
+            application.Adapter.Activate();
+
+            Assert.All(application.Adapter.Ports, p => Assert.True(p.IsActive));
+            application.Execute("open usb FT-100");
+            Assert.True(application.AdapterClient.Last.Code.IsSuccess());
         }
 
         [Fact]
