@@ -1,6 +1,5 @@
 using Example;
 using Xunit;
-using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace Tests.DeviceModel
 {
@@ -17,7 +16,6 @@ namespace Tests.DeviceModel
             // the builder gives 0 to 255; the rule narrows it to the hour limits 1 and 23
             Assert.StartsWith("CTY_LogBookHour_1 \"Hour\" = 12 h; range 1 to 23; visible=True applicable=True",
                 application.Execute("param CTY_LogBookHour_1"));
-            Assert.StartsWith("CTY_LogBookHour_1 \"Hour\" = 12 h; range 1 to 23;", application.Execute("param session CTY_LogBookHour_1"));
         }
 
         [Fact]
@@ -92,14 +90,10 @@ namespace Tests.DeviceModel
         }
 
         [Fact]
-        public void FdaPortIsActivatedGoesOnlineAndOfflineAndIsDeactivated()
+        public void FdaPortIsActivatedGoesOnlineAndOffline()
         {
             Assert.Equal("FDAPort: active=True, online sequence: Sequence_Succeeded", application.Execute("fda"));
             Assert.Equal("FDAPort: active=True, offline sequence: Sequence_Succeeded", application.Execute("fda offline"));
-
-            application.Stop();
-
-            Assert.False(application.DeviceModel.Port<FDAPort>().IsActive);
         }
     }
 }

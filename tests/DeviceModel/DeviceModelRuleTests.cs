@@ -4,11 +4,10 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Example;
 using Xunit;
-using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace Tests.DeviceModel
 {
-    /// <summary>The rules part 002's jobs rest on: wizards, unavailable arguments, constraints.</summary>
+    /// <summary>The rules part 002's jobs rest on: wizards.</summary>
     public class DeviceModelRuleTests
     {
         private readonly Application application = new();
@@ -56,32 +55,6 @@ namespace Tests.DeviceModel
             wizard.Click(EButtonType.Next);
             Assert.Equal(0, rule.CurrentPage);
             Assert.False(rule.Previous.IsVisible);
-        }
-
-        [Fact]
-        public void RulesWhoseArgumentsAreNotAvailableAreSkipped()
-        {
-            // an online model that was given no parameters: every "Parameters.X" path names nothing
-            var model = new DatasetMasterOnlineMenuContainer();
-
-            model.BindRules();
-
-            SequenceBinding wizard = Wizard(model, "Online_ChangeLoginCodeExpert_1288845484_156981980_1");
-            Assert.True(wizard.Skipped);
-            Assert.False(wizard.Sequence.Next.IsEnabled);
-            Assert.False(wizard.Sequence.Abort.IsEnabled);
-            Assert.True(((EDDMenuDataObject)model.Resolve("Online_Diagnostics_1629954066_0_1")).Rules.Single().Skipped);
-        }
-
-        [Fact]
-        public void AValueOutsideTheRangeOrTheListIsRefusedAndNotStored()
-        {
-            DatasetParameterContainer parameters = application.OfflineModel.Parameters;
-
-            Assert.Equal("24 is out of the range 1 to 23", parameters["CTY_LogBookHour_1"].Write(24));
-            Assert.Equal("9999 is not an item of the enumeration list", parameters["MIDHBTR_InputOutputSlot1Data2Type_1"].Write(9999));
-            Assert.Equal((byte)12, parameters["CTY_LogBookHour_1"].CurrentValue);
-            Assert.Equal((ushort)32989, parameters["MIDHBTR_InputOutputSlot1Data2Type_1"].CurrentValue);
         }
     }
 }

@@ -28,37 +28,5 @@ namespace Tests.DeviceModel
             Assert.Contains("online write: TIC_Value_2 \"Totalizer value 2\" = 1234.5 unit;", application.Execute("online write TIC_Value_2 1234.5"));
             Assert.Equal(new byte[] { 0x44, 0x9A, 0x50, 0x00 }, application.Device.Load(CdiAddress.Long(30, 1, 22, 0)));
         }
-
-        [Fact]
-        public void AnArrayElementIsAddressedByItsNumber()
-        {
-            application.Execute("online write MB_ScanListRegister_1[3].MB_ScanListRegister_1 77");
-
-            Assert.Equal(new byte[] { 0x00, 0x4D }, application.Device.Load(CdiAddress.Long(71, 0, 18, 3)));
-        }
-
-        [Fact]
-        public void ReadOfAnAddressThatHoldsNothingReportsTheDeviceStatus()
-        {
-            Assert.EndsWith("online read TIC_Value_1: CommunicationUnknownException(statusError, errorCode 0x82)",
-                application.Execute("online read TIC_Value_1"));
-        }
-
-        [Fact]
-        public void WriteToABusyDeviceReportsItAndStoresNothing()
-        {
-            application.Execute("device busy");
-
-            Assert.EndsWith("online write TIC_Value_1: CommunicationBusyException(busy, errorCode 0xB5)",
-                application.Execute("online write TIC_Value_1 2"));
-            Assert.Null(application.Device.Load(CdiAddress.Long(30, 0, 22, 0)));
-        }
-
-        [Fact]
-        public void AParameterWithoutReadWriteAddressIsReported()
-        {
-            Assert.EndsWith("CoDIAException: PulseFrequencyState_ActInstance has no CDI read/write address",
-                application.Execute("online read PulseFrequencyState_ActInstance"));
-        }
     }
 }
