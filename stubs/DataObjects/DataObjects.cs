@@ -136,12 +136,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>Validity of the menu's items by index into its list; an index not set here is valid.</summary>
         public IDictionary<int, bool> ItemValidity { get; } = new Dictionary<int, bool>();
 
-        /// <summary>Printability of the menu's items by index into its list; an index not set here is printable.</summary>
-        public IDictionary<int, bool> ItemPrintability { get; } = new Dictionary<int, bool>();
-
         public void SetItemValidity(int index, bool valid) => ItemValidity[index] = valid;
 
-        public void SetItemPrintability(int index, bool printable) => ItemPrintability[index] = printable;
+        public void SetItemPrintability(int index, bool printable) { }
     }
 }
 

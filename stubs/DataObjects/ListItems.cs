@@ -1,6 +1,6 @@
 // Stand-in for the framework's EDD list items: the entries of menu item lists (parameters,
 // sub-menus, images, column breaks, texts), the items of enumeration and bit-enumeration lists,
-// and the font of a text entry. Each item holds what its list gives it.
+// and the font of a text entry. Each item holds what is read of what its list gives it.
 using System.Drawing;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
@@ -81,18 +81,14 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ParameterMenuListItem(string reference, MenuListItemAttribute attribute)
             : this(reference)
         {
-            Attribute = attribute;
         }
 
         public ParameterMenuListItem(int styleId, MenuListItemAttribute attribute, string reference)
             : this(reference, attribute)
         {
-            StyleId = styleId;
         }
 
         public string Reference { get; }
-        public MenuListItemAttribute Attribute { get; }
-        public int StyleId { get; }
     }
 
     /// <summary>A sub-menu, named by its menu data object.</summary>
@@ -136,7 +132,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public ColumnbreakMenuListItem(int styleId)
         {
-            StyleId = styleId;
         }
 
         public ColumnbreakMenuListItem(byte styleId)
@@ -146,7 +141,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public ColumnbreakMenuListItem(bool newRow)
         {
-            NewRow = newRow;
         }
 
         public ColumnbreakMenuListItem(ColumnbreakType type)
@@ -156,24 +150,15 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public ColumnbreakMenuListItem(ColumnbreakAlignment alignment)
         {
-            Alignment = alignment;
         }
 
         public ColumnbreakMenuListItem(UIElementAppearance appearance)
         {
-            Appearance = appearance;
         }
 
         public ColumnbreakMenuListItem(ColumnbreakMenuListItemAttribute attribute)
         {
-            Attribute = attribute;
         }
-
-        public int StyleId { get; }
-        public bool NewRow { get; }
-        public ColumnbreakAlignment Alignment { get; }
-        public UIElementAppearance Appearance { get; }
-        public ColumnbreakMenuListItemAttribute Attribute { get; }
     }
 
     /// <summary>A text in a menu page, shown with a font and bound to the data objects it refers to.</summary>
@@ -191,11 +176,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public StringMenuListItem(int styleId, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
         {
-            StyleId = styleId;
             Label = label;
-            Font = font;
-            ApplyColorToLabel = applyColorToLabel;
-            References = references;
         }
 
         public StringMenuListItem(byte styleId, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
@@ -206,25 +187,21 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(StringDataPresentationMode presentationMode, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
             : this(0, label, font, applyColorToLabel, references)
         {
-            PresentationMode = presentationMode;
         }
 
         public StringMenuListItem(StringType type, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
             : this(0, label, font, applyColorToLabel, references)
         {
-            Type = type;
         }
 
         public StringMenuListItem(UIElementAppearance appearance, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
             : this(0, label, font, applyColorToLabel, references)
         {
-            Appearance = appearance;
         }
 
         public StringMenuListItem(StaticMenuListItemAttribute attribute, LocalizedString label, Font font, bool applyColorToLabel, params string[] references)
             : this(0, label, font, applyColorToLabel, references)
         {
-            Attribute = attribute;
         }
 
         public StringMenuListItem(int styleId, LocalizedString label, Font font)
@@ -240,19 +217,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(LocalizedString label, Font font, bool visible, params string[] references)
             : this(0, label, font, false, references)
         {
-            IsVisible = visible;
         }
 
-        public int StyleId { get; }
         public LocalizedString Label { get; }
-        public Font Font { get; }
-        public bool ApplyColorToLabel { get; }
-        public string[] References { get; }
-        public bool IsVisible { get; } = true;
-        public StringDataPresentationMode PresentationMode { get; }
-        public StringType Type { get; }
-        public UIElementAppearance Appearance { get; }
-        public StaticMenuListItemAttribute Attribute { get; }
     }
 
     public partial class ServiceParameterBase
@@ -284,26 +251,21 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help)
             : this(index, value, description)
         {
-            Help = help;
         }
 
         public EnumListItem(int index, uint value, LocalizedString description, LocalizedImage image)
             : this(index, value, description)
         {
-            Image = image;
         }
 
         public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help, LocalizedImage image)
             : this(index, value, description, help)
         {
-            Image = image;
         }
 
         public int Index { get; }
         public uint Value { get; }
         public LocalizedString Description { get; }
-        public LocalizedString Help { get; }
-        public LocalizedImage Image { get; }
     }
 
     public partial interface IBitEnumListItem : IEnumerationListItem

@@ -11,19 +11,11 @@ namespace CoDIA.Infrastructure.Localization
 
         public LocalizedString(string resourceSetName, string key, string id, string defaultText, string description, params object[] args)
         {
-            ResourceSetName = resourceSetName;
-            Key = key;
-            Id = id;
             DefaultText = defaultText;
-            Description = description;
             Arguments = args ?? new object[0];
         }
 
-        public string ResourceSetName { get; }
-        public string Key { get; }
-        public string Id { get; }
         public string DefaultText { get; }
-        public string Description { get; }
         public object[] Arguments { get; }
 
         public override string ToString() =>
@@ -34,11 +26,6 @@ namespace CoDIA.Infrastructure.Localization
     {
         public LocalizedImage(string resourceSetName, string key)
         {
-            ResourceSetName = resourceSetName;
-            Key = key;
         }
-
-        public string ResourceSetName { get; }
-        public string Key { get; }
     }
 }

@@ -16,7 +16,6 @@ namespace CoDIA.Extension.Artifacts.DeviceLogic { internal static class Namespac
 namespace CoDIA.Extension.Artifacts.RuleAndDependency { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Artifacts.StandardDataObject { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Artifacts.StandardDataType { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.BasicDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Collections { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataObjects.Rules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataObjects.RulesAndDependencies { internal static class NamespaceMarker { } }
@@ -73,7 +72,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DDSubServices { internal static
 namespace CoDIA.Extension.Frameworks.DataObjects.Data { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectObserver { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectViewModel { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Design.TypeConversions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Device { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.EDDManagement { internal static class NamespaceMarker { } }
@@ -96,7 +94,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RulesAndDe
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Validity { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ServiceIf { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Tables { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Utilities { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ValueValidator { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.VariableIf.Visualization { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.ApplicationModuleExecution { internal static class NamespaceMarker { } }
@@ -160,7 +157,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.EventUI { internal static cl
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Events { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Factory { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.GeneratedObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.GraphModel { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.GridObjects { internal static class NamespaceMarker { } }
@@ -180,7 +176,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Properties { internal static
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Relations { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RuleObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ScreenElements { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Status { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.VariableIf.Visualization { internal static class NamespaceMarker { } }

@@ -8,14 +8,11 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
-    /// <summary>What one run of a rule found and touched.</summary>
+    /// <summary>What one run of a rule found.</summary>
     public partial class CalcInfo
     {
         /// <summary>False once an argument was found missing; the run's result is then not to be used.</summary>
         public bool available = true;
-
-        /// <summary>The attributes the run reported as possibly changed, in call order.</summary>
-        public List<KeyValuePair<IDataObjectBase, string>> CheckedAttributes { get; } = new List<KeyValuePair<IDataObjectBase, string>>();
 
         public void CheckArgument(IDataObjectBase argument)
         {
@@ -23,8 +20,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 available = false;
         }
 
-        public void CheckAttribute(IDataObjectBase dataObject, string attributeName) =>
-            CheckedAttributes.Add(new KeyValuePair<IDataObjectBase, string>(dataObject, attributeName));
+        public void CheckAttribute(IDataObjectBase dataObject, string attributeName)
+        {
+        }
 
         public bool IsParameterOnline(IDataObjectBase dataObject) => dataObject != null && dataObject.IsOnline;
     }
@@ -68,7 +66,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
     }
 
-    /// <summary>One wizard button: its look and state, and, when handed to a rule, the press it reports.</summary>
+    /// <summary>One wizard button: its state, and, when handed to a rule, the press it reports.</summary>
     public partial class ButtonControl
     {
         public EButtonType Type { get; set; }
@@ -76,15 +74,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>True for the press of the button, false for its release.</summary>
         public bool Start { get; set; }
 
-        public LocalizedImage Icon { get; private set; }
-        public LocalizedString Label { get; private set; }
-        public LocalizedString Help { get; private set; }
         public bool IsEnabled { get; private set; } = true;
         public bool IsVisible { get; private set; } = true;
 
-        public void SetIcon(LocalizedImage icon) => Icon = icon;
-        public void SetLabel(LocalizedString label) => Label = label;
-        public void SetHelp(LocalizedString help) => Help = help;
+        public void SetIcon(LocalizedImage icon) { }
+        public void SetLabel(LocalizedString label) { }
+        public void SetHelp(LocalizedString help) { }
         public void Enable() => IsEnabled = true;
         public void Disable() => IsEnabled = false;
         public void Show() => IsVisible = true;

@@ -134,7 +134,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 case CommunicationConfigCDIReadWriteAttribute address: CdiAddress ??= address; break;
                 case DynamicEDDMenuValueListAttribute list when this is EDDMenuDataObject menu:
                     for (int i = 0; i < (list.EnableFlags?.Length ?? 0); i++) menu.SetItemValidity(i, list.EnableFlags[i]);
-                    for (int i = 0; i < (list.PrintableFlags?.Length ?? 0); i++) menu.SetItemPrintability(i, list.PrintableFlags[i]);
                     break;
             }
         }

@@ -1,6 +1,6 @@
 // Stand-in for the data-object framework's decorators: the attributes a container's
-// <Name>_Attrs() builders (and a few fields) hand to a data object. Each decorator only keeps
-// what it was given, in readable properties; the data objects and containers read them.
+// <Name>_Attrs() builders (and a few fields) hand to a data object. Each decorator keeps, in
+// readable properties, what the data objects and containers read of what it was given.
 // One constructor per argument form the callers use; where the callers name the same slots
 // with several vocabularies, every name is an optional parameter and the given one is taken.
 using System;
@@ -67,11 +67,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ObjectModel
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     [Flags]
-    public enum Placeholder { None = 0, Instance1 = 1, Instance2 = 2, Instance3 = 4, OfflineUnit = 8, FLOW_PFS_ENABLE = 16 }
+    public enum Placeholder { Instance1 = 1, Instance2 = 2, Instance3 = 4, OfflineUnit = 8 }
 
     public enum PlaceholderMeaning { None, ArrayIndex }
-
-    public enum DependencyKind { None, OfflineUnit }
 
     public enum UserLevelValidity { Write, Read, ReadWrite }
 
@@ -111,10 +109,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicLabelAttribute(string dictionaryFileName, string key, string guid, string text, string description, Placeholder placeholder)
         {
             SetText(dictionaryFileName, key, guid, text, description);
-            Placeholder = placeholder;
         }
-
-        public Placeholder Placeholder { get; }
     }
 
     public class ConstantHelpAttribute : LocalizedTextAttributeBase
@@ -172,22 +167,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public ConstantHelpLinkAttribute(string link = null, string HelpLink = null, string l_sHelpLink = null, string mScriptFileName = null)
         {
-            this.HelpLink = First(link, HelpLink, l_sHelpLink, mScriptFileName);
         }
-
-        public string HelpLink { get; }
     }
 
     public class DynamicHelpLinkAttribute : DataObjectDecoratorAttributeBase
     {
         public DynamicHelpLinkAttribute(string helpLinkFormat, Placeholder placeholder)
         {
-            HelpLinkFormat = helpLinkFormat;
-            Placeholder = placeholder;
         }
-
-        public string HelpLinkFormat { get; }
-        public Placeholder Placeholder { get; }
     }
 
     public class ConstantFloatDefaultAttribute : DataObjectDecoratorAttributeBase
@@ -263,16 +250,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
     public class ConstantFormatStringAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantFormatStringAttribute(string format) { Format = format; }
-
-        public string Format { get; }
+        public ConstantFormatStringAttribute(string format) { }
     }
 
     public class ConstantFlagAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantFlagAttribute(bool flag) { Flag = flag; }
-
-        public bool Flag { get; }
+        public ConstantFlagAttribute(bool flag) { }
     }
 
     public class NotPersistentAttribute : DataObjectDecoratorAttributeBase { }
@@ -289,22 +272,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DataObjectContainerArrayAttribute(int count) { Count = count; }
 
         public int Count { get; }
-    }
-
-    public class VisualIndicationAttribute : DataObjectDecoratorAttributeBase
-    {
-        public VisualIndicationAttribute(string guid, string id, string listId, Type listType)
-        {
-            Guid = guid;
-            Id = id;
-            ListId = listId;
-            ListType = listType;
-        }
-
-        public string Guid { get; }
-        public string Id { get; }
-        public string ListId { get; }
-        public Type ListType { get; }
     }
 }
 
@@ -352,12 +319,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public DependencyAttribute(Type dependencyType, Placeholder placeholder, params string[] parameters) : this(dependencyType, parameters)
         {
-            Placeholder = placeholder;
-        }
-
-        public DependencyAttribute(Type dependencyType, DependencyKind kind, params string[] parameters) : this(dependencyType, parameters)
-        {
-            Kind = kind;
         }
 
         public DependencyAttribute(Type validationRuleType = null, string[] memberIDs = null, Type dependencyHandler = null, string[] requestDependencyList = null,
@@ -367,8 +328,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public Type DependencyType { get; }
         public IReadOnlyList<string> Paths { get; }
-        public Placeholder Placeholder { get; }
-        public DependencyKind Kind { get; }
     }
 
     /// <summary>A wizard's rule: the name of its sequence container, the rule type and its argument paths.</summary>
@@ -376,12 +335,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public SequenceDependencyAttribute(string sequenceContainerName, Type sequenceRuleType, params string[] parameters)
         {
-            SequenceContainerName = sequenceContainerName;
             SequenceRuleType = sequenceRuleType;
             Paths = parameters ?? new string[0];
         }
 
-        public string SequenceContainerName { get; }
         public Type SequenceRuleType { get; }
         public IReadOnlyList<string> Paths { get; }
     }
@@ -392,14 +349,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public ConstraintAttribute(Type constraint = null, object minimumDiff = null, Type ruleType = null, object ruleParameters = null, object param2 = null)
         {
             RuleType = constraint ?? ruleType;
-            object parameter = First(minimumDiff, ruleParameters, param2);
-            if (parameter != null) Parameter = Convert.ToDouble(parameter, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public Type RuleType { get; }
-
-        /// <summary>Null where the caller gave none.</summary>
-        public double? Parameter { get; }
     }
 
     /// <summary>Parameters to read again, and the cycle in milliseconds (0: once).</summary>
@@ -409,22 +361,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public RefreshParametersAttribute(long refreshBoundBackgroundTaskCyclePeriodMilliseconds, params string[] refreshableParameterTags)
         {
-            CyclePeriodMilliseconds = (int)refreshBoundBackgroundTaskCyclePeriodMilliseconds;
-            Paths = refreshableParameterTags ?? new string[0];
         }
 
         public RefreshParametersAttribute(string[] sVariables, int refreshBoundBackgroundTaskCyclePeriodMilliseconds = 0)
             : this(refreshBoundBackgroundTaskCyclePeriodMilliseconds, sVariables) { }
-
-        public int CyclePeriodMilliseconds { get; }
-        public IReadOnlyList<string> Paths { get; }
     }
 }
 
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 {
     /// <summary>Where a data object lives in the CDI device: address space (slot), element index
-    /// and element count, and whether it is read from the device.</summary>
+    /// and element count.</summary>
     public class CommunicationConfigCDIReadWriteAttribute : DataObjectDecoratorAttributeBase
     {
         public CommunicationConfigCDIReadWriteAttribute(int addressSpace = -1, int elementIndex = -1, int elementCount = -1,
@@ -440,7 +387,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
         public CommunicationConfigCDIReadWriteAttribute(bool readable, int addressSpace = -1, int elementIndex = -1, int elementCount = -1,
             int commAddress = -1, int commSize = -1, int dataLength = -1)
         {
-            Readable = readable;
             AddressSpace = Given(addressSpace, commAddress);
             ElementIndex = Given(elementIndex, commSize);
             ElementCount = Given(elementCount, dataLength);
@@ -449,18 +395,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
         public CommunicationConfigCDIReadWriteAttribute(bool readable, int addressSpace, int elementIndex, int elementCount,
             Placeholder placeholder, PlaceholderMeaning placeholderMeaning) : this(readable, addressSpace, elementIndex, elementCount)
         {
-            Placeholder = placeholder;
             PlaceholderMeaning = placeholderMeaning;
         }
 
-        public bool Readable { get; }
         public int AddressSpace { get; }
         public int ElementIndex { get; }
 
         /// <summary>-1 where the caller gave no count.</summary>
         public int ElementCount { get; }
 
-        public Placeholder Placeholder { get; }
         public PlaceholderMeaning PlaceholderMeaning { get; }
     }
 
@@ -470,20 +413,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
     {
         protected CommunicationConfigCDIWithMaskAttributeBase(int addressSpace, int elementIndex, int elementCount, int position, uint mask, int byteCount)
         {
-            AddressSpace = addressSpace;
-            ElementIndex = elementIndex;
-            ElementCount = elementCount;
-            Position = position;
-            Mask = mask;
-            ByteCount = byteCount;
         }
-
-        public int AddressSpace { get; }
-        public int ElementIndex { get; }
-        public int ElementCount { get; }
-        public int Position { get; }
-        public uint Mask { get; }
-        public int ByteCount { get; }
     }
 
     public class CommunicationConfigCDIReadWithMaskAttribute : CommunicationConfigCDIWithMaskAttributeBase
@@ -507,11 +437,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         public DeviceReadableWritableAttribute(bool read = true, bool write = true, bool deviceReadable = true, bool deviceWritable = true,
             bool deviceReadAccess = true, bool deviceWriteAccess = true, bool readable = true, bool writable = true)
         {
-            Readable = read && deviceReadable && deviceReadAccess && readable;
             Writable = write && deviceWritable && deviceWriteAccess && writable;
         }
 
-        public bool Readable { get; }
         public bool Writable { get; }
     }
 }
@@ -556,55 +484,36 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public ConstantEDDEditDisplayFormatAttribute(string editDisplayFormat = null, string l_sEditDisplayFormat = null, string mDisplayFormat = null)
         {
-            Format = First(editDisplayFormat, l_sEditDisplayFormat, mDisplayFormat);
         }
-
-        public string Format { get; }
     }
 
     public class ConstantEDDEditFormatAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantEDDEditFormatAttribute(string format) { Format = format; }
-
-        public string Format { get; }
+        public ConstantEDDEditFormatAttribute(string format) { }
     }
 
     public class ConstantEDDDisplayFormatAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantEDDDisplayFormatAttribute(string format) { Format = format; }
-
-        public string Format { get; }
+        public ConstantEDDDisplayFormatAttribute(string format) { }
     }
 
     public class ConstantEDDVariableStyleAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantEDDVariableStyleAttribute(string style) { Style = style; }
-
-        public string Style { get; }
+        public ConstantEDDVariableStyleAttribute(string style) { }
     }
 
     public class ConstantEDDImagePathAttribute : DataObjectDecoratorAttributeBase
     {
         public ConstantEDDImagePathAttribute(string resourceSet, string imageName)
         {
-            ResourceSet = resourceSet;
-            ImageName = imageName;
         }
-
-        public string ResourceSet { get; }
-        public string ImageName { get; }
     }
 
     public class DynamicEDDImagePathAttribute : DataObjectDecoratorAttributeBase
     {
         public DynamicEDDImagePathAttribute(string resourceSet, string imageName)
         {
-            ResourceSet = resourceSet;
-            ImageName = imageName;
         }
-
-        public string ResourceSet { get; }
-        public string ImageName { get; }
     }
 
     /// <summary>A menu shown by a plug-in: its kind, assembly, type and configuration file.</summary>
@@ -612,16 +521,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         private EDDMenuStyle(string kind, string assembly, string typeName, string configuration)
         {
-            Kind = kind;
-            Assembly = assembly;
-            TypeName = typeName;
-            Configuration = configuration;
         }
-
-        public string Kind { get; }
-        public string Assembly { get; }
-        public string TypeName { get; }
-        public string Configuration { get; }
 
         public static EDDMenuStyle PLUGIN(string kind, string assembly, string typeName, string configuration) =>
             new EDDMenuStyle(kind, assembly, typeName, configuration);
@@ -629,24 +529,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
     public class ConstantEDDMenuStyleAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantEDDMenuStyleAttribute(EnumMenuStyle style) { Style = style; }
-        public ConstantEDDMenuStyleAttribute(string styleName) { StyleName = styleName; }
-        public ConstantEDDMenuStyleAttribute(EDDMenuStyle plugin) { Plugin = plugin; }
-
-        public EnumMenuStyle Style { get; }
-
-        /// <summary>Where the style was given by name.</summary>
-        public string StyleName { get; }
-
-        /// <summary>Where the menu is a plug-in.</summary>
-        public EDDMenuStyle Plugin { get; }
+        public ConstantEDDMenuStyleAttribute(EnumMenuStyle style) { }
+        public ConstantEDDMenuStyleAttribute(string styleName) { }
+        public ConstantEDDMenuStyleAttribute(EDDMenuStyle plugin) { }
     }
 
     public class ConstantEDDMenuAccessAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess access) { Access = access; }
-
-        public EnumMenuMethodAccess Access { get; }
+        public ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess access) { }
     }
 
     public class ConstantEDDMenuEntryRootAttribute : DataObjectDecoratorAttributeBase { }
@@ -659,50 +549,37 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public Type MenuItemsListType { get; }
     }
 
-    /// <summary>An item list whose items' validity changes at run time: the list type, the items'
-    /// first validity and printability; for a wizard, also its sequence container.</summary>
+    /// <summary>An item list whose items' validity changes at run time: the list type and the items'
+    /// first validity.</summary>
     public class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
     {
         public DynamicEDDMenuValueListAttribute(Type mOwner, bool[] constMenuItemsEnableFlags = null, bool[] constMenuItemsHeadLineFlags = null)
         {
             MenuItemsListType = mOwner;
             EnableFlags = constMenuItemsEnableFlags;
-            PrintableFlags = constMenuItemsHeadLineFlags;
         }
 
         public DynamicEDDMenuValueListAttribute(Type mOwner, params bool[] constMenuItemsEnableFlags) : this(mOwner, constMenuItemsEnableFlags, null) { }
 
         public DynamicEDDMenuValueListAttribute(string sequenceContainerName, Type mOwner) : this(mOwner)
         {
-            SequenceContainerName = sequenceContainerName;
         }
 
         public Type MenuItemsListType { get; }
 
         /// <summary>Null where the caller gave none.</summary>
         public bool[] EnableFlags { get; }
-
-        /// <summary>The items' first printability; null where the caller gave none.</summary>
-        public bool[] PrintableFlags { get; }
-        public string SequenceContainerName { get; }
     }
 
-    /// <summary>The dataset class of a data object and the path of the parameter that selects
-    /// upload or download.</summary>
     public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
     {
         public DatasetAffinityAttribute(int classIndex, string classDescription)
         {
-            DatasetClass = classIndex;
-            UpDownloadParameterPath = classDescription;
         }
 
         public DatasetAffinityAttribute(byte datasetType, string uploadDownloadDataObjectId) : this((int)datasetType, uploadDownloadDataObjectId) { }
 
         public DatasetAffinityAttribute(Enum datasetClass, string classDescription) : this((int)ToLevel(datasetClass), classDescription) { }
-
-        public int DatasetClass { get; }
-        public string UpDownloadParameterPath { get; }
     }
 
     public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
@@ -714,8 +591,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
     public class NotVisibleAttribute : DataObjectDecoratorAttributeBase { }
 
-    /// <summary>The user levels a data object is shown at, lowest first; some callers add the
-    /// path of the session's user level.</summary>
+    /// <summary>The user levels a data object is shown at, lowest first.</summary>
     public class UserLevelAttribute : DataObjectDecoratorAttributeBase
     {
         public UserLevelAttribute(long minLevel) : this(new[] { minLevel }, null) { }
@@ -730,21 +606,17 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         private UserLevelAttribute(long[] levels, string userLevelPath)
         {
             Levels = levels;
-            UserLevelPath = userLevelPath;
         }
 
         public IReadOnlyList<long> Levels { get; }
-        public string UserLevelPath { get; }
     }
 
-    /// <summary>The user level from which a data object is valid, and the path of the session's
-    /// user level where the caller gives one.</summary>
+    /// <summary>The user level from which a data object is valid.</summary>
     public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
     {
         public UserLevelValidityAttribute(long minLevel, string userLevelPath = null)
         {
             Level = minLevel;
-            UserLevelPath = userLevelPath;
         }
 
         public UserLevelValidityAttribute(int userLevelAllowedReadWriteAccess) : this((long)userLevelAllowedReadWriteAccess) { }
@@ -752,6 +624,5 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(Enum validity, string mUserLevelValueListId = null) : this(ToLevel(validity), mUserLevelValueListId) { }
 
         public long Level { get; }
-        public string UserLevelPath { get; }
     }
 }

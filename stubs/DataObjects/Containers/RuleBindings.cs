@@ -18,13 +18,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         protected RuleBinding(DataObjectItemBase owner, IReadOnlyList<string> paths, DataObjectContainerBase container)
         {
             Owner = owner;
-            Paths = paths;
             Arguments = paths.Select(container.Resolve).ToList<IDataObjectBase>();
         }
 
         public DataObjectItemBase Owner { get; }
-
-        public IReadOnlyList<string> Paths { get; }
 
         /// <summary>The arguments in path order; null where a path names nothing.</summary>
         public IReadOnlyList<IDataObjectBase> Arguments { get; }
