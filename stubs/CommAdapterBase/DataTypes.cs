@@ -8,11 +8,6 @@ using CoDIA.Services.Application.Communication;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.DataTypes.Enumerations;
 
-namespace PelnoLor.DataTypes
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace PelnoLor.DataTypes.Enumerations
 {
     /// <summary>Names the argument that holds a transfer's transaction id.</summary>
@@ -96,9 +91,6 @@ namespace PelnoLor.DataTypes.Implementations
     /// event appeared or went.</summary>
     public class CaEventRecord
     {
-        /// <summary>Bytes of a record: big-endian u16 number, big-endian u32 seconds, state byte.</summary>
-        public const int Size = 7;
-
         public CaEventRecord(ushort number, uint operatingSeconds, bool appeared)
         {
             Number = number;

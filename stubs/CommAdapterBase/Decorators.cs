@@ -108,10 +108,6 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         public CaStatus Status { get; set; }
         public CaResult Result { get; set; }
 
-        /// <summary>The progress in percent and the step last reported.</summary>
-        public int Progress { get; private set; }
-        public string ProgressStep { get; private set; }
-
         public void Start() => Prepare();
 
         protected abstract void Actions();
@@ -130,8 +126,6 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
         protected void ProgressChange(int percent, string step)
         {
-            Progress = percent;
-            ProgressStep = step;
             Logger.WriteInfo(this, "progress {0} % {1}", percent, step);
         }
 

@@ -6,7 +6,6 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
     public enum CaStatus
     {
         Preparing,
-        Running,
         Cancel,
         Canceled = Cancel,
         CALL_CANCEL = Cancel,

@@ -43,6 +43,15 @@ namespace PelnoLor.CommAdapter.Base.Helper
             return bytes;
         }
 
+        public static byte[] GetBytes(uint value)
+        {
+            var bytes = new byte[4];
+            BinaryPrimitives.WriteUInt32BigEndian(bytes, value);
+            return bytes;
+        }
+
+        public static byte[] GetBytes(float value) => GetBytes(BitConverter.SingleToUInt32Bits(value));
+
         public static ushort ToUInt16(byte[] value, int startIndex) => BinaryPrimitives.ReadUInt16BigEndian(value.AsSpan(startIndex));
 
         public static uint ToUInt32(byte[] value, int startIndex) => BinaryPrimitives.ReadUInt32BigEndian(value.AsSpan(startIndex));

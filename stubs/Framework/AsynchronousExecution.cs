@@ -19,8 +19,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     public sealed class SequenceImplementationFoundAttribute : Attribute
     {
         public SequenceImplementationFoundAttribute() { }
-        public SequenceImplementationFoundAttribute(SequenceSynchronizationType type) { SynchronizationType = type; }
-        public SequenceSynchronizationType SynchronizationType { get; }
+        public SequenceImplementationFoundAttribute(SequenceSynchronizationType type) { }
     }
 
     public class ContextInformation

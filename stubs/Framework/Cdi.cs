@@ -27,13 +27,11 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Comm
     {
         public CDIOpenRequestParameters(CDIType type, string tag, string ipAddress = "", string portNumber = "")
         {
-            Type = type;
             Tag = tag;
             IpAddress = ipAddress;
             PortNumber = portNumber;
         }
 
-        public CDIType Type { get; }
         public string Tag { get; }
         public string IpAddress { get; }
         public string PortNumber { get; }
@@ -102,12 +100,6 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Comm
 
     public class CDICloseRequestParameters : CloseRequestParameters
     {
-        public CDICloseRequestParameters(string tag, string communicationReference)
-        {
-            Tag = tag;
-            CommunicationReference = communicationReference;
-        }
-
         public string Tag { get; }
         public string CommunicationReference { get; }
     }

@@ -5,7 +5,7 @@ using CoDIA.Infrastructure.Exceptions;
 
 namespace CoDIA.Infrastructure.Exceptions
 {
-    public enum ExceptionClassification { None, Information, Warning, Error }
+    public enum ExceptionClassification { None, Error }
 
     public class CoDIAException : Exception
     {

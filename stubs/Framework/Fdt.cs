@@ -51,11 +51,9 @@ namespace CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicatio
         void OnConnectResponseRequest(int requestId, OnConnectResponseRequestData parameters);
         void OnDisconnectResponseRequest(int requestId, OnDisconnectResponseRequestData parameters);
         void OnTransactionResponseRequest(int requestId, OnTransactionResponseRequestData parameters);
-        void OnAbortRequest(int requestId, OnAbortRequestData parameters);
         void ConnectRequestRequest(int requestId, ConnectRequestRequestData parameters);
         void DisconnectRequestRequest(int requestId, DisconnectRequestRequestData parameters);
         void TransactionRequestRequest(int requestId, TransactionRequestRequestData parameters);
-        void AbortRequest(int requestId, AbortRequestData parameters);
     }
 
     public interface IFdtCommunicationTranslationClient : IAbstractClient
@@ -129,12 +127,10 @@ namespace CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicatio
         public OnTransactionResponseResponseData(TransactionResponseBase response, string communicationReference)
             : this(CoDIAException.Success, response)
         {
-            CommunicationReference = communicationReference;
         }
 
         public CoDIAException ResponseCode { get; }
         public TransactionResponseBase Response { get; }
-        public string CommunicationReference { get; }
     }
 
     public class ConnectRequestResponseData

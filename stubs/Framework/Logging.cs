@@ -23,7 +23,7 @@ namespace CoDIA.Infrastructure.Logging
         }
     }
 
-    public enum LogLevel { Trace, Debug, Info, Warn, Error, Off }
+    public enum LogLevel { Trace, Debug, Info, Warn, Error }
 
     public static class LogTrace
     {

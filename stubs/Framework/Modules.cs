@@ -22,12 +22,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
     {
         public PortDefinitionAttribute(string portType, string alias)
         {
-            PortType = portType;
-            Alias = alias;
         }
-
-        public string PortType { get; }
-        public string Alias { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -48,17 +43,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
     {
         public RequiredServiceAttribute(string providerObjectType, string providerPort, string alias, Type service)
         {
-            ProviderObjectType = providerObjectType;
-            ProviderPort = providerPort;
             Alias = alias;
-            Service = service;
         }
 
-        public string ProviderObjectType { get; }
-        public string ProviderPort { get; }
         public string Alias { get; }
-        public Type Service { get; }
-        public virtual bool Optional => false;
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -66,8 +54,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
     {
         public OptionallyRequiredServiceAttribute(string providerObjectType, string providerPort, string alias, Type service)
             : base(providerObjectType, providerPort, alias, service) { }
-
-        public override bool Optional => true;
     }
 }
 

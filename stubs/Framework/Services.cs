@@ -87,8 +87,6 @@ namespace CoDIA.Services.Application.Communication.TransactionManagementService
     public interface ITransactionManagementServer : ICommunicationManagementServer
     {
         void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions);
-        void LockConnectionRequest(int requestId, ConnectionHandle handle);
-        void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference);
     }
 
     public interface ITransactionManagementClient : ICommunicationManagementClient
@@ -147,13 +145,11 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
     {
         public class ExecuteTransactionsResponse : ResponseResult
         {
-            public ExecuteTransactionsResponse(CoDIAException code, ConnectionHandle handle, TransactionResponseBase[] responses) : base(code)
+            public ExecuteTransactionsResponse(CoDIAException code, TransactionResponseBase[] responses) : base(code)
             {
-                Handle = handle;
                 TransactionResponses = responses;
             }
 
-            public ConnectionHandle Handle { get; }
             public TransactionResponseBase[] TransactionResponses { get; }
             public override object ResponseParameters => TransactionResponses;
         }
@@ -185,6 +181,6 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
         public void UnregisterResponse(int requestId, CoDIAException responseCode) => Answer(requestId, new ResponseResult(responseCode));
 
         public void ExecuteTransactionsResponse(int requestId, CoDIAException responseCode, ConnectionHandle handle, TransactionResponseBase[] responses) =>
-            Answer(requestId, new TransactionManagementClientData.ExecuteTransactionsResponse(responseCode, handle, responses));
+            Answer(requestId, new TransactionManagementClientData.ExecuteTransactionsResponse(responseCode, responses));
     }
 }

@@ -7,6 +7,7 @@ using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.Linq;
+using PelnoLor.CommAdapter.Base.Helper;
 
 namespace Embedded.Host
 {
@@ -184,8 +185,8 @@ namespace Embedded.Host
                     {
                         Mode.Download => new[] { Ready },
                         Mode.Upload => Concat(new[] { Ready }, LittleEndian((uint)buffer.Length)),
-                        Mode.Curves => Concat(new byte[] { transactionId, Ready }, BigEndian(OperatingSeconds), BigEndian((uint)(TrendEntries.Count * TrendInterval))),
-                        Mode.Events => Concat(new byte[] { transactionId, Ready }, BigEndian((ushort)eventCount), new byte[] { EventRecordSize }),
+                        Mode.Curves => Concat(new byte[] { transactionId, Ready }, BigBitConverter.GetBytes(OperatingSeconds), BigBitConverter.GetBytes((uint)(TrendEntries.Count * TrendInterval))),
+                        Mode.Events => Concat(new byte[] { transactionId, Ready }, BigBitConverter.GetBytes((ushort)eventCount), new byte[] { EventRecordSize }),
                         _ => new byte[] { 0x00, 0x00 }
                     };
                     return 0;
@@ -244,11 +245,11 @@ namespace Embedded.Host
         {
             mode = Mode.Curves;
             int entries = Math.Min(maxEntries, TrendEntries.Count);
-            buffer = TrendEntries.Skip(TrendEntries.Count - entries).SelectMany(entry => entry.SelectMany(BigEndian)).ToArray();
+            buffer = TrendEntries.Skip(TrendEntries.Count - entries).SelectMany(entry => entry.SelectMany(BigBitConverter.GetBytes)).ToArray();
             packageSize = Math.Min(frameSize, MaxFrameSize);
-            prepareReply = Concat(new byte[] { PrepareOk, TrendCurveVersion }, BigEndian((ushort)entries), new[] { filter, (byte)packageSize },
-                BigEndian(TrendInterval), new[] { version == TrendCurveVersion ? PrepareOk : PrepareReject },
-                InputSelectors.SelectMany(BigEndian).ToArray());
+            prepareReply = Concat(new byte[] { PrepareOk, TrendCurveVersion }, BigBitConverter.GetBytes((ushort)entries), new[] { filter, (byte)packageSize },
+                BigBitConverter.GetBytes(TrendInterval), new[] { version == TrendCurveVersion ? PrepareOk : PrepareReject },
+                InputSelectors.SelectMany(BigBitConverter.GetBytes).ToArray());
         }
 
         /// <summary>Each event as a record: big-endian u16 number, big-endian u32 seconds, 1 if it appeared.</summary>
@@ -256,10 +257,10 @@ namespace Embedded.Host
         {
             mode = Mode.Events;
             eventCount = Events.Count;
-            buffer = Events.SelectMany(e => Concat(BigEndian(e.Number), BigEndian(e.OperatingSeconds), new[] { (byte)(e.Appeared ? 1 : 0) })).ToArray();
+            buffer = Events.SelectMany(e => Concat(BigBitConverter.GetBytes(e.Number), BigBitConverter.GetBytes(e.OperatingSeconds), new[] { (byte)(e.Appeared ? 1 : 0) })).ToArray();
             packageSize = Math.Min(frameSize, MaxFrameSize);
             prepareReply = Concat(new byte[] { PrepareOk, 0, 0, (byte)packageSize, version == EventVersion ? PrepareOk : PrepareReject },
-                BigEndian((ushort)eventCount));
+                BigBitConverter.GetBytes((ushort)eventCount));
         }
 
         private byte[] Slice(int length) => buffer.Skip(offset).Take(Math.Max(0, length)).ToArray();
@@ -270,27 +271,6 @@ namespace Embedded.Host
         {
             var bytes = new byte[4];
             BinaryPrimitives.WriteUInt32LittleEndian(bytes, value);
-            return bytes;
-        }
-
-        private static byte[] BigEndian(ushort value)
-        {
-            var bytes = new byte[2];
-            BinaryPrimitives.WriteUInt16BigEndian(bytes, value);
-            return bytes;
-        }
-
-        private static byte[] BigEndian(uint value)
-        {
-            var bytes = new byte[4];
-            BinaryPrimitives.WriteUInt32BigEndian(bytes, value);
-            return bytes;
-        }
-
-        private static byte[] BigEndian(float value)
-        {
-            var bytes = new byte[4];
-            BinaryPrimitives.WriteSingleBigEndian(bytes, value);
             return bytes;
         }
     }

@@ -146,10 +146,6 @@ namespace Embedded.Host
             return answer;
         }
 
-        public void LockConnectionRequest(int requestId, ConnectionHandle handle) => throw new NotSupportedException("lock");
-
-        public void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference) => throw new NotSupportedException("unlock");
-
         public void OnConnectResponseResponse(int requestId, CoDIAException responseCode, OnConnectResponseResponseData data) => Translated(requestId, data);
 
         public void OnDisconnectResponseResponse(int requestId, CoDIAException responseCode, OnDisconnectResponseResponseData data) => Translated(requestId, data);
