@@ -197,10 +197,6 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
         public bool IsCDIErrorExists { get; }
         public string CommunicationError { get; }
 
-        public override string ToString() => CommunicationException != null
-            ? "error " + CommunicationException
-            : $"{Command} {Status} data={(CommunicationData == null ? "-" : Convert.ToHexString(CommunicationData))}";
-
         public class TransactionStatus
         {
             public TransactionStatus(byte cid, byte sta, ushort errorCode)
