@@ -36,9 +36,6 @@ namespace Embedded.Host
         /// <summary>When set, answers are queued and sent by <see cref="DeliverPending"/>.</summary>
         public bool AnswerLater { get; set; }
 
-        /// <summary>Every XML request the host passed to the device, in order.</summary>
-        public List<string> Requests { get; } = new();
-
         /// <summary>Sends the queued answers; returns how many were sent.</summary>
         public int DeliverPending()
         {
@@ -53,7 +50,7 @@ namespace Embedded.Host
 
         public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters)
         {
-            string reply = Exchange(((FdtOpenRequestParameters)parameters).XmlDocument);
+            string reply = device.Process(((FdtOpenRequestParameters)parameters).XmlDocument);
             Translate(data =>
             {
                 var response = (OnConnectResponseResponseData)data;
@@ -71,7 +68,7 @@ namespace Embedded.Host
                 Answer(() => Client.CloseConnectionResponse(requestId, NotConnected(), null));
                 return;
             }
-            string reply = Exchange(((FdtCloseRequestParameters)parameters).XmlDocument);
+            string reply = device.Process(((FdtCloseRequestParameters)parameters).XmlDocument);
             Translate(data =>
             {
                 var response = (OnDisconnectResponseResponseData)data;
@@ -88,7 +85,7 @@ namespace Embedded.Host
                 Answer(() => Client.AbortConnectionResponse(requestId, NotConnected(), new AbortResponseParameters()));
                 return;
             }
-            Exchange(((FdtAbortRequestParameters)parameters).XmlDocument);
+            device.Process(((FdtAbortRequestParameters)parameters).XmlDocument);
             openHandle = null;
             Answer(() => Client.AbortConnectionResponse(requestId, CoDIAException.Success, new AbortResponseParameters()));
         }
@@ -104,7 +101,7 @@ namespace Embedded.Host
             for (int i = 0; i < transactions.Length; i++)
             {
                 int index = i;
-                string reply = Exchange(((FdtTransactionRequestParameters)transactions[i]).XmlDocument);
+                string reply = device.Process(((FdtTransactionRequestParameters)transactions[i]).XmlDocument);
                 Translator.OnTransactionResponseRequest(Register(data => responses[index] = ((OnTransactionResponseResponseData)data).Response),
                     new OnTransactionResponseRequestData(reply));
             }
@@ -157,12 +154,6 @@ namespace Embedded.Host
         public void DisconnectRequestResponse(int requestId, CoDIAException responseCode, DisconnectRequestResponseData data) => Translated(requestId, (responseCode, (object)data));
 
         public void TransactionRequestResponse(int requestId, CoDIAException responseCode, TransactionRequestResponseData data) => Translated(requestId, (responseCode, (object)data));
-
-        private string Exchange(string request)
-        {
-            Requests.Add(request);
-            return device.Process(request);
-        }
 
         private int Register(Action<object> onAnswer)
         {

@@ -25,6 +25,7 @@ namespace Tests.DeviceModel
             string noInstance = application.Execute("param CurrentOutput_ActInstance 0");
 
             Assert.Contains("-> CO_Input20mA_1 \"Upper range value output\" = 0.025 %; range -3E+38 to 3E+38; visible=True applicable=True", selected);
+            Assert.Contains("-> CO_Input04mA_1 \"Lower range value output\" = 0 %; range -3E+38 to 3E+38; visible=True applicable=True", selected);
             Assert.Contains("-> CO_Input20mA_1 \"Upper range value output\" = 0.025 %; range -3E+38 to 3E+38; visible=True applicable=False", noInstance);
         }
 
@@ -47,6 +48,7 @@ namespace Tests.DeviceModel
 
             Assert.Contains("  * 33122 Volume flow", list);
             Assert.Contains("    32961 Mass flow", list);
+            Assert.Contains("    2181038084 Check_Trim_1_come", application.Execute("enum Failure_DiagListItem1Union_Local"));
         }
 
         [Fact]
