@@ -3,6 +3,7 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Drawing;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
