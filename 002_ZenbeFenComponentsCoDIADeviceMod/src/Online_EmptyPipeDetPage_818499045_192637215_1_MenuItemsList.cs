@@ -4,6 +4,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using System;
 using System.Drawing;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
