@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.DeviceModel
 {
-    /// <summary>The rules part 002's jobs rest on: wizards.</summary>
+    /// <summary>The rules part 002's jobs rest on: wizards and value checks.</summary>
     public class DeviceModelRuleTests
     {
         private readonly Application application = new();
@@ -55,6 +55,13 @@ namespace Tests.DeviceModel
             wizard.Click(EButtonType.Next);
             Assert.Equal(0, rule.CurrentPage);
             Assert.False(rule.Previous.IsVisible);
+        }
+
+        [Fact]
+        public void ATagLongerThanTheDevicesFieldIsRefused()
+        {
+            Assert.StartsWith("refused: Tag:", application.Execute("param Tag " + new string('A', 37)));
+            Assert.StartsWith("Tag \"Tag\" = " + new string('A', 36) + ";", application.Execute("param Tag " + new string('A', 36)));
         }
     }
 }
