@@ -102,6 +102,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // Result is set to DlcbStatus before repeating, so an intermediate busy state
                     // is visible while the repeat runs.
                     this.Result = CaResult.DlcbStatus;
+
+                    if (IsBusyAnError())
+                    {
+                        Logger.WriteError(this, this.ResponseData, "get Status - response status: " + status);
+                        this.GetStatusFinishedTrigger(null, CaResult.Error);
+                        break;
+                    }
+
                     this.Sequence_GetStatusRead(context.NewChild());
                     break;
 
