@@ -138,6 +138,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // A failed status check still goes through TERMINATE_TRANSFER_W so the device
                     // is closed out. Busy is passed because that branch re-sends BDT_DONE.
                     state = SMCurveState.TERMINATE_TRANSFER_W;
+                    Result = CaResult.DEVICE_ERROR;
                     Execute(SMCurveStateResult.Busy);
                     return;
                 }
