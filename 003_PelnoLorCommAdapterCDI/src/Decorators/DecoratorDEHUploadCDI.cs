@@ -116,6 +116,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     else if (sensorModuleResult == SMCurveStateResult.Error)
                     {
                         state = SMCurveState.TransferClean;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.Rejected);
                     }
                     else
