@@ -9,7 +9,7 @@ using static Tests.CommAdapter.CommAdapterJobTests;
 
 namespace Tests.CommAdapter
 {
-    /// <summary>The bus decorator's and the dataset decorators' rules: busy repeats and their
+    /// <summary>The bus decorator's and the transfer decorators' rules: busy repeats and their
     /// limit, device errors, short replies, empty files and the done flag.</summary>
     public class CommAdapterRuleTests
     {
@@ -85,6 +85,20 @@ namespace Tests.CommAdapter
             Assert.Empty(Writes(application, BinaryTransferRegisters.ConfigRegister));
             Assert.Equal(new byte[] { 7, 1 }, Writes(application, BinaryTransferRegisters.DataTransferredRegister).Single());
             Assert.Empty(application.Transfers.DatasetFile);
+        }
+
+        [Fact]
+        public void AFailedHistoRomChunkReadClosesTheTransferAndEndsInError()
+        {
+            Application application = Open();
+            application.Transfers.FailNext(BinaryTransferRegisters.TransferRegister);
+
+            CaBinaryTransferResponse response = application.RunTransfer(CaBinaryTransferKind.ReadHistoRom,
+                new CaBinaryTransferPropertySetHistoRom { TransactionIdTag = CaTransactionIdTag.ID_HISTOROM_READ });
+
+            Assert.Equal(CaResult.Error, response.Outcomes[0].Result);
+            Assert.Single(Writes(application, BinaryTransferRegisters.DataTransferredRegister));
+            Assert.Empty(response.ResponseData.HistoRomData.Curves);
         }
     }
 }

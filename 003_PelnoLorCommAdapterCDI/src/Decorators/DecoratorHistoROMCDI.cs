@@ -216,8 +216,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     break;
 
                 // Both the normal close and the error path send the end-of-transfer command. That
-                // sequence always continues in FinishedOnCancel with Successful, whatever its own
-                // result was.
+                // sequence continues in FinishedOnCancel with Failed on the error path or when the
+                // close is rejected, and with Successful otherwise.
                 case SMCurveState.ClosingDeviceTransaction:
                 case SMCurveState.Error:
                     this.Sequence_EndOfTransfer(null);
@@ -706,8 +706,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // The result is set first, then the state machine is driven to its final
                         // state. That final step decides the task result from the status and the
                         // reported outcome.
+                        var endResult = (state == SMCurveState.Error || Result == CaResult.Failed) ? SMCurveStateResult.Failed : SMCurveStateResult.Successful;
                         state = SMCurveState.FinishedOnCancel;
-                        Execute(SMCurveStateResult.Successful);
+                        Execute(endResult);
 
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         break;
