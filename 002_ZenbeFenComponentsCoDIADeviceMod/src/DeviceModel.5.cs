@@ -2,6 +2,7 @@
 
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.Enumerations;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.BaseModules.DataObjects;

@@ -5,6 +5,7 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Services;
 
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using System.Drawing;
 

@@ -35,6 +35,7 @@ using CoDIA.Services.ConfigurationHandler;
 
 
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -1,5 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Infrastructure.Localization;
