@@ -101,12 +101,12 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports
             // attribute on this class; the two names must stay in step.
             IAbstractServer service = requiredServices.GetService("CDIAdapterMainPort", typeof(ITransactionManagementServer), true);
 
-            ITransactionManagementServer treansManagementServer = service as ITransactionManagementServer;
+            ITransactionManagementServer transactionManagementServer = service as ITransactionManagementServer;
             // When the service is absent or of another type, nothing is stored and initialization
             // still completes.
-            if (treansManagementServer != null)
+            if (transactionManagementServer != null)
             {
-                CDIAdapterMain.StoreExternalServer(treansManagementServer);
+                CDIAdapterMain.StoreExternalServer(transactionManagementServer);
             }
 
             // The response is signalled whether or not a server was stored.

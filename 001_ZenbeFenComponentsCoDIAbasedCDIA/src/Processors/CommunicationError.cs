@@ -116,14 +116,14 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
         /// Requires the communicationError attribute; reading it when it is absent throws. The
         /// errorCode and descriptor attributes are optional.
         /// </summary>
-        private static CommunicationExceptionBase ToException(System.Xml.XmlNode tagCommunicatioError)
+        private static CommunicationExceptionBase ToException(System.Xml.XmlNode tagCommunicationError)
         {
-            DbC.RequireParameterNotNull(MyType, tagCommunicatioError);
+            DbC.RequireParameterNotNull(MyType, tagCommunicationError);
 
             CommunicationExceptionBase result;
 
             // Initialize values
-            System.Xml.XmlAttributeCollection attributes = tagCommunicatioError.Attributes;
+            System.Xml.XmlAttributeCollection attributes = tagCommunicationError.Attributes;
             int errorCode = 0;
             string sErrorCode = string.Empty;
             string descriptor = string.Empty;
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
                 }
                 catch (Exception e)
                 {
-                    Log.Error(MyType, string.Format("Cannot convert CDI error code '{0}' from xml node '{1}' as base 16 to Int32.", sErrorCode, tagCommunicatioError.InnerXml), e);
+                    Log.Error(MyType, string.Format("Cannot convert CDI error code '{0}' from xml node '{1}' as base 16 to Int32.", sErrorCode, tagCommunicationError.InnerXml), e);
                     errorCode = -1;
                 }
             }

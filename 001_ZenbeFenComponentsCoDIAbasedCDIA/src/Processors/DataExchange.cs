@@ -87,8 +87,8 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
         /// <summary>
         /// Counters feed only log messages; they are static and shared by all instances.
         /// </summary>
-        private static uint transactionsParced = 0;
-        private static uint transactionsBuild = 0;
+        private static uint transactionsParsed = 0;
+        private static uint transactionsBuilt = 0;
         #endregion
 
         #region Constructors
@@ -110,13 +110,13 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
         {
             // The counter restarts at zero when it reaches uint.MaxValue, so numbering runs 1 ..
             // MaxValue-1, then 0, 1, and so on.
-            transactionsBuild += 1;
-            if (transactionsBuild == uint.MaxValue)
+            transactionsBuilt += 1;
+            if (transactionsBuilt == uint.MaxValue)
             {
-                transactionsBuild = 0;
+                transactionsBuilt = 0;
             }
 
-            Log.Info(MyType, string.Format("Building DataExchangeRequest {0} for {1}, commReference \"{2}\"...", transactionsBuild, request.Command, commReference));
+            Log.Info(MyType, string.Format("Building DataExchangeRequest {0} for {1}, commReference \"{2}\"...", transactionsBuilt, request.Command, commReference));
 
             // Placeholders in the template are replaced by plain text substitution; values are
             // inserted without XML escaping.
@@ -146,12 +146,12 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
 
             string cd = string.Empty;
 
-            byte[] commonData = request.CommunicationData;
+            byte[] communicationData = request.CommunicationData;
             // Null or empty communication data leaves no CommunicationData element at all, rather
             // than an empty one.
-            if (commonData != null && commonData.Length > 0)
+            if (communicationData != null && communicationData.Length > 0)
             {
-                cd = string.Format("<fdt:CommunicationData {0}/>", BuildAttribute(Attributes.ByteArray, commonData));
+                cd = string.Format("<fdt:CommunicationData {0}/>", BuildAttribute(Attributes.ByteArray, communicationData));
             }
 
             transaction.Replace("$(CommunicationData)", cd);
@@ -169,13 +169,13 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
         /// <returns>Transaction response.</returns>
         public static OnTransactionResponseResponseData ParseResponse(OnTransactionResponseRequestData response)
         {
-            transactionsParced += 1;
-            if (transactionsParced == uint.MaxValue)
+            transactionsParsed += 1;
+            if (transactionsParsed == uint.MaxValue)
             {
-                transactionsParced = 0;
+                transactionsParsed = 0;
             }
 
-            Log.Info(MyType, "Parsing TransactionResponse... " + transactionsParced);
+            Log.Info(MyType, "Parsing TransactionResponse... " + transactionsParsed);
             try
             {
                 // parse for errors
@@ -279,10 +279,10 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
 				if (addrNode != null)
 					// short addressing
 				{
-					byte pl = Convert.ToByte(addrNode.Attributes["pidLow"].Value);
-					byte pm = Convert.ToByte(addrNode.Attributes["pidHigh"].Value);
+					byte pidLow = Convert.ToByte(addrNode.Attributes["pidLow"].Value);
+					byte pidHigh = Convert.ToByte(addrNode.Attributes["pidHigh"].Value);
 
-					cmdResp = new CDICommand(cmdType, pl, pm);
+					cmdResp = new CDICommand(cmdType, pidLow, pidHigh);
 				}
 				else
 				{
