@@ -91,8 +91,6 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
             }
             
 
-            string result = null;
-
             string errorCodeAttribute = string.Empty;
             // 0 means there is no code, so the placeholder becomes empty instead of an attribute.
             if (errorCode != 0)
@@ -108,8 +106,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
             }
             builder.Replace("$(descriptor)", descriptorAttribute);
 
-            result = builder.ToString();
-            return result;
+            return builder.ToString();
         }
 
         /// <summary>
