@@ -91,8 +91,6 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
             }
             
 
-            string result = null;
-
             string errorCodeAttribute = string.Empty;
             // 0 means there is no code, so the placeholder becomes empty instead of an attribute.
             if (errorCode != 0)
@@ -108,22 +106,21 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
             }
             builder.Replace("$(descriptor)", descriptorAttribute);
 
-            result = builder.ToString();
-            return result;
+            return builder.ToString();
         }
 
         /// <summary>
         /// Requires the communicationError attribute; reading it when it is absent throws. The
         /// errorCode and descriptor attributes are optional.
         /// </summary>
-        private static CommunicationExceptionBase ToException(System.Xml.XmlNode tagCommunicatioError)
+        private static CommunicationExceptionBase ToException(System.Xml.XmlNode tagCommunicationError)
         {
-            DbC.RequireParameterNotNull(MyType, tagCommunicatioError);
+            DbC.RequireParameterNotNull(MyType, tagCommunicationError);
 
             CommunicationExceptionBase result;
 
             // Initialize values
-            System.Xml.XmlAttributeCollection attributes = tagCommunicatioError.Attributes;
+            System.Xml.XmlAttributeCollection attributes = tagCommunicationError.Attributes;
             int errorCode = 0;
             string sErrorCode = string.Empty;
             string descriptor = string.Empty;
@@ -139,7 +136,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
                 }
                 catch (Exception e)
                 {
-                    Log.Error(MyType, string.Format("Cannot convert CDI error code '{0}' from xml node '{1}' as base 16 to Int32.", sErrorCode, tagCommunicatioError.InnerXml), e);
+                    Log.Error(MyType, string.Format("Cannot convert CDI error code '{0}' from xml node '{1}' as base 16 to Int32.", sErrorCode, tagCommunicationError.InnerXml), e);
                     errorCode = -1;
                 }
             }
