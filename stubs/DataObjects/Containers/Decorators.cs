@@ -25,7 +25,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         protected static int Given(params int[] values) => values.FirstOrDefault(v => v >= 0, -1);
 
         /// <summary>An enumeration value as the integer it stands for.</summary>
-        protected static long ToLevel(Enum value) => Convert.ToInt64(value);
+        protected static long ToInteger(Enum value) => Convert.ToInt64(value);
     }
 
     /// <summary>A text from a resource set: set name, key, stable id, default text and description.</summary>
@@ -579,7 +579,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
         public DatasetAffinityAttribute(byte datasetType, string uploadDownloadDataObjectId) : this((int)datasetType, uploadDownloadDataObjectId) { }
 
-        public DatasetAffinityAttribute(Enum datasetClass, string classDescription) : this((int)ToLevel(datasetClass), classDescription) { }
+        public DatasetAffinityAttribute(Enum datasetClass, string classDescription) : this((int)ToInteger(datasetClass), classDescription) { }
     }
 
     public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
@@ -600,8 +600,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(long minLevel, long maxLevel, string userLevelPath) : this(new[] { minLevel, maxLevel }, userLevelPath) { }
         public UserLevelAttribute(int allowedUserLevels) : this(new long[] { allowedUserLevels }, null) { }
         public UserLevelAttribute(byte allowedUsers, byte notVisibleUsers) : this(new long[] { allowedUsers, notVisibleUsers }, null) { }
-        public UserLevelAttribute(Enum minLevel) : this(new[] { ToLevel(minLevel) }, null) { }
-        public UserLevelAttribute(Enum minLevel, Enum maxLevel) : this(new[] { ToLevel(minLevel), ToLevel(maxLevel) }, null) { }
+        public UserLevelAttribute(Enum minLevel) : this(new[] { ToInteger(minLevel) }, null) { }
+        public UserLevelAttribute(Enum minLevel, Enum maxLevel) : this(new[] { ToInteger(minLevel), ToInteger(maxLevel) }, null) { }
 
         private UserLevelAttribute(long[] levels, string userLevelPath)
         {
@@ -621,7 +621,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
         public UserLevelValidityAttribute(int userLevelAllowedReadWriteAccess) : this((long)userLevelAllowedReadWriteAccess) { }
         public UserLevelValidityAttribute(byte userLevel) : this((long)userLevel) { }
-        public UserLevelValidityAttribute(Enum validity, string mUserLevelValueListId = null) : this(ToLevel(validity), mUserLevelValueListId) { }
+        public UserLevelValidityAttribute(Enum validity, string mUserLevelValueListId = null) : this(ToInteger(validity), mUserLevelValueListId) { }
 
         public long Level { get; }
     }
