@@ -138,25 +138,23 @@ namespace PelnoLor.CommAdapter.CDI
         {
             Logger.MethodEnter(this, MethodInfo.GetCurrentMethod().Name);
 
-            ICaTaskBus tmpBusDecorator = busDecorator;
-
             // The property-set type chooses the closing step; exact type equality is used, so a
             // subclass of one of these property-set types does not match.
             if (endOfTransferType == typeof(CaBinaryTransferPropertySetEventList))
             {
-                job.SetEndTask(new DecoratorEventListEndOfTransferCDI(tmpBusDecorator));
+                job.SetEndTask(new DecoratorEventListEndOfTransferCDI(busDecorator));
             }
             else if(endOfTransferType == typeof(CaBinaryTransferPropertySetHistoRom))
             {
-                job.SetEndTask(new DecoratorHistoRomEndOfTransferCDI(tmpBusDecorator));
+                job.SetEndTask(new DecoratorHistoRomEndOfTransferCDI(busDecorator));
             }
             else if(endOfTransferType == typeof(CaBinaryTransferPropertySetDEHDownload))
             {
-                job.SetEndTask(new DecoratorDEHDownloadEndOfTransferCDI(tmpBusDecorator));
+                job.SetEndTask(new DecoratorDEHDownloadEndOfTransferCDI(busDecorator));
             }
             else if(endOfTransferType == typeof(CaBinaryTransferPropertySetDEHUpload))
             {
-                job.SetEndTask(new DecoratorDEHUploadEndOfTransferCDI(tmpBusDecorator));
+                job.SetEndTask(new DecoratorDEHUploadEndOfTransferCDI(busDecorator));
             }
             else
             {

@@ -423,8 +423,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_CfgDataRead_Proxy(SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters;
-
             Sequence_CfgDataRead_Impl(context);
         }
 
@@ -534,8 +532,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_CfgDataWrite_Proxy(SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters;
-
             Sequence_CfgDataWrite_Impl(context);
         }
 
@@ -624,8 +620,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_EndOfTransferR_Proxy(SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters;
-
             Sequence_EndOfTransferR_Impl(context);
         }
 
@@ -730,8 +724,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_EndOfTransferW_Proxy(SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters;
-
             Sequence_EndOfTransferW_Impl(context);
         }
 
@@ -834,8 +826,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_WriteDataRead_Proxy(SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters;
-
             Sequence_WriteDataRead_Impl(context);
         }
 
@@ -954,8 +944,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_WriteDataWrite_Proxy(SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters;
-
             Sequence_WriteDataWrite_Impl(context);
         }
 

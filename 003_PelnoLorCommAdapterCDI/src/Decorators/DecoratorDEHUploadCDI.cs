@@ -424,7 +424,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         void Sequence_CfgDataRead_Proxy_47082567(SequenceContext context)
         {
-            object [] sequenceParameters = context.SequenceParameters;
             Sequence_CfgDataRead_Impl_47082567(context);
         }
 
@@ -457,8 +456,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             context.ContextInformation.SequenceFunction = function;
 
             // Start this sequence.
-            object[] parametersArray = new object[] {};
-            CoRoutine.ExecuteSequence(context, parametersArray);
+            CoRoutine.ExecuteSequence(context, new object[] {});
         }
         
         /// <summary>
@@ -566,7 +564,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         void Sequence_CfgDataWrite_Proxy_72463bb4(SequenceContext context)
         {
-            object [] sequenceParameters = context.SequenceParameters;
             Sequence_CfgDataWrite_Impl_72463bb4(context);
         }
 
@@ -599,8 +596,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             context.ContextInformation.SequenceFunction = function;
 
             // Start this sequence.
-            object[] parametersArray = new object[] {};
-            CoRoutine.ExecuteSequence(context, parametersArray);
+            CoRoutine.ExecuteSequence(context, new object[] {});
         }
         
         /// <summary>
@@ -687,7 +683,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         void Sequence_EndOfTransferR_Proxy_46c0c8e0(SequenceContext context)
         {
-            object [] sequenceParameters = context.SequenceParameters;
             Sequence_EndOfTransferR_Impl_46c0c8e0(context);
         }
 
@@ -720,8 +715,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             context.ContextInformation.SequenceFunction = function;
 
             // Start this sequence.
-            object[] parametersArray = new object[] {};
-            CoRoutine.ExecuteSequence(context, parametersArray);
+            CoRoutine.ExecuteSequence(context, new object[] {});
         }
         
         /// <summary>
@@ -829,7 +823,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         void Sequence_EndOfTransferW_Proxy_39d07018(SequenceContext context)
         {
-            object [] sequenceParameters = context.SequenceParameters;
             Sequence_EndOfTransferW_Impl_39d07018(context);
         }
 
@@ -862,8 +855,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             context.ContextInformation.SequenceFunction = function;
 
             // Start this sequence.
-            object[] parametersArray = new object[] {};
-            CoRoutine.ExecuteSequence(context, parametersArray);
+            CoRoutine.ExecuteSequence(context, new object[] {});
         }
         
         /// <summary>
@@ -958,7 +950,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         void Sequence_ReadDataRead_Proxy_e4232b63(SequenceContext context)
         {
-            object [] sequenceParameters = context.SequenceParameters;
             Sequence_ReadDataRead_Impl_e4232b63(context);
         }
 
@@ -991,8 +982,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             context.ContextInformation.SequenceFunction = function;
 
             // Start this sequence.
-            object[] parametersArray = new object[] {};
-            CoRoutine.ExecuteSequence(context, parametersArray);
+            CoRoutine.ExecuteSequence(context, new object[] {});
         }
         
         /// <summary>
@@ -1141,7 +1131,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         void Sequence_ReadDataWrite_Proxy_6c627b82(SequenceContext context)
         {
-            object [] sequenceParameters = context.SequenceParameters;
             Sequence_ReadDataWrite_Impl_6c627b82(context);
         }
 
@@ -1174,8 +1163,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             context.ContextInformation.SequenceFunction = function;
 
             // Start this sequence.
-            object[] parametersArray = new object[] {};
-            CoRoutine.ExecuteSequence(context, parametersArray);
+            CoRoutine.ExecuteSequence(context, new object[] {});
         }
         
         /// <summary>

@@ -727,7 +727,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SequenceImplementationFound(SequenceSynchronizationType.Synchronous)]
         private void Sequence_EndOfTransfer_Proxy(SequenceContext context)
         {
-            var parameters = context.SequenceParameters;
             this.Sequence_EndOfTransfer_Impl(context);
         }	// Sequence_EndOfTransfer_Proxy()
 

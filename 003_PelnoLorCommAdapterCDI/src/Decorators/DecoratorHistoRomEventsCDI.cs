@@ -411,7 +411,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     [SequenceImplementationFound(SequenceSynchronizationType.Synchronous)]
     private void Sequence_EndOfTransfer_Proxy_61172680(SequenceContext context)
     {
-      Object[] parameters = context.SequenceParameters;
       Sequence_EndOfTransfer_Impl_61172680(context);
     }
 
