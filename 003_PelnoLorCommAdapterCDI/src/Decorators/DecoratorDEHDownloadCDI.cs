@@ -52,9 +52,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // is in. The device is first told the transfer is finished through BDT_DONE, unless
             // termination is already running or the machine is already in the error state, so that
             // no end-of-transfer request is sent twice.
-            if ((ResponseData as CaBinaryTransferResultData)?.Error != null)
+            if (ResponseData?.Error != null)
             {
-                if (!(ResponseData as CaBinaryTransferResultData).Error.IsSuccess())
+                if (!ResponseData.Error.IsSuccess())
                 {
                     Result = CaResult.DEVICE_ERROR;
 
@@ -270,7 +270,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             if (commResult == CaResult.DEVICE_ERROR)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
                 return;
             }
@@ -298,19 +298,19 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Execute(SMCurveStateResult.Success);
                     break;
                 case 0x00:
-                    Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_STAT status: Idle");
+                    Logger.WriteError(this, ResponseData, "BDT_STAT status: Idle");
                     Execute(SMCurveStateResult.Error);
                     break;
                 case 0x01:
-                    Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_STAT status: Wait for follow up transfer");
+                    Logger.WriteError(this, ResponseData, "BDT_STAT status: Wait for follow up transfer");
                     Execute(SMCurveStateResult.Error);
                     break;
                 case 0x80:
-                    Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_STAT status: Invalid file (CRC error)");
+                    Logger.WriteError(this, ResponseData, "BDT_STAT status: Invalid file (CRC error)");
                     Execute(SMCurveStateResult.Error);
                     break;
                 case 0x81:
-                    Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_STAT status: Invalid file (wrong device, file format)");
+                    Logger.WriteError(this, ResponseData, "BDT_STAT status: Invalid file (wrong device, file format)");
                     Execute(SMCurveStateResult.Error);
                     break;
                 case 0xff:
@@ -342,14 +342,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             byte[] length = BitConverter.GetBytes((UInt32)RequestData.DEHFile.Length);
 
             // SequenceNumber for transactions queries
-            busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag), length);
+            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), length);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult) 
         {
             if (commResult == CaResult.DEVICE_ERROR)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
                 return;
             }
@@ -374,7 +374,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     {
                         // currently DTM UDL version must be the same as the UDL on device!
                         string message = String.Format("DTM UDL version is {0}. Device UDL version: {1} is currently not supported.", RequestData.Version, deviceUdlCmdVersion);
-                        Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, message);
+                        Logger.WriteError(this, ResponseData, message);
                         Execute(SMCurveStateResult.Error);
                         return;
                     }
@@ -387,7 +387,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // otherwise produce a length of -1.
                     if (maxbuf == 0)
                     {
-                        Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, String.Format("BDT_PREP maxbuffer size were set on {0} Bytes length.", maxbuf));
+                        Logger.WriteError(this, ResponseData, String.Format("BDT_PREP maxbuffer size were set on {0} Bytes length.", maxbuf));
                         Execute(SMCurveStateResult.Error);
                         return;
                     }
@@ -396,11 +396,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Execute(SMCurveStateResult.Success);
                     return;
                 }
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_PREP unexpected status: " + statusCode);
+                Logger.WriteError(this, ResponseData, "BDT_PREP unexpected status: " + statusCode);
             }
 
             // PrepareTransfert state machine section
-            Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_PREP result: " + commResult);
+            Logger.WriteError(this, ResponseData, "BDT_PREP result: " + commResult);
             Execute(SMCurveStateResult.Error);
         }
 
@@ -486,7 +486,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             else if(responseData == null || responseData.Length != 1)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_CONF Read response data were invalid.");
+                Logger.WriteError(this, ResponseData, "BDT_CONF Read response data were invalid.");
                 Execute(SMCurveStateResult.Error);
             }
             else
@@ -563,7 +563,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 /* BDT_CONF                  SendData              CFG_DATA                 */
                 data = new Byte[5];
-                data[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag);
+                data[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                 // BDT_CONF.DeviceOffset  
                 BitConverter.GetBytes(writeDataDeviceOffset).CopyTo(data, 1);
 
@@ -675,7 +675,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             else if (responseData == null || responseData.Length != 1)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_DONE Read response data were invalid.");
+                Logger.WriteError(this, ResponseData, "BDT_DONE Read response data were invalid.");
                 Execute(SMCurveStateResult.Error);
             }
             else
@@ -755,7 +755,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 /* BDT_DONE                     SendData                */
                 data = new Byte[2];
-                data[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag);
+                data[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                 // Tells the device whether the download counts as successful. Only Result OK sends
                 // 0x01.
                 data[1] = (Result == CaResult.OK) ? (byte)0x01 : (byte)0x00;
@@ -799,7 +799,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 default:
                     Logger.WriteError(
                         this,
-                        ResponseData as CaBinaryTransferResultData,
+                        ResponseData,
                         "BDT_DONE unexpected status: " + statusCode);
                     Execute(SMCurveStateResult.Error);
                     break;
@@ -885,7 +885,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             else if (responseData == null || responseData.Length != 1)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "BDT_WRITE Read response data were invalid.");
+                Logger.WriteError(this, ResponseData, "BDT_WRITE Read response data were invalid.");
                 Execute(SMCurveStateResult.Error);
             }
             else
@@ -991,7 +991,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // The frame is one ID byte followed by the chunk. Example: maxbuf 256 and 300
                 // bytes left gives a 256-byte frame with 255 data bytes.
                 data = new Byte[1 + tranferDataLength];
-                data[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag);
+                data[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                 // Copies from writeDataDeviceOffset, so the offset must stay within the file
                 // length. Otherwise Array.Copy throws.
                 Array.Copy(RequestData.DEHFile, writeDataDeviceOffset, data, 1, tranferDataLength);

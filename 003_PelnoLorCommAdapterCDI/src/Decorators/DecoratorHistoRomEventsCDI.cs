@@ -72,7 +72,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       // The device error state ends the run before the response bytes are touched.
       if (commResult == CaResult.CA_RESULT_E_DEVICE_ERROR_STATE)
       {
-        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
+        Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
 
         Execute(SMCurveStateResult.ExecuteEnd);
         return;
@@ -130,18 +130,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
       // The buffer is one shorter than the configured length. Indices 0–2 are written, so
       // prepareCommandLength must be at least 4.
-      var commandRequestArray = new Byte[CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "prepareCommandLength") - 1];
-      Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)RequestData).Version);
-      commandRequestArray[0] = ((CaBinaryTransferPropertySet)this.RequestData).Version;
+      var commandRequestArray = new Byte[CaArguments.GetCommand(this.ResponseData, this.Arguments, "prepareCommandLength") - 1];
+      Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
+      commandRequestArray[0] = this.RequestData.Version;
       byte paramFilterOption = Convert.ToByte(ResponseRequestParameters["paramSPVFilterOptions"]);
       Logger.WriteInfo(this, "set Filteroption:   " + paramFilterOption);
       commandRequestArray[1] = paramFilterOption;
-      byte paramPackageMaxSize = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "maxFrameSize");
+      byte paramPackageMaxSize = CaArguments.GetCommand(this.ResponseData, this.Arguments, "maxFrameSize");
       Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   " + paramPackageMaxSize);
       commandRequestArray[2] = paramPackageMaxSize;
 
       // The transaction ID goes as its own argument and is not part of the command bytes.
-      busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag), commandRequestArray);
+      busTask.Prepare(CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag), commandRequestArray);
     }
 
 
@@ -149,7 +149,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
       if (commResult == CaResult.CA_RESULT_E_DEVICE_ERROR_STATE)
       {
-        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
+        Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
 
         Execute(SMCurveStateResult.ExecuteEnd);
         return;
@@ -184,11 +184,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           // ER and unknown statuses break out of the switch to the shared error log and end.
           case CaDevicePrepareCmdStatus.CA_DEVICE_PREPARECOMMAND_ER:
           default:
-            Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "HREventPrepare Response unexpected status: " + status);
+            Logger.WriteError(this, ResponseData, "HREventPrepare Response unexpected status: " + status);
             break;
         }
       }
-      Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
+      Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
       Execute(SMCurveStateResult.ExecuteEnd);
     }
 
@@ -238,8 +238,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         // Layout: transaction ID at byte 0, offset at bytes 1–2. cfgReadWriteLength must be at
         // least 3.
-        request = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "cfgReadWriteLength")];
-        request[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+        request = new byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
+        request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
         BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(request, 1);
 
         ExecuteTransactionsRequest(context, request, "cfgReadWrite");
@@ -285,7 +285,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           break;
 
         default:
-          Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHRE ConfigReadData status: " + tmpStatus);
+          Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + tmpStatus);
           Execute(SMCurveStateResult.ExecuteEnd);
           break;
       }
@@ -363,9 +363,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         // Layout: transaction ID at byte 0, close function code at byte 1. The length must be at
         // least 2.
-        request = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "dataTransferredLength")];
-        request[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
-        request[1] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "closeFunctionCodeRequest");
+        request = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
+        request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
+        request[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
 
         ExecuteTransactionsRequest(context, request, "dataTransferred");
 
@@ -398,7 +398,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           break;
 
         default:
-          Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadHistoRomEvent DataTransferred response status: {0}.", resultDataCode);
+          Logger.WriteError(this, ResponseData, "DecoratorReadHistoRomEvent DataTransferred response status: {0}.", resultDataCode);
           // An unexpected close status marks the result as invalid data instead of a device error.
           this.Result = CaResult.CA_RESULT_W_INVALID_DATA;
           Execute(SMCurveStateResult.ExecuteEnd);
@@ -514,7 +514,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           // simulation argument is present.
           if (commandResponseData.Length < 1)
           {
-            Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHistoRomEventsMR4 ReadEventDataExtension no data recieved!");
+            Logger.WriteError(this, ResponseData, "DecoratorHistoRomEventsMR4 ReadEventDataExtension no data recieved!");
             if (CaArguments.ExistArgument((CaBinaryTransferResultData)null, Arguments, "simulateExtParameterChangedData"))
             {
               commandResponseDataEvent = new byte[] {
@@ -541,7 +541,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             break;
           }
-          defaultFrameSize = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+          defaultFrameSize = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
           // This is the bytes still owed from the raw offset, not from the passed offset. For
           // example, a total of 200 with the raw offset at 180 gives 20, so a 64-byte frame copies
           // only 20.
@@ -581,7 +581,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         default:
           ProgressChange(87, "ReadData");
-          Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHREvent ReadData status: " + commandResponseCode);
+          Logger.WriteError(this, ResponseData, "DecoratorHREvent ReadData status: " + commandResponseCode);
           Execute(SMCurveStateResult.ExecuteEnd);
           break;
       }
