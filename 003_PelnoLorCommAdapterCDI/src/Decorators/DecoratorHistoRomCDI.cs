@@ -771,10 +771,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             byte[] recvBuffer;
             CaDeviceStatusCode validationError;
-            int responseLength;
-            int defaultLength;
-            int calcLength;
-            byte[] tempArray;
+            int frameSize;
+            int remainingLength;
+            int chunkLength;
+            byte[] chunk;
 
             switch (context.ExecutionPosition)
             {
@@ -815,28 +815,28 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             }
                             else
                             {
-                                responseLength = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
-                                defaultLength = internalCommData.RawDataStream.Length - internalReadDataOffset;
+                                frameSize = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+                                remainingLength = internalCommData.RawDataStream.Length - internalReadDataOffset;
 
                                 // Each chunk is the smaller of the frame size and the bytes still
                                 // missing. For example, with a frame size of 64, a stream of 1000
                                 // and an offset of 960, only 40 bytes are copied.
-                                calcLength = (responseLength > defaultLength)
-                                           ? defaultLength
-                                           : responseLength;
+                                chunkLength = (frameSize > remainingLength)
+                                            ? remainingLength
+                                            : frameSize;
 
-                                tempArray = new byte[calcLength];
+                                chunk = new byte[chunkLength];
                                 // Copying starts at index 1, so the first byte of the response is
-                                // not part of the data. The response must hold at least calcLength
+                                // not part of the data. The response must hold at least chunkLength
                                 // + 1 bytes or Array.Copy throws.
-                                Array.Copy(recvBuffer, 1, tempArray, 0, calcLength);
+                                Array.Copy(recvBuffer, 1, chunk, 0, chunkLength);
 
-                                WriteDataLogFromReadData(tempArray, calcLength, internalReadDataOffset);
+                                WriteDataLogFromReadData(chunk, chunkLength, internalReadDataOffset);
 
-                                SetRawData(readDataDeviceOffset, tempArray);
+                                SetRawData(readDataDeviceOffset, chunk);
                                 // The offset is a ushort, so a stream longer than 65535 bytes
                                 // would wrap around to a small offset.
-                                this.internalReadDataOffset = (ushort)(readDataDeviceOffset + calcLength);
+                                this.internalReadDataOffset = (ushort)(readDataDeviceOffset + chunkLength);
 
                                 this.Execute(SMCurveStateResult.Successful);
                             }

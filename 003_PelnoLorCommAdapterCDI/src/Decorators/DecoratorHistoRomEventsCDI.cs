@@ -211,8 +211,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     private void Sequence_CfgReadData_Impl_b39f0a3e(SequenceContext context, UInt16 readDataDeviceOffset)
     {
       byte[] request = null;
-      byte[] tmpParam = null;
-      byte tmpStatus = 0;
+      byte[] responseData = null;
+      byte responseStatus = 0;
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
@@ -222,8 +222,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       {
         // Locals come back in the reverse order of the pushes below, because the context keeps
         // them as a stack; adding a local means changing both lists in matching order.
-        tmpStatus = (byte)context.PopObject();
-        tmpParam = (byte[])context.PopObject();
+        responseStatus = (byte)context.PopObject();
+        responseData = (byte[])context.PopObject();
         request = (byte[])context.PopObject();
       }
 
@@ -251,8 +251,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           // This runs only when the sequence suspends to wait; the pushes and the stored offset
           // are what the proxy and the pop block read on resume.
           context.PushObject(request);
-          context.PushObject(tmpParam);
-          context.PushObject(tmpStatus);
+          context.PushObject(responseData);
+          context.PushObject(responseStatus);
           // The proxy rebuilds the offset argument from this slot, so it must be written on every
           // suspension.
           context.SequenceParameters[0] = readDataDeviceOffset;
@@ -263,16 +263,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       }
 
       Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-      tmpStatus = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out tmpParam);
+      responseStatus = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
 
-      Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + tmpStatus);
+      Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + responseStatus);
 
-      switch (tmpStatus)
+      switch (responseStatus)
       {
         case 0:
           // Status 0 continues to the chunk read only when no extra payload came back, and any
           // payload ends the run. Both following steps run in a child of this context.
-          if (IsNullOrEmpty(tmpParam))
+          if (IsNullOrEmpty(responseData))
           {
             Sequence_ReadData(context.NewChild(),readDataDeviceOffset);
           }
@@ -285,7 +285,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           break;
 
         default:
-          Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + tmpStatus);
+          Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + responseStatus);
           Execute(SMCurveStateResult.ExecuteEnd);
           break;
       }
@@ -338,7 +338,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     private void Sequence_EndOfTransfer_Impl_61172680(SequenceContext context)
     {
       byte[] request = null;
-      byte[] tmpParam = null;
+      byte[] responseData = null;
       CaDeviceStatusCode resultDataCode = default(CaDeviceStatusCode);
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
@@ -348,7 +348,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       if (context.ExecutionPosition != 0)
       {
         resultDataCode = (CaDeviceStatusCode)context.PopObject();
-        tmpParam = (byte[])context.PopObject();
+        responseData = (byte[])context.PopObject();
         request = (byte[])context.PopObject();
       }
 
@@ -373,7 +373,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         if (context.WaitForResponse(1))
         {
           context.PushObject(request);
-          context.PushObject(tmpParam);
+          context.PushObject(responseData);
           context.PushObject(resultDataCode);
           return;
         }
@@ -381,7 +381,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       }
 
       Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-      resultDataCode = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out tmpParam);
+      resultDataCode = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
       Logger.WriteInfo(this, "DecoratorReadHRE DataTransferred status: " + resultDataCode);
       ProgressChange(99, "EndOfTransfer HR2");
       // The state is set before the switch, so every branch below sees it.
@@ -389,8 +389,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       switch (resultDataCode)
       {
         case CaDeviceStatusCode.CA_DEVICE_NO_ERROR:
-          // The close is accepted only with an empty parameter; any payload ends the run.
-          Execute(IsNullOrEmpty(tmpParam) == true ? SMCurveStateResult.ExecuteStartAgain : SMCurveStateResult.ExecuteEnd);
+          // The close is accepted only with an empty response; any payload ends the run.
+          Execute(IsNullOrEmpty(responseData) == true ? SMCurveStateResult.ExecuteStartAgain : SMCurveStateResult.ExecuteEnd);
           break;
 
         case CaDeviceStatusCode.CA_DEVICE_BUSY:
@@ -447,7 +447,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       byte[] commandResponseData = null;
       CaDeviceStatusCode commandResponseCode = default(CaDeviceStatusCode);
       byte[] commandResponseDataEvent = null;
-      Int32 x = 0;
+      Int32 eventIndex = 0;
       Int32 defaultFrameSize = 0;
       Int32 toRead = 0;
       Int32 lenToCopy = 0;
@@ -466,7 +466,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         lenToCopy = (Int32)context.PopObject();
         toRead = (Int32)context.PopObject();
         defaultFrameSize = (Int32)context.PopObject();
-        x = (Int32)context.PopObject();
+        eventIndex = (Int32)context.PopObject();
         commandResponseDataEvent = (byte[])context.PopObject();
         commandResponseCode = (CaDeviceStatusCode)context.PopObject();
         commandResponseData = (byte[])context.PopObject();
@@ -491,7 +491,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           context.PushObject(commandResponseData);
           context.PushObject(commandResponseCode);
           context.PushObject(commandResponseDataEvent);
-          context.PushObject(x);
+          context.PushObject(eventIndex);
           context.PushObject(defaultFrameSize);
           context.PushObject(toRead);
           context.PushObject(lenToCopy);
@@ -523,7 +523,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
               0x00, 0x00, 0x80, 0x15, 0xFF, 0xFF };
 
               // The same record is applied once per event, and the offset moves forward each time.
-              for (x = 0; x < EventListData.Count; x++)
+              for (eventIndex = 0; eventIndex < EventListData.Count; eventIndex++)
               {
                 readDataDeviceOffset = EventListData.SetRawDataWithExtension(readDataDeviceOffset, commandResponseDataEvent, commandResponseDataEvent.Length);
               }
