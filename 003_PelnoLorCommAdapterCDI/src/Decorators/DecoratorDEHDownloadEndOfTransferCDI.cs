@@ -21,12 +21,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Subscribed here and removed in Dispose, so the bus task does not keep calling a
             // disposed decorator.
-            AttachOnPrepareAndGetStatusFinishedEvent();
+            AttachOnPrepareFinishedEvent();
         }
         
         public override void Dispose()
         {
-            DetachOnPrepareAndGetStatusFinishedEvent();
+            DetachOnPrepareFinishedEvent();
             base.Dispose();
         }
 
@@ -38,12 +38,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         #region event handling
-        protected void AttachOnPrepareAndGetStatusFinishedEvent()
+        protected void AttachOnPrepareFinishedEvent()
         {
             busTask.PrepareFinished += PrepareCallFinished_BusTask;
         }
 
-        protected void DetachOnPrepareAndGetStatusFinishedEvent()
+        protected void DetachOnPrepareFinishedEvent()
         {
             busTask.PrepareFinished -= PrepareCallFinished_BusTask;
         }
