@@ -72,7 +72,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       // The device error state ends the run before the response bytes are touched.
       if (commResult == CaResult.CA_RESULT_E_DEVICE_ERROR_STATE)
       {
-        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
+        Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
 
         Execute(SMCurveStateResult.ExecuteEnd);
         return;
@@ -130,18 +130,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
       // The buffer is one shorter than the configured length. Indices 0–2 are written, so
       // prepareCommandLength must be at least 4.
-      var commandRequestArray = new Byte[CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "prepareCommandLength") - 1];
-      Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)RequestData).Version);
-      commandRequestArray[0] = ((CaBinaryTransferPropertySet)this.RequestData).Version;
+      var commandRequestArray = new Byte[CaArguments.GetCommand(this.ResponseData, this.Arguments, "prepareCommandLength") - 1];
+      Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
+      commandRequestArray[0] = this.RequestData.Version;
       byte paramFilterOption = Convert.ToByte(ResponseRequestParameters["paramSPVFilterOptions"]);
       Logger.WriteInfo(this, "set Filteroption:   " + paramFilterOption);
       commandRequestArray[1] = paramFilterOption;
-      byte paramPackageMaxSize = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "maxFrameSize");
+      byte paramPackageMaxSize = CaArguments.GetCommand(this.ResponseData, this.Arguments, "maxFrameSize");
       Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   " + paramPackageMaxSize);
       commandRequestArray[2] = paramPackageMaxSize;
 
       // The transaction ID goes as its own argument and is not part of the command bytes.
-      busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag), commandRequestArray);
+      busTask.Prepare(CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag), commandRequestArray);
     }
 
 
@@ -149,7 +149,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
       if (commResult == CaResult.CA_RESULT_E_DEVICE_ERROR_STATE)
       {
-        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
+        Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
 
         Execute(SMCurveStateResult.ExecuteEnd);
         return;
@@ -184,11 +184,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           // ER and unknown statuses break out of the switch to the shared error log and end.
           case CaDevicePrepareCmdStatus.CA_DEVICE_PREPARECOMMAND_ER:
           default:
-            Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "HREventPrepare Response unexpected status: " + status);
+            Logger.WriteError(this, ResponseData, "HREventPrepare Response unexpected status: " + status);
             break;
         }
       }
-      Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
+      Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
       Execute(SMCurveStateResult.ExecuteEnd);
     }
 
@@ -211,8 +211,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     private void Sequence_CfgReadData_Impl_b39f0a3e(SequenceContext context, UInt16 readDataDeviceOffset)
     {
       byte[] request = null;
-      byte[] tmpParam = null;
-      byte tmpStatus = 0;
+      byte[] responseData = null;
+      byte responseStatus = 0;
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
@@ -222,8 +222,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       {
         // Locals come back in the reverse order of the pushes below, because the context keeps
         // them as a stack; adding a local means changing both lists in matching order.
-        tmpStatus = (byte)context.PopObject();
-        tmpParam = (byte[])context.PopObject();
+        responseStatus = (byte)context.PopObject();
+        responseData = (byte[])context.PopObject();
         request = (byte[])context.PopObject();
       }
 
@@ -238,8 +238,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         // Layout: transaction ID at byte 0, offset at bytes 1–2. cfgReadWriteLength must be at
         // least 3.
-        request = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "cfgReadWriteLength")];
-        request[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+        request = new byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
+        request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
         BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(request, 1);
 
         ExecuteTransactionsRequest(context, request, "cfgReadWrite");
@@ -251,8 +251,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           // This runs only when the sequence suspends to wait; the pushes and the stored offset
           // are what the proxy and the pop block read on resume.
           context.PushObject(request);
-          context.PushObject(tmpParam);
-          context.PushObject(tmpStatus);
+          context.PushObject(responseData);
+          context.PushObject(responseStatus);
           // The proxy rebuilds the offset argument from this slot, so it must be written on every
           // suspension.
           context.SequenceParameters[0] = readDataDeviceOffset;
@@ -263,16 +263,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       }
 
       Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-      tmpStatus = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out tmpParam);
+      responseStatus = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
 
-      Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + tmpStatus);
+      Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + responseStatus);
 
-      switch (tmpStatus)
+      switch (responseStatus)
       {
         case 0:
           // Status 0 continues to the chunk read only when no extra payload came back, and any
           // payload ends the run. Both following steps run in a child of this context.
-          if (IsNullOrEmpty(tmpParam))
+          if (IsNullOrEmpty(responseData))
           {
             Sequence_ReadData(context.NewChild(),readDataDeviceOffset);
           }
@@ -285,7 +285,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           break;
 
         default:
-          Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHRE ConfigReadData status: " + tmpStatus);
+          Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + responseStatus);
           Execute(SMCurveStateResult.ExecuteEnd);
           break;
       }
@@ -338,7 +338,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     private void Sequence_EndOfTransfer_Impl_61172680(SequenceContext context)
     {
       byte[] request = null;
-      byte[] tmpParam = null;
+      byte[] responseData = null;
       CaDeviceStatusCode resultDataCode = default(CaDeviceStatusCode);
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
@@ -348,7 +348,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       if (context.ExecutionPosition != 0)
       {
         resultDataCode = (CaDeviceStatusCode)context.PopObject();
-        tmpParam = (byte[])context.PopObject();
+        responseData = (byte[])context.PopObject();
         request = (byte[])context.PopObject();
       }
 
@@ -363,9 +363,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         // Layout: transaction ID at byte 0, close function code at byte 1. The length must be at
         // least 2.
-        request = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "dataTransferredLength")];
-        request[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
-        request[1] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "closeFunctionCodeRequest");
+        request = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
+        request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
+        request[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
 
         ExecuteTransactionsRequest(context, request, "dataTransferred");
 
@@ -373,7 +373,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         if (context.WaitForResponse(1))
         {
           context.PushObject(request);
-          context.PushObject(tmpParam);
+          context.PushObject(responseData);
           context.PushObject(resultDataCode);
           return;
         }
@@ -381,7 +381,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       }
 
       Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-      resultDataCode = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out tmpParam);
+      resultDataCode = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
       Logger.WriteInfo(this, "DecoratorReadHRE DataTransferred status: " + resultDataCode);
       ProgressChange(99, "EndOfTransfer HR2");
       // The state is set before the switch, so every branch below sees it.
@@ -389,8 +389,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       switch (resultDataCode)
       {
         case CaDeviceStatusCode.CA_DEVICE_NO_ERROR:
-          // The close is accepted only with an empty parameter; any payload ends the run.
-          Execute(IsNullOrEmpty(tmpParam) == true ? SMCurveStateResult.ExecuteStartAgain : SMCurveStateResult.ExecuteEnd);
+          // The close is accepted only with an empty response; any payload ends the run.
+          Execute(IsNullOrEmpty(responseData) == true ? SMCurveStateResult.ExecuteStartAgain : SMCurveStateResult.ExecuteEnd);
           break;
 
         case CaDeviceStatusCode.CA_DEVICE_BUSY:
@@ -398,7 +398,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           break;
 
         default:
-          Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadHistoRomEvent DataTransferred response status: {0}.", resultDataCode);
+          Logger.WriteError(this, ResponseData, "DecoratorReadHistoRomEvent DataTransferred response status: {0}.", resultDataCode);
           // An unexpected close status marks the result as invalid data instead of a device error.
           this.Result = CaResult.CA_RESULT_W_INVALID_DATA;
           Execute(SMCurveStateResult.ExecuteEnd);
@@ -411,7 +411,6 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     [SequenceImplementationFound(SequenceSynchronizationType.Synchronous)]
     private void Sequence_EndOfTransfer_Proxy_61172680(SequenceContext context)
     {
-      Object[] parameters = context.SequenceParameters;
       Sequence_EndOfTransfer_Impl_61172680(context);
     }
 
@@ -448,7 +447,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       byte[] commandResponseData = null;
       CaDeviceStatusCode commandResponseCode = default(CaDeviceStatusCode);
       byte[] commandResponseDataEvent = null;
-      Int32 x = 0;
+      Int32 eventIndex = 0;
       Int32 defaultFrameSize = 0;
       Int32 toRead = 0;
       Int32 lenToCopy = 0;
@@ -467,7 +466,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         lenToCopy = (Int32)context.PopObject();
         toRead = (Int32)context.PopObject();
         defaultFrameSize = (Int32)context.PopObject();
-        x = (Int32)context.PopObject();
+        eventIndex = (Int32)context.PopObject();
         commandResponseDataEvent = (byte[])context.PopObject();
         commandResponseCode = (CaDeviceStatusCode)context.PopObject();
         commandResponseData = (byte[])context.PopObject();
@@ -492,7 +491,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           context.PushObject(commandResponseData);
           context.PushObject(commandResponseCode);
           context.PushObject(commandResponseDataEvent);
-          context.PushObject(x);
+          context.PushObject(eventIndex);
           context.PushObject(defaultFrameSize);
           context.PushObject(toRead);
           context.PushObject(lenToCopy);
@@ -515,7 +514,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
           // simulation argument is present.
           if (commandResponseData.Length < 1)
           {
-            Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHistoRomEventsMR4 ReadEventDataExtension no data recieved!");
+            Logger.WriteError(this, ResponseData, "DecoratorHistoRomEventsMR4 ReadEventDataExtension no data recieved!");
             if (CaArguments.ExistArgument((CaBinaryTransferResultData)null, Arguments, "simulateExtParameterChangedData"))
             {
               commandResponseDataEvent = new byte[] {
@@ -524,7 +523,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
               0x00, 0x00, 0x80, 0x15, 0xFF, 0xFF };
 
               // The same record is applied once per event, and the offset moves forward each time.
-              for (x = 0; x < EventListData.Count; x++)
+              for (eventIndex = 0; eventIndex < EventListData.Count; eventIndex++)
               {
                 readDataDeviceOffset = EventListData.SetRawDataWithExtension(readDataDeviceOffset, commandResponseDataEvent, commandResponseDataEvent.Length);
               }
@@ -542,7 +541,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             break;
           }
-          defaultFrameSize = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+          defaultFrameSize = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
           // This is the bytes still owed from the raw offset, not from the passed offset. For
           // example, a total of 200 with the raw offset at 180 gives 20, so a 64-byte frame copies
           // only 20.
@@ -582,7 +581,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         default:
           ProgressChange(87, "ReadData");
-          Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHREvent ReadData status: " + commandResponseCode);
+          Logger.WriteError(this, ResponseData, "DecoratorHREvent ReadData status: " + commandResponseCode);
           Execute(SMCurveStateResult.ExecuteEnd);
           break;
       }
