@@ -96,7 +96,7 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         ClosingDeviceTransaction,
         Error,
         FinishedOnCancel,
-        S2428
+        EndOfTransferAnswered
     }
 
     /// <summary>What the last step of a transfer state machine gave.</summary>

@@ -262,7 +262,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         ReadData((ushort)(_readDataDeviceOffsetRaw + _readDataDeviceOffsetRawExtension));
                     else Fail();
                     break;
-                case SMCurveState.S2428:
+                case SMCurveState.EndOfTransferAnswered:
                     if (result == SMCurveStateResult.ExecuteRetry) FinishSequence();
                     else if (result == SMCurveStateResult.ExecuteStartAgain && !failed)
                     {

@@ -385,7 +385,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
       Logger.WriteInfo(this, "DecoratorReadHRE DataTransferred status: " + resultDataCode);
       ProgressChange(99, "EndOfTransfer HR2");
       // The state is set before the switch, so every branch below sees it.
-      state = SMCurveState.S2428;
+      state = SMCurveState.EndOfTransferAnswered;
       switch (resultDataCode)
       {
         case CaDeviceStatusCode.CA_DEVICE_NO_ERROR:
