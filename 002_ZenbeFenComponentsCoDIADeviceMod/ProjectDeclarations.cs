@@ -1,5 +1,5 @@
 // Added to the project: names the shipped files use but nothing in the project declares.
-// DeviceModel.cs.cs switches on `(U16)(3431)` case labels, which need U16 to be an alias of ushort.
+// CurrentOutputAndCustodyTransferRules.cs switches on `(U16)(3431)` case labels, which need U16 to be an alias of ushort.
 global using U16 = System.UInt16;
 
 // Namespaces the shipped files import but nothing declares.
