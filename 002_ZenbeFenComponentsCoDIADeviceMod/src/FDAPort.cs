@@ -89,13 +89,12 @@ public class FDAPort : ExtendedCommunicationPortBase
 
 
 	/// <summary>
-	/// The sequence runner calls this proxy; the parameters it reads are not used.
+	/// The sequence runner calls this proxy; it takes no parameters.
 	/// </summary>
 	[SequenceImplementationFoundAttribute]
 	[SynchronousExecutionAllowed]
 	private void Sequence_ActivateOnlinePort_Proxy (SequenceContext context)
 	{
-		object[] parameters = context.SequenceParameters;
 		Sequence_ActivateOnlinePort_Impl(context);
 	}
     /// <summary>
@@ -104,8 +103,6 @@ public class FDAPort : ExtendedCommunicationPortBase
     /// </summary>
     protected override void Sequence_ActivateOnlinePort(SequenceContext context)
     {
-        SequenceFunction sequence = Sequence_ActivateOnlinePort_Proxy;
-
         // initialize context
         if (context == null)
         {
@@ -115,15 +112,9 @@ public class FDAPort : ExtendedCommunicationPortBase
         {
             throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
         }
-        context.ContextInformation.SequenceFunction = sequence;
-        object[] arguments;
-        unchecked {
-            arguments = new object[]
-            {
-            };
-        }
+        context.ContextInformation.SequenceFunction = Sequence_ActivateOnlinePort_Proxy;
         // No arguments are passed; the proxy is found through the context.
-        CoRoutine.ExecuteSequence(context, arguments);
+        CoRoutine.ExecuteSequence(context, new object[] { });
     }
 
 	[SynchronousExecutionAllowed]
@@ -152,7 +143,6 @@ public class FDAPort : ExtendedCommunicationPortBase
 	[SynchronousExecutionAllowed]
 	private void Sequence_DeactivateOnlinePort_Proxy (SequenceContext context)
 	{
-		object[] parameters = context.SequenceParameters;
 		Sequence_DeactivateOnlinePort_Impl(context);
 	}
     /// <summary>
@@ -160,8 +150,6 @@ public class FDAPort : ExtendedCommunicationPortBase
     /// </summary>
     protected override void Sequence_DeactivateOnlinePort(SequenceContext context)
     {
-        SequenceFunction sequence = Sequence_DeactivateOnlinePort_Proxy;
-
         // initialize context
         if (context == null)
         {
@@ -171,14 +159,8 @@ public class FDAPort : ExtendedCommunicationPortBase
         {
             throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
         }
-        context.ContextInformation.SequenceFunction = sequence;
-        object[] arguments;
-        unchecked {
-            arguments = new object[]
-            {
-            };
-        }
-        CoRoutine.ExecuteSequence(context, arguments);
+        context.ContextInformation.SequenceFunction = Sequence_DeactivateOnlinePort_Proxy;
+        CoRoutine.ExecuteSequence(context, new object[] { });
     }
 
 	/// <summary>
