@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Totalizer 3 parameters that the dependency lists of DatasetParameterContainer.76.cs name
+		/// Totalizer 3 parameters that the dependency lists of DatasetParameterContainer.Totalizers2And3.cs name
 		/// with nameof; their builders are TIC_Channel_3_Attrs, TIC_TotUnit_3_Attrs,
 		/// TIC_TotUnit_3_Local_Attrs and TIC_Control_3_Attrs, as for totalizer 2.
 		/// </summary>
