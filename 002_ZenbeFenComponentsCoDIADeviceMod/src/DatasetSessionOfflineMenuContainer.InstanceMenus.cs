@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   #region MenuItemsLists from CDI ConfigurationEditor Generator
 
-#if false // the same 13 class names stand in DeviceModel.7.cs, whose lists are kept
+#if false // the same 13 class names stand in Menu_Instance_MenuItemsLists.cs, whose lists are kept
   #region MenuItemsList class for PulseFrequencyState_Menu_Instance_2
 
   /// <summary>
