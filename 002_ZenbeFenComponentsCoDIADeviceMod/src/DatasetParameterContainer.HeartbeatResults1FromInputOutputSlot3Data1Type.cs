@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>Label: Slot Data Type; Info: no description available; DynIndex:</summary>
-        [CommunicationConfigCDIReadWrite(slot: 141, index: 51, defaultSubIndex: 0),
+        [CommunicationConfigCDIReadWrite(slot: 141, index: 52, defaultSubIndex: 0),
         NotPersistent(),
         ConstantHelpLink(),
         ConstantU16Default((ushort)0x80dd),
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         UserLevelValidity(1)]
         public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_1;
         /// <summary>Label: Electrode EPD; Info: no description available; DynIndex: </summary>
-        [CommunicationConfigCDIReadWrite(slot: 141, index: 43, defaultSubIndex: 0),
+        [CommunicationConfigCDIReadWrite(slot: 91, index: 128, defaultSubIndex: 0),
         ConstantHelpLink(),
         ConstantU16Default((ushort)0xc09e),
         ConstantFlag(false),
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>Label: SW Option enabled Overview; Info: Overview of the available SW-options; DynIndex: e8d5b3b4-8116-8293-c80c-a30840f2d4e9</summary>
         /// <remarks>This parameters shows the customer ordered software options.</remarks>
         [DeviceReadableWritable(read: true, write: false),
-        CommunicationConfigCDIReadWrite(slot: 141, index: 0, defaultSubIndex: 0),
+        CommunicationConfigCDIReadWrite(slot: 0, index: 64, defaultSubIndex: 0),
         ConstantHelpLink(),
         ConstantU32Default((uint)0x0UL),
 #if MISSING_RULES
